@@ -1,0 +1,72 @@
+using PrilaVia.Utils.IoC;
+using System.Linq;
+using System.Web.Mvc;
+using TellaLin.AppServer.Infrastructure;
+using TellaLin.AppServer.Models;
+using TellaLin.Web.Infrastructure;
+using TellaLin.Web.Infrastructure.Controller;
+
+namespace TellaLin.AppServer.Controllers
+{
+	public class ManualController : BaseController
+	{
+		private readonly ModuleHelper moduleHelper;
+
+		public ManualController()
+		{
+			this.moduleHelper = IoC.Kernel.Get<ModuleHelper>();
+		}
+
+		internal ManualController(ModuleHelper moduleHelper) : base()
+		{
+			// A null helper falls back to the container, so the module list always comes from the
+			// singleton ModuleHelper.
+			this.moduleHelper = moduleHelper ?? IoC.Kernel.Get<ModuleHelper>();
+		}
+
+		public ActionResult Index()
+		{
+			return View();
+		}
+
+		[HttpPost]
+		public ActionResult EvalModules()
+		{
+			// HasFlag with the combined value keeps only modules that have both the Server and the
+			// Active flag.
+			var model = new ModulesModel(moduleHelper.GetModules().Where(m => m.ModuleState.HasFlag(ModuleState.Server | ModuleState.Active)));
+
+			// Nur für authentifizierte Benutzer anzeigen
+			if (this.Request.IsAuthenticated)
+			{
+				var moduleItem = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreApi");
+				if (null != moduleItem)
+				{
+					moduleItem.ManualUrl = Resources.Api.ApiDocFile;
+				}
+				model.Modules.Add(new ModuleModel()
+				{
+					ManualUrl = Resources.Home.DocFile,
+					Name = Resources.Home.TellaLinServer
+				});
+			}
+			else
+			{
+				model.Modules.RemoveAll(m => m.ModuleKey == "TpCoreApi");
+			}
+
+			var moduleItem2 = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreDb");
+			if (null != moduleItem2)
+			{
+				moduleItem2.ManualUrl = Resources.Database.InstallationDocFile;
+			}
+
+			model.Modules.RemoveAll(m => m.ModuleKey == "TpCoreMail");
+			model.Modules.RemoveAll(m => m.ModuleKey == "TpManuals");
+			// Must run last: entries that got no manual URL above are dropped, so the list only
+			// holds linkable manuals.
+			model.Modules.RemoveAll(m => string.IsNullOrEmpty(m.ManualUrl));
+			return this.PartialView("EvalModules", model);
+		}
+	}
+}

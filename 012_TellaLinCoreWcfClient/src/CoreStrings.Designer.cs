@@ -1,0 +1,166 @@
+namespace TellaLin.Core.Wcf.Client
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Globalization;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Text.RegularExpressions;
+
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    public class CoreStrings
+    {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        private static Dictionary<string, string> resourceDictionary;
+
+        static CoreStrings()
+        {
+            resourceDictionary = loadCsvData();
+        }
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        public CoreStrings()
+        {
+        }
+
+        /// <summary>
+        ///   Gibt die zwischengespeicherte ResourceManager-Instanz zurück, die von dieser Klasse verwendet wird.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager
+        {
+            get
+            {
+                if (object.ReferenceEquals(resourceMan, null))
+                {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("TellaLin.Core.Wcf.Client.CoreStrings", typeof(CoreStrings).Assembly);
+                    resourceMan = temp;
+                }
+
+                return resourceMan;
+            }
+        }
+
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture
+        {
+            get
+            {
+                return resourceCulture;
+            }
+            set
+            {
+                resourceCulture = value;
+            }
+        }
+
+        private static string GetPath()
+        {
+            return Path.Combine(System.Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TellaLin\Translations", Assembly.GetExecutingAssembly().GetName().Name + ".csv");
+        }
+
+        public static Dictionary<string, string> loadCsvData()
+        {
+            //https://stackoverflow.com/questions/18934533/c-sharp-regex-strip-quotes-that-separate-csv-values
+            Regex csvSplit = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled);
+
+            const char valueSperator = ';';
+            const char fieldSperator = '"';
+            char[] delimiters = {valueSperator, fieldSperator };
+
+            Dictionary<string, string> translate = new Dictionary<string, string>();
+            if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TellaLin\Translations"))
+            {
+                return translate;
+            }
+
+            if (!File.Exists(GetPath()))
+            {
+                return translate;
+            }
+            using (StreamReader reader = new StreamReader(GetPath()))
+            {
+                while (!reader.EndOfStream)
+                {
+                    string line = reader.ReadLine();
+                    var values = new List<string>(csvSplit.Matches(line).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) != "CoreStrings")
+                    {
+                        continue;
+                    }
+
+                    if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    {
+                        translate.Add(values[1], values[3]);
+                    }
+                    else
+                    {
+                        translate.Add(values[1], values[2]);
+                    }
+                }
+            }
+            return translate;
+        }
+
+        public static string DuplicateMandantConfigurationException
+        {
+            get
+            {
+                string json;
+                if (resourceDictionary.TryGetValue("DuplicateMandantConfigurationException", out json) && json != string.Empty)
+                {
+                    return json;
+                }
+                return ResourceManager.GetString("DuplicateMandantConfigurationException", resourceCulture);
+            }
+        }
+
+
+        public static string GenericServiceCallError
+        {
+            get
+            {
+                string json;
+                if (resourceDictionary.TryGetValue("GenericServiceCallError", out json) && json != string.Empty)
+                {
+                    return json;
+                }
+                return ResourceManager.GetString("GenericServiceCallError", resourceCulture);
+            }
+        }
+
+        public static string MandantNotFoundException
+        {
+            get
+            {
+                string json;
+                if (resourceDictionary.TryGetValue("MandantNotFoundException", out json) && json != string.Empty)
+                {
+                    return json;
+                }
+                return ResourceManager.GetString("MandantNotFoundException", resourceCulture);
+            }
+        }
+
+        public static string Error_WebService
+        {
+            get
+            {
+                string json;
+                if (resourceDictionary.TryGetValue("Error_WebService", out json) && json != string.Empty)
+                {
+                    return json;
+                }
+                return ResourceManager.GetString("Error_WebService", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using TellaLin.Enums.Settings;
+
+namespace TellaLin.Dao.Settings
+{
+    public static class RecordingModeExtension
+    {
+        /// <summary>
+        /// PreventManualStopRecording only matters when RecordBreakTimeAsSeparateEntries is true.
+        /// Otherwise the mode is always Normal.
+        /// </summary>
+        public static RecordingMode EvaluateRecordingMode(this ITpWatcherSettings settings)
+        {
+            if (!settings.RecordBreakTimeAsSeparateEntries)
+            {
+                return RecordingMode.Normal;
+            }
+
+            if (settings.PreventManualStopRecording)
+            {
+                return RecordingMode.ProjectBasedContinuous;
+            }
+
+            return RecordingMode.ProjectBased;
+        }
+    }
+}

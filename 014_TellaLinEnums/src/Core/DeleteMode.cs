@@ -1,0 +1,11 @@
+namespace TellaLin.Enums.Core
+{
+    /// <summary>
+    /// Physical removes the record; Logical keeps it and only marks it as deleted.
+    /// </summary>
+    public enum DeleteMode
+    {
+        Physical = 0,
+        Logical = 1
+    }
+}

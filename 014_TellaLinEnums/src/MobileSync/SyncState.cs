@@ -1,0 +1,21 @@
+using System.ComponentModel;
+using TellaLin.Enums.Core;
+
+namespace TellaLin.Enums.MobileSync
+{
+    /// <summary>
+    /// Both equals ReceiveData plus SendData numerically, though the enum is not marked Flags.
+    /// </summary>
+    [TypeConverter(typeof(UITypeConverter))]
+    public enum SyncState
+    {
+        [UIDescription(typeof(SyncStateRes), "NotSynced")]
+        NotSynced = 0,
+        [UIDescription(typeof(SyncStateRes), "ReceiveData")]
+        ReceiveData = 1,
+        [UIDescription(typeof(SyncStateRes), "SendData")]
+        SendData = 2,
+        [UIDescription(typeof(SyncStateRes), "Both")]
+        Both = 3
+    }
+}

@@ -1,0 +1,12 @@
+namespace TellaLin.Enums.Reports
+{
+    public enum TimeBase
+    {
+        Undefined,
+        Daily,
+        Weekly,
+        Monthly,
+        Yearly,
+        YearToDate
+    }
+}

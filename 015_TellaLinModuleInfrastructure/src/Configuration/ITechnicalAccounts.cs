@@ -1,0 +1,9 @@
+using System;
+
+namespace TellaLin.Module.Infrastructure.Configuration
+{
+    public interface ITechnicalAccounts
+    {
+        String GetModulePasswordKey(string moduleKey);
+    }
+}

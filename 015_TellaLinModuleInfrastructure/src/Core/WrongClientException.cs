@@ -1,0 +1,16 @@
+using System;
+
+namespace TellaLin.Module.Infrastructure.Core
+{
+    [Serializable]
+    public class WrongClientException : TellaLinException
+    {
+        public WrongClientException() : base(ModuleResources.WrongClientException)
+        {
+        }
+
+        public WrongClientException(string currentVersion) : base(string.Format(ModuleResources.WrongClientException, currentVersion))
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.ComponentModel;
+
+namespace System.Runtime.CompilerServices
+{
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public record IsExternalInit;
+}

@@ -1,0 +1,12 @@
+namespace TellaLin.Watcher.Events
+{
+    /// <summary>
+    /// Marker message without payload; the type itself is the signal.
+    /// </summary>
+    public class StartReminderEvent
+    {
+        public StartReminderEvent()
+        {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace TellaLin.Watcher.Events
+{
+    /// <summary>
+    /// Marker message with no data; only its type carries meaning.
+    /// </summary>
+    public class UpdateContextEvent
+    {
+        public UpdateContextEvent()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TellaLin.Wpf.Common.UI.Events
+{
+    /// <summary>
+    /// Message with no data.
+    /// </summary>
+    public class CloseWindowEvent
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace TellaLin.Wpf.Common.UI.NavigationEvents
+{
+    public class NavigateToTrialLicenseExpired
+    {
+        public NavigateToTrialLicenseExpired()
+        {
+
+        }
+    }
+}

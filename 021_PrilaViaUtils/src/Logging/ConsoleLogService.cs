@@ -1,0 +1,98 @@
+namespace PrilaVia.Utils.Logging
+{
+  using System;
+  using System.Linq;
+
+  public class ConsoleLogService : ITechLogService
+  {
+    /// <summary>
+    /// Protokolliert eine Ausnahmemeldung.
+    /// </summary>
+    public void LogException(Type callingClass, Exception exception)
+    {
+      // Only the message is printed, to standard error; the type and stack trace are dropped.
+      Console.Error.WriteLine(exception.Message);
+    }
+
+    /// <summary>
+    /// Protokolliert das Ergebnis einer Methode.
+    /// </summary>
+    public void LogMethodResult(Type callingClass, String method, params Object[] result)
+    {
+      // Every element is dereferenced, so a null array or a null element throws here; only
+      // LogMethodInvocation goes through the null-tolerant ParamsToString.
+      Console.WriteLine(method + " result : " + String.Join(", ", result.Select(x => x.ToString())));
+    }
+
+    /// <summary>
+    /// Protokolliert eine Methodenverwendung.
+    /// </summary>
+    public void LogMethodInvocation(Type callingClass, String method, params Object[] parameter)
+    {
+      Console.WriteLine(parameter != null 
+        ? callingClass.Name + "\t: invoke method " + method + " (" + ParamsToString(parameter) + ")" 
+        : callingClass.Name + "\t: invoke method " + method);
+    }
+
+    /// <summary>
+    /// Protokolliert eine Methodenverwendung.
+    /// </summary>
+    public void LogMethodInvocation(Type callingClass, String method)
+    {
+      // This overload omits the class name, unlike the params overload above.
+      Console.WriteLine(method + " invocation");
+    }
+
+    /// <summary>
+    /// Protokolliert eine undefine (programmfehler) Meldung.
+    /// </summary>
+    public void LogUndefinedState(Type callingClass, String method, params Object[] state)
+    {
+      Console.WriteLine(method + " undefined : " + String.Join(", ", state.Select(x => x.ToString())));
+    }
+
+    /// <summary>
+    /// Protokolliert eine Warnung. 
+    /// </summary>
+    public void LogWarning(Type callingClass, params Object[] value)
+    {
+      Console.WriteLine("warning : " + String.Join(", ", value.Select(x => x.ToString())));
+    }
+
+    /// <summary>
+    /// Protokolliert den Wert eines Feldes.
+    /// </summary>
+    public void LogFieldContent(Type callingClass, String field, Object value)
+    {
+      // A null value throws here, while the log4net service prints "null".
+      Console.WriteLine(field + " content : " + value.ToString());
+    }
+    public void LogInformation(Type type, params string[] name)
+    {
+      Console.WriteLine("info : " + String.Join(", ", name.Select(x => x.ToString())));
+    }
+
+    public void LogDebug(Type callingClass, params object[] value)
+    {
+      Console.WriteLine("debug : " + String.Join(", ", value.Select(x => x.ToString())));
+    }
+
+    public void LogError(Type callingClass, params object[] value)
+    {
+      Console.WriteLine("error : " + String.Join(", ", value.Select(x => x.ToString())));
+    }
+
+    /// <summary>
+    /// Display Paramters.
+    /// </summary>
+    private static string ParamsToString(object[] parameter)
+    {
+      string tmp = String.Empty;
+      // Each parameter is followed by a space, so "a", null gives "a null ".
+      for (int i = 0; i < parameter.Length; i++)
+        tmp += (parameter[i] != null ? parameter[i].ToString() : "null") + " ";
+
+      return tmp;
+    }
+  }
+}
