@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using PrilaVia.Utils.IoC;
+using Omu.ValueInjecter;
 
 namespace PrilaVia.Utils.Mapping
 {

@@ -24,7 +24,7 @@ namespace PrilaVia.Utils
         /// <summary>
         /// Gets the name of a property of a type
         /// </summary>
-        public static string GetPropertyName<TClass, T>(Expression<Func<TClass, T>> propertyAccessor)
+        public static string GetPropertyName<TClass, T>(this Expression<Func<TClass, T>> propertyAccessor)
         {
             return ((MemberExpression) propertyAccessor.Body).Member.Name;
         }

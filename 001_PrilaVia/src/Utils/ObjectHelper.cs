@@ -23,7 +23,7 @@ namespace PrilaVia.Utils
 		/// Each element goes through Clone, so elements already exactly of TResultType are reused,
 		/// not copied. A null source throws.
 		/// </summary>
-		public static List<TResultType> CloneCollection<TResultType, TCopyInterface>(IEnumerable<TCopyInterface> source)
+		public static List<TResultType> CloneCollection<TResultType, TCopyInterface>(this IEnumerable<TCopyInterface> source)
 			where TResultType : class
 			where TCopyInterface : class
 		{
@@ -43,7 +43,7 @@ namespace PrilaVia.Utils
 			return Clone(typeof(TResultType), source, typeof(TCopyInterface)) as TResultType;
 		}
 
-		public static TResultType Clone<TResultType, TCopyInterface>(TCopyInterface source)
+		public static TResultType Clone<TResultType, TCopyInterface>(this TCopyInterface source)
 			where TResultType : class
 			where TCopyInterface : class
 		{
@@ -58,7 +58,7 @@ namespace PrilaVia.Utils
 		/// Always creates a new instance, even when the source already has the result type. A null
 		/// source gives null.
 		/// </summary>
-		public static TResultType ForceClone<TResultType, TCopyInterface>(TCopyInterface source)
+		public static TResultType ForceClone<TResultType, TCopyInterface>(this TCopyInterface source)
 			where TResultType : class
 			where TCopyInterface : class
 		{

@@ -18,7 +18,7 @@ namespace PrilaVia.Utils {
                 return builder;
             }
 
-            builder = new ConfigurationBuilder()
+            builder = new Microsoft.Extensions.Configuration.ConfigurationBuilder()
                 .SetBasePath(Directory.GetCurrentDirectory())
                 .AddUserSecrets(UserSecretsAssembly)
                 .AddJsonFile("appsettings.json", optional:true, reloadOnChange: true)
