@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds everything and runs all tests under Mono; ends with one "N passed, N failed" line.
+set -uo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+dotnet build TellaLin.slnx -nologo -v q 2>&1 | grep -E " error |Warn|Error" | grep -v "warning" ; build=${PIPESTATUS[0]}
+[ "$build" -eq 0 ] || { echo "build failed"; exit 1; }
+out=$(mktemp)
+dotnet test TellaLin.slnx --no-build -nologo 2>&1 | tee "$out"; rc=${PIPESTATUS[0]}
+passed=$(grep -oE "Passed: +[0-9]+" "$out" | awk '{s+=$2} END {print s+0}')
+failed=$(grep -oE "Failed: +[0-9]+" "$out" | awk '{s+=$2} END {print s+0}')
+echo "$passed passed, $failed failed"
+[ "$rc" -eq 0 ] && [ "$passed" -gt 0 ]
