@@ -162,12 +162,10 @@ namespace TellaLin.Common.DataAccess
 
             switch (connection.TpDatabaseType)
             {
-                case TpDatabaseType.Sql:
+                case TpDatabaseType.SqlServer:
                     persister = OpenSqlConnection(connection, tracer);
                     break;
-                case TpDatabaseType.Xml:
-                case TpDatabaseType.Xolly:
-                case TpDatabaseType.NoDatabase:
+                case TpDatabaseType.Undefined:
                     persister = null;
                     break;
                 default:

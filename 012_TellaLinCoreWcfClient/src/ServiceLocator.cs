@@ -22,6 +22,10 @@ using TellaLin.Core.Wcf.Client.UserProfileService;
 using TellaLin.Core.Wcf.Client.MailingService;
 using TellaLin.Core.Wcf.Client.DocumentService;
 using TellaLin.Core.Wcf.Client.SyncAsyncService;
+using TellaLin.Core.Wcf.Client.AuthenticationService;
+using TellaLin.Core.Wcf.Client.TimeEntryLoggingService;
+using TellaLin.Core.Wcf.Client.ConfigurationService;
+using TellaLin.Core.Wcf.Client.CustomFieldService;
 using TellaLin.Module.Infrastructure.Config;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Core;
@@ -58,7 +62,7 @@ namespace TellaLin.Core.Wcf.Client
             TechnicalAccounts.InitBindings();
 
             //Mandantenkonfiguration
-            Mandant.MandantenConfigHandler.Init();
+            TellaLin.Module.Infrastructure.Mandant.MandantenConfigHandler.Init();
         }
 
         public virtual void ReleaseConfigurationBindings()
@@ -86,6 +90,12 @@ namespace TellaLin.Core.Wcf.Client
 
             IoC.Kernel.Bind<WinAuthenticationServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<TpWinAuthenticationServiceClient, ITpWinAuthenticationService>);
             IoC.Kernel.Bind<ModuleServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<ModuleServiceClient, IModuleService>);
+            IoC.Kernel.Bind<AuthenticationServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<TpAuthenticationServiceClient, ITpAuthenticationService>);
+            IoC.Kernel.Bind<TimeEntryLoggingServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<TimeEntryLoggingServiceClient, ITimeEntryLoggingService>);
+            IoC.Kernel.Bind<TimeEntryServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<TimeEntryServiceClient, ITimeEntryService>);
+            IoC.Kernel.Bind<UserProfileServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<UserProfileServiceClient, IUserProfileService>);
+            IoC.Kernel.Bind<ConfigurationServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<ConfigurationServiceClient, IConfigurationService>);
+            IoC.Kernel.Bind<CustomFieldServiceDelegate>().ToMethod(c => SecuredAsyncServiceCall<CustomFieldServiceClient, ICustomFieldService>);
 
             //clone WCF-Clients 
             foreach (var cp in ClientParameter.Where(cp => cp.Key != ClientSetting.None))
@@ -135,6 +145,22 @@ namespace TellaLin.Core.Wcf.Client
 
                 IoC.Kernel.Bind<DocumentServiceClient>()
                     .ToProvider(new WcfServiceProvider<DocumentServiceClient>(sslMod + "DocumentService", () => IoC.Kernel.Get<ITpServiceConfiguration>(parameter).GetDocumentServiceUrl(CurrentMandantConfiguration)))
+                    .When(req => req.Parameters.Contains(parameter));
+
+                IoC.Kernel.Bind<TpAuthenticationServiceClient>()
+                    .ToProvider(new WcfServiceProvider<TpAuthenticationServiceClient>(sslMod + "AuthenticationService", () => IoC.Kernel.Get<ITpServiceConfiguration>(parameter).GetAuthenticationServiceUrl(CurrentMandantConfiguration)))
+                    .When(req => req.Parameters.Contains(parameter));
+
+                IoC.Kernel.Bind<TimeEntryLoggingServiceClient>()
+                    .ToProvider(new WcfServiceProvider<TimeEntryLoggingServiceClient>(sslMod + "TimeEntryLoggingService", () => IoC.Kernel.Get<ITpServiceConfiguration>(parameter).GetTimeEntryLoggingServiceUrl(CurrentMandantConfiguration)))
+                    .When(req => req.Parameters.Contains(parameter));
+
+                IoC.Kernel.Bind<ConfigurationServiceClient>()
+                    .ToProvider(new WcfServiceProvider<ConfigurationServiceClient>(sslMod + "ConfigurationService", () => IoC.Kernel.Get<ITpServiceConfiguration>(parameter).GetConfigurationServiceUrl(CurrentMandantConfiguration)))
+                    .When(req => req.Parameters.Contains(parameter));
+
+                IoC.Kernel.Bind<CustomFieldServiceClient>()
+                    .ToProvider(new WcfServiceProvider<CustomFieldServiceClient>(sslMod + "CustomFieldService", () => IoC.Kernel.Get<ITpServiceConfiguration>(parameter).GetCustomFieldServiceUrl(CurrentMandantConfiguration)))
                     .When(req => req.Parameters.Contains(parameter));
 
                 IoC.Kernel.Bind<ModuleServiceClient>()

@@ -99,7 +99,7 @@ namespace TellaLin.AppServer.Controllers
         {
             // Only modules with UI information flagged as Client are offered for download.
             var model = new ModulesModel(moduleHelper.GetModules().Where(m =>
-                m.UiModuleInformation != null && m.UiModuleInformation.ModuleType.HasFlag(ModuleType.Client)).ToList());
+                m.UiModuleInformation != null && m.UiModuleInformation.ModuleType.HasFlag(ModuleType.Desktop)).ToList());
             return PartialView("EvalDownloads", model);
         }
 

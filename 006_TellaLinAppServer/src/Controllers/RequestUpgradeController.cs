@@ -72,7 +72,7 @@ namespace TellaLin.AppServer.Controllers
 
 					var request = new RequestUpgradeOfferRequest(
 						tpAuthentication,
-						ProductLine.TellaLin.ToApplicationKeys().ToList(),
+						ProductLine.TellaLinPro.ToApplicationKeys().ToList(),
 						requestOfferDto);
 
 					var response = StaticServiceCallHelper.SecuredApiCall(() => service.RequestUpgradeOffer(request), out var message);

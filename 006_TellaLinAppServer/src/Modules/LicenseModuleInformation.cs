@@ -50,7 +50,7 @@ namespace TellaLin.AppServer.Modules
                     if (user == null) return true;
 
                     var service = IoC.Kernel.Get<ILicensingService>();
-                    var values  = service.GetApplicationLicenses(out var fault, user, ProductLine.TellaLin.ToApplicationKeys().ToArray());
+                    var values  = service.GetApplicationLicenses(out var fault, user, ProductLine.TellaLinPro.ToApplicationKeys().ToArray());
 
                     // A reported fault is rethrown so the general catch below logs it and answers
                     // true.

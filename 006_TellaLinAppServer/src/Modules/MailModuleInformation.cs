@@ -136,7 +136,7 @@ namespace TellaLin.AppServer.Modules
         public IModuleSetup ModuleSetup { get { return null; } }
 
 
-        public ModuleType ModuleType { get { return ModuleType.AppServer; } }
+        public ModuleType ModuleType { get { return ModuleType.Backend; } }
 
         public VersionInfo ModuleVersion { get; }
 

@@ -27,7 +27,7 @@ namespace TellaLin.Common.DataAccess.AuditTrail
             // recorded only as Created.
             if (field.IsNew)
             {
-                Modification |= Modification.Created;
+                Modification |= Modification.New;
             }
             else if (field.IsDeleted)
             {
@@ -35,7 +35,7 @@ namespace TellaLin.Common.DataAccess.AuditTrail
             }
             else if (field.IsModified)
             {
-                Modification |= Modification.Changed;
+                Modification |= Modification.Modified;
             }
             OldValue = field.OldValue;
             NewValue = field.Value;
@@ -57,7 +57,7 @@ namespace TellaLin.Common.DataAccess.AuditTrail
         {
             if (field.IsNew)
             {
-                Modification |= Modification.Created;
+                Modification |= Modification.New;
             }
             else if (field.IsDeleted)
             {
@@ -65,7 +65,7 @@ namespace TellaLin.Common.DataAccess.AuditTrail
             }
             else if (field.IsModified)
             {
-                Modification |= Modification.Changed;
+                Modification |= Modification.Modified;
             }
             // An audit field carries only its stored value, so it becomes OldValue and NewValue
             // stays null.

@@ -17,9 +17,9 @@ namespace TellaLin.Common.DataAccess.Mappings
                 {
                     return opt.MapFrom(src =>
                     {
-                        // Valid wins outright; an invalid result is reported as TableNotFound only
-                        // when the table is missing, otherwise as Invalid.
-                        return src.IsValid ? IntegrityState.Valid : (src.TableExists ? IntegrityState.Invalid : IntegrityState.TableNotFound);
+                        // Valid wins outright; an invalid result is reported as MissingTable only
+                        // when the table is missing, otherwise as MismatchedFields.
+                        return src.IsValid ? IntegrityState.Ok : (src.TableExists ? IntegrityState.MismatchedFields : IntegrityState.MissingTable);
                     });
                 })
                 .ForMember<string[]>(dest => dest.MismatchedFields, opt =>

@@ -1,5 +1,6 @@
 using System;
 using TellaLin.Module.Infrastructure.DatabaseProvider;
+using TellaLin.Module.Infrastructure.LicensingService;
 
 namespace TellaLin.Dao.Licensing
 {

@@ -15,7 +15,7 @@ namespace TellaLin.Dao.Projects
         {
             // Flags are combined with a bitwise OR, so the lifecycle filter can hold several
             // states at once.
-            ProjectLifeCycle = ProjectLifeCycle.Running | ProjectLifeCycle.Planing;
+            ProjectLifeCycle = ProjectLifeCycle.Active | ProjectLifeCycle.Planning;
         }
 
         public string ProjectName { get; set; }

@@ -166,7 +166,7 @@ namespace TellaLin.Dao.Security
             get { return logonUser?.Rights ?? (UserRights)(-10); }
         }
 
-        public bool IsTechnicalAccount => logonUser != null && logonUser.UserAccountType == UserAccountType.TechnicalAccount;
+        public bool IsTechnicalAccount => logonUser != null && logonUser.UserAccountType == UserAccountType.TechincalAccount;
 
         #endregion
 

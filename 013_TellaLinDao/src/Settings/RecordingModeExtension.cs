@@ -12,15 +12,15 @@ namespace TellaLin.Dao.Settings
         {
             if (!settings.RecordBreakTimeAsSeparateEntries)
             {
-                return RecordingMode.Normal;
+                return RecordingMode.Complex;
             }
 
             if (settings.PreventManualStopRecording)
             {
-                return RecordingMode.ProjectBasedContinuous;
+                return RecordingMode.Orwell;
             }
 
-            return RecordingMode.ProjectBased;
+            return RecordingMode.Simple;
         }
     }
 }

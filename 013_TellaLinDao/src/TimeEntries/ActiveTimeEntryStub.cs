@@ -3,6 +3,7 @@ using PrilaVia.Framework;
 using PrilaVia.Utils;
 using TellaLin.Dao.Core;
 using TellaLin.Dao.SqlServer;
+using TellaLin.Dao.Users;
 using TellaLin.Enums.TimeEntries;
 using TellaLin.Enums.Users;
 using TellaLin.Module.Infrastructure.DatabaseProvider;

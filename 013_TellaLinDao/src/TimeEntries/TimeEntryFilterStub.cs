@@ -150,9 +150,9 @@ namespace TellaLin.Dao.TimeEntries {
 			filter.LogonTime = DateTime.MinValue;
 			filter.FirstModificationTime = DateTime.MinValue;
 			filter.LastModificationTime = DateTime.MinValue;
-			filter.Payment = TimeEntrySearchPayment.None;
-			filter.TimeFrame = TimeFrameFiltering.ThisMonth;
-			filter.Confidentiality = Confidentiality.All;
+			filter.Payment = TimeEntrySearchPayment.SearchAllEntries;
+			filter.TimeFrame = TimeFrameFiltering.CurrentMonth;
+			filter.Confidentiality = Confidentiality.Undefined;
 			filter.ShowWorkingTime = true;
 			filter.IsOnSite = null;
 			filter.EnhanceWithAuditTrail = false;

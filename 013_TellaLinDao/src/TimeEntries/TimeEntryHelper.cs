@@ -26,7 +26,7 @@ namespace TellaLin.Dao.TimeEntries
         public static double RecalcExactWorktimes(this ITimeEntry entry)
         {
             // Other usages keep their stored values, and the budget value is still returned.
-            if (entry.Usage == TimeEntryType.Worktime)
+            if (entry.Usage == TimeEntryType.WorkTime)
             {
                 entry.Duration100 = DurationTimeSpan(entry).TotalHours;
                 // Net time is gross duration minus break and cut, never below zero. For example, 8
@@ -146,7 +146,7 @@ namespace TellaLin.Dao.TimeEntries
 
             switch (viewingSystem)
             {
-                case ViewingSystem.Time:
+                case ViewingSystem.System60:
                 {
                     var span = time.ToTimeSpan();
                     // The sign is written once up front, and hours and minutes are shown as
@@ -158,7 +158,7 @@ namespace TellaLin.Dao.TimeEntries
 
                     break;
 
-                case ViewingSystem.Decimal:
+                case ViewingSystem.System100:
                     // Decimal output uses the current culture's separator, matching the UI-culture
                     // parse in ToValue.
                     result = time.ToString("0.00");
@@ -198,7 +198,7 @@ namespace TellaLin.Dao.TimeEntries
             {
                 switch (viewingSystem)
                 {
-                    case ViewingSystem.Time:
+                    case ViewingSystem.System60:
                     {
                         var parts = time.Split(new[] { ':' });
                         // "h:mm" and "h" are read; any other number of colons gives 0. Minutes
@@ -211,7 +211,7 @@ namespace TellaLin.Dao.TimeEntries
 
                         break;
 
-                    case ViewingSystem.Decimal:
+                    case ViewingSystem.System100:
                         result = double.Parse(time, System.Threading.Thread.CurrentThread.CurrentUICulture);
                         break;
                 }
@@ -238,19 +238,19 @@ namespace TellaLin.Dao.TimeEntries
 
             if (activeEntry == null)
             {
-                result = TimeEntryLoggingState.NotLogged;
+                result = TimeEntryLoggingState.NoActiveEntry;
             }
             else if (activeEntry.BreakStartTime.Ticks > activeEntry.BreakEndTime.Ticks)
             {
-                result = TimeEntryLoggingState.Break;
+                result = TimeEntryLoggingState.BreakTimeLogging;
             }
             else if (activeEntry.Usage == TimeEntryType.Mobile)
             {
-                result = TimeEntryLoggingState.LogOff;
+                result = TimeEntryLoggingState.RemoteWorkLogging;
             }
             else
             {
-                result = TimeEntryLoggingState.Logged;
+                result = TimeEntryLoggingState.WorkTimeLogging;
             }
 
             return result;
@@ -289,13 +289,13 @@ namespace TellaLin.Dao.TimeEntries
 
             switch (type)
             {
-                case TimeEntryType.Worktime:
+                case TimeEntryType.WorkTime:
                     result = "";
                     break;
-                case TimeEntryType.BalAbsenceLeave:
+                case TimeEntryType.TakeOvertime:
                     result = "F";
                     break;
-                case TimeEntryType.Vacation:
+                case TimeEntryType.Leave:
                     result = "U";
                     break;
                 case TimeEntryType.Sickness:
@@ -310,13 +310,13 @@ namespace TellaLin.Dao.TimeEntries
                 case TimeEntryType.Timeshift:
                     result = "X";
                     break;
-                case TimeEntryType.OnCall:
+                case TimeEntryType.OnCallService:
                     result = "O";
                     break;
                 case TimeEntryType.Compens:
                     result = "C";
                     break;
-                case TimeEntryType.Remotework:
+                case TimeEntryType.RemoteWork:
                     result = "R";
                     break;
                 case TimeEntryType.Mobile:
@@ -349,13 +349,13 @@ namespace TellaLin.Dao.TimeEntries
             switch (usage)
             {
                 case "":
-                    return TimeEntryType.Worktime;
+                    return TimeEntryType.WorkTime;
 
                 case "F":
-                    return TimeEntryType.BalAbsenceLeave;
+                    return TimeEntryType.TakeOvertime;
 
                 case "U":
-                    return TimeEntryType.Vacation;
+                    return TimeEntryType.Leave;
 
                 case "K":
                     return TimeEntryType.Sickness;
@@ -377,10 +377,10 @@ namespace TellaLin.Dao.TimeEntries
                 // writes "O", so this is a read-only alias and the mapping does not round-trip for
                 // it.
                 case "�":
-                    return TimeEntryType.OnCall;
+                    return TimeEntryType.OnCallService;
 
                 case "R":
-                    return TimeEntryType.Remotework;
+                    return TimeEntryType.RemoteWork;
 
                 case "M":
                     return TimeEntryType.Mobile;
@@ -398,7 +398,7 @@ namespace TellaLin.Dao.TimeEntries
                     return TimeEntryType.SystemOfflineToWork;
                 
                 default:
-                    return TimeEntryType.Worktime;
+                    return TimeEntryType.WorkTime;
             }
         }
 
@@ -647,7 +647,7 @@ namespace TellaLin.Dao.TimeEntries
                 // the full original list. In incremental mode this still decides the shift, even
                 // though only the last entry is measured.
                 var worktimeEntries = originalEntriesOnDate
-                                        .Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.Worktime || e.Usage == TimeEntryType.Mobile))
+                                        .Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.WorkTime || e.Usage == TimeEntryType.Mobile))
                                         .ToList();
 
                 // Update morning surcharge time
@@ -732,7 +732,7 @@ namespace TellaLin.Dao.TimeEntries
 
             // All entries on this logonDate
             var worktimeEntriesOnDate =
-                allEntriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.Worktime || e.Usage == TimeEntryType.Mobile)).ToList();
+                allEntriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.WorkTime || e.Usage == TimeEntryType.Mobile)).ToList();
 
             if (!worktimeEntriesOnDate.Any())
             {
@@ -829,7 +829,7 @@ namespace TellaLin.Dao.TimeEntries
             out double nightSurchargeTime)
         {
             var worktimeEntriesOnDate =
-                allEntriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.Worktime || e.Usage == TimeEntryType.Mobile)).ToList();
+                allEntriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.WorkTime || e.Usage == TimeEntryType.Mobile)).ToList();
 
             if (!worktimeEntriesOnDate.Any())
             {
@@ -862,7 +862,7 @@ namespace TellaLin.Dao.TimeEntries
             var previousNightSurchargeAfterCore = nightSurchargeAfterCoreTime.Add(TimeSpan.FromDays(-1));
 
             // Weekends and holidays does not get normal nightshifts being billed
-            if (calculationInternals.SurchargePayment.HasFlag(SurchargePayment.NightTimesWeekendHoliday))
+            if (calculationInternals.SurchargePayment.HasFlag(SurchargePayment.WeekendSurchargesOverwritesNightShift))
             {
                 // A Saturday or Sunday counts as a weekend here only when a surcharge type for
                 // that day is set; otherwise ordinary night pay stays.
@@ -1076,10 +1076,10 @@ namespace TellaLin.Dao.TimeEntries
             out double sundayWorktime)
         {
             var isNightSurchargePayment =
-                calculationInternals.SurchargePayment.HasFlag(SurchargePayment.NightTimesPublicHolidays)
+                calculationInternals.SurchargePayment.HasFlag(SurchargePayment.NightShiftOverwritesOtherSurcharges)
                 && !string.IsNullOrEmpty(calculationInternals.NightShiftTypeNo);
 
-            var isPublicHolidayPayment = calculationInternals.SurchargePayment.HasFlag(SurchargePayment.OfficialHolidaySeperately)
+            var isPublicHolidayPayment = calculationInternals.SurchargePayment.HasFlag(SurchargePayment.PublicHolidayOverwritesSaturdaySunday)
                                    && !string.IsNullOrEmpty(calculationInternals.OfficialBankHolidayTypeNo);
 
             // default
@@ -1090,7 +1090,7 @@ namespace TellaLin.Dao.TimeEntries
             publicHolidayWorktime = 0;
 
             // worktime entries on this logonDate
-            var worktimeEntriesOnDate = entriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.Worktime || e.Usage == TimeEntryType.Mobile)).ToList();
+            var worktimeEntriesOnDate = entriesOnDate.Where(e => e.IsTimeFrameEntry() && (e.Usage == TimeEntryType.WorkTime || e.Usage == TimeEntryType.Mobile)).ToList();
             if (!worktimeEntriesOnDate.Any())
             {
                 return false;
@@ -1392,16 +1392,16 @@ namespace TellaLin.Dao.TimeEntries
             switch (calculationInternals.DailyOvertimeSurcharge)
             {
 
-                case OvertimeSurcharge.No:
+                case OvertimeSurcharge.OvertimeGetsNotSurcharged:
                     // No Overtime surcharge
                     surchargedOvertime = 0;
                     break;
-                case OvertimeSurcharge.SpecificTime:
+                case OvertimeSurcharge.OvertimeGetsSurchargedAfterWorkingTimeModel:
                     // SpecificTime pays everything above the estimated (target) worktime for the
                     // day. For example, 9.5 h against 8 h gives 1.5 h.
                     surchargedOvertime = Math.Max(0, worktime - estimatedWorktime);
                     break;
-                case OvertimeSurcharge.OvertimeStart:
+                case OvertimeSurcharge.OvertimeGetsSurchargedAfterDefinedTime:
                     // OvertimeStart pays everything above a fixed daily threshold; a missing
                     // threshold counts as 0, so all work time is surcharged.
                     surchargedOvertime = Math.Max(0, worktime - (calculationInternals.DailyOvertimeSurchargeStart ?? 0));

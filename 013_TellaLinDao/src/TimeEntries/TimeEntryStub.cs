@@ -27,7 +27,7 @@ namespace TellaLin.Dao.TimeEntries
         public TimeEntryStub(IOfficialHoliday holiday, int year)
         {
             LogoffTime = LogonTime = holiday.GetDate(year);
-            Usage = TimeEntryType.OfficialHoliday;
+            Usage = TimeEntryType.OfficialBankHoliday;
             Description = holiday.Name;
             // Half-day holidays count as 0.5 days, full holidays as 1.
             DurationAsDay = holiday.IsHalfDay ? .5 : 1;
@@ -44,7 +44,7 @@ namespace TellaLin.Dao.TimeEntries
             // calls.
             LogonTime = TimeHelper.Now();
             LogoffTime = TimeHelper.Now();
-            Usage = TimeEntryType.SimpleWork;
+            Usage = TimeEntryType.WorkTime;
             Description = "";
             BreakTime100 = 0;
             WorkTime100 = 0;
@@ -150,7 +150,7 @@ namespace TellaLin.Dao.TimeEntries
         }
 
         [XmlIgnore, SoapIgnore]
-        public bool IsWorkTime { get { return Usage == TimeEntryType.SimpleWork; } }
+        public bool IsWorkTime { get { return Usage == TimeEntryType.WorkTime; } }
 
         [XmlIgnore, SoapIgnore]
         public bool IsTakeOvertime { get { return Usage == TimeEntryType.TakeOvertime; } }
@@ -165,20 +165,20 @@ namespace TellaLin.Dao.TimeEntries
         public bool IsAbsence { get { return Usage == TimeEntryType.Absence; } }
 
         [XmlIgnore, SoapIgnore]
-        public bool IsPublicHoliday { get { return Usage == TimeEntryType.OfficialHoliday; } }
+        public bool IsPublicHoliday { get { return Usage == TimeEntryType.OfficialBankHoliday; } }
 
 
         [XmlIgnore, SoapIgnore]
-        public bool IsSickness { get { return Usage == TimeEntryType.Sick; } }
+        public bool IsSickness { get { return Usage == TimeEntryType.Sickness; } }
 
         [XmlIgnore, SoapIgnore]
-        public bool IsSicknessNotPaid { get { return Usage == TimeEntryType.SickNotPaid; } }
+        public bool IsSicknessNotPaid { get { return Usage == TimeEntryType.SicknessNotPaid; } }
 
         [XmlIgnore, SoapIgnore]
-        public bool IsLeave { get { return Usage == TimeEntryType.Holidays; } }
+        public bool IsLeave { get { return Usage == TimeEntryType.Leave; } }
 
         [XmlIgnore, SoapIgnore]
-        public bool IsDrivingTime { get { return Usage == TimeEntryType.Driving; } }
+        public bool IsDrivingTime { get { return Usage == TimeEntryType.DrivingTime; } }
 
         /// <summary>
         /// A preview is a virtual work entry that already carries worktime; a virtual entry with
@@ -236,7 +236,7 @@ namespace TellaLin.Dao.TimeEntries
             get { return LogonTime.Date; }
             // Changes the date of LogonTime and keeps its time of day; LogonTime and LogonDate
             // cannot drift apart.
-            set {  LogonTime = value.MergeDateTime(LogonTime); }
+            set {  LogonTime = TimeHelper.MergeDateTime(value, LogonTime); }
         }
 
         /// <summary>
@@ -249,7 +249,7 @@ namespace TellaLin.Dao.TimeEntries
         public DateTime LogoffDate {
             get { return LogoffTime.Date; }
             // Same as LogonDate: only the date part of LogoffTime changes.
-            set {  LogoffTime = value.MergeDateTime(LogoffTime); }
+            set {  LogoffTime = TimeHelper.MergeDateTime(value, LogoffTime); }
         }
 
 
@@ -567,7 +567,7 @@ namespace TellaLin.Dao.TimeEntries
             get
             {
                 // Computed on each read, not cached.
-                return this.CalculateDays();
+                return TimeEntryHelper.CalculateDays(this, false);
             }
         }
 
@@ -586,12 +586,12 @@ namespace TellaLin.Dao.TimeEntries
         public void SetLogonDate(DateTime logonDate)
         {
             // Same effect as the LogonDate setter; the time of day is preserved.
-            LogonTime = logonDate.MergeDateTime(LogonTime);
+            LogonTime = TimeHelper.MergeDateTime(logonDate, LogonTime);
         }
 
         public void SetLogoffDate(DateTime logoffDate)
         {
-            LogoffTime = logoffDate.MergeDateTime(LogoffTime);
+            LogoffTime = TimeHelper.MergeDateTime(logoffDate, LogoffTime);
         }
 
         /// <summary>

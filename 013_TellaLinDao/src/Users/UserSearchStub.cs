@@ -13,7 +13,7 @@ namespace TellaLin.Dao.Users {
 	public class UserSearchStub : PagingContextStub, IUserSearch {
 		public UserSearchStub() {
 			UserFiltering = UserFiltering.FilterOnlyWithActiveVacation;
-			UserAccountType = UserAccountType.Standard;
+			UserAccountType = UserAccountType.UserAccount;
 			IsUserDeleted = false;
 		}
 

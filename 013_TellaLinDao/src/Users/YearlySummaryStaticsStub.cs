@@ -32,6 +32,8 @@ namespace TellaLin.Dao.Users {
   ServiceDtoTypes = EntityDtoType.Normal | EntityDtoType.Readable)]
   [AuditEntity()]
   public class YearlySummaryStaticsStub : AuditEntityStub, IYearlySummaryStatics {
+    private const string PID = nameof(Id);
+
     /// <summary>
     /// Per-year settings that feed YearlySummaryStub, which is the mapped type. LeaveCarryForward
     /// and LeaveExpiration are persisted here, whereas the summary marks them NonPersistent.

@@ -318,7 +318,7 @@ namespace TellaLin.Dao.Users {
       DateTime yearlySummaryStart = new DateTime(summary.Year, (int)summary.LeaveCarryForward, 1);
       // A carry-forward month from July onward starts in the previous calendar year. For example,
       // Year 2020 with September gives 1 Sep 2019, and with March gives 1 Mar 2020.
-      if ((int)summary.LeaveCarryForward >= (int)Enums.Users.LeaveCarryForward.July) {
+      if ((int)summary.LeaveCarryForward >= (int)Enums.Users.LeaveCarryForward.BeginOfJuly) {
         yearlySummaryStart = yearlySummaryStart.AddYears(-1);
       }
 
@@ -334,11 +334,11 @@ namespace TellaLin.Dao.Users {
 
       var yearlySummaryStart = summary.StartOfYearlySummary;
       DateTime result;
-      // Never yields the start itself, so carried-over leave is never available after the start.
-      // Yearly yields MaxValue, so it never expires.
-      if (summary.LeaveExpiration == Enums.Users.LeaveExpiration.Never) {
+      // Instantly yields the start itself, so carried-over leave is never available after the start.
+      // Never yields MaxValue, so it never expires.
+      if (summary.LeaveExpiration == Enums.Users.LeaveExpiration.Instantly) {
         result = yearlySummaryStart;
-      } else if (summary.LeaveExpiration == Enums.Users.LeaveExpiration.Yearly) {
+      } else if (summary.LeaveExpiration == Enums.Users.LeaveExpiration.Never) {
         result = DateTime.MaxValue;
       } else {
         // The expiration month is cast to a month number. For example, a start of 1 Oct 2019 with
@@ -441,7 +441,7 @@ namespace TellaLin.Dao.Users {
     // only if it has not already expired at the start. Up to the expiration date, the non-negative
     // reduced amount is used. After that, only a negative carry-over, which is a deficit, still
     // counts.
-    public static Nullable<double> CalcLeaveAsDays(Core.Services.ReportingService.Dto.IReportYearlySummary summary
+    public static Nullable<double> CalcLeaveAsDays(TellaLin.Core.Services.ReportingService.Dto.IReportYearlySummary summary
       , Nullable<double> reducedAdditionalLeaveAsDays
     ) {
       if (TimeHelper.Today < summary.StartOfYearlySummary) {
@@ -455,7 +455,7 @@ namespace TellaLin.Dao.Users {
 
     // Absolute-value counterpart of CalcLeaveAsDays. A null additional leave counts as 0 in the
     // final branch.
-    public static Nullable<double> CalcLeave(Core.Services.ReportingService.Dto.IReportYearlySummary summary
+    public static Nullable<double> CalcLeave(TellaLin.Core.Services.ReportingService.Dto.IReportYearlySummary summary
       , Nullable<double> reducedAdditionalLeave
     ) {
       if (TimeHelper.Today < summary.StartOfYearlySummary) {

@@ -12,5 +12,10 @@ namespace TellaLin.Enums.Configuration {
         /// The dialog shows a input-field for the logon-name
         /// </summary>
         EmployeeLogonName = 1,
+        LogonName = 2,
+        LogonNameAndPassword = 3,
+        ActiveDirectory = 4,
+        Database = 5,
+        AzureAD = 6
     }
 }

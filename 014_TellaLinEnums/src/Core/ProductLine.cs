@@ -15,6 +15,7 @@ namespace TellaLin.Enums.Core {
         Undefined = 0, //Undefined product line (not even initialized)
         TellaLinPro = 1, //The rich client
         TellaLinOne = 2, //colibri app
-        TellaLinTen = 3 //very small windows application for data capturing (no database - daily export)
+        TellaLinTen = 3, //very small windows application for data capturing (no database - daily export)
+        BasicLine = 4
     }
 }

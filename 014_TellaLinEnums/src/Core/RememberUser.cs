@@ -5,7 +5,8 @@ namespace TellaLin.Enums.Core {
     public enum RememberUser {
         None = 0,
         Password = 1,
-        MicrosoftAzureAd = 2
+        MicrosoftAzureAd = 2,
+        CurrentAccount = 3
 
     }
 }

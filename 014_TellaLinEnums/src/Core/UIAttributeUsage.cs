@@ -11,6 +11,7 @@ namespace TellaLin.Enums.Core
         None = 0,
         Grid = 1,
         Audit = 2,
-        Both = Grid | Audit
+        Both = Grid | Audit,
+        Create = 4
     }
 }

@@ -63,6 +63,16 @@ namespace TellaLin.Enums.Core
         }
 
         /// <summary>
+        /// Initializes a new instance of <see cref="UIDescriptionAttribute" /> whose localization key
+        /// is the name of the enum member it is placed on (see <see cref="GetDescription"/>).
+        /// </summary>
+        /// <param name="resourceType">Resource type containing localization information.</param>
+        public UIDescriptionAttribute(Type resourceType)
+            : this(resourceType, null)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of <see cref="UIDescriptionAttribute" />.
         /// </summary>
         /// <param name="usage">Usage type of the localization item.</param>
@@ -140,6 +150,20 @@ namespace TellaLin.Enums.Core
                 DoLocalization();
                 return base.Description;
             }
+        }
+
+        /// <summary>
+        /// Gets the description of the member named <paramref name="memberName"/>; an attribute
+        /// made without a key takes that name as its key.
+        /// </summary>
+        public string GetDescription(string memberName)
+        {
+            if (ResourceType != null && string.IsNullOrEmpty(DescriptionValue))
+            {
+                DescriptionValue = memberName;
+            }
+
+            return Description;
         }
 
         /// <summary>

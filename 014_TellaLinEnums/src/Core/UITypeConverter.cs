@@ -66,7 +66,7 @@ namespace TellaLin.Enums.Core
                 var attributes = (UIDescriptionAttribute[])field.GetCustomAttributes(typeof(UIDescriptionAttribute), false);
                 // Only the first UIDescription on the field is used; a field without one shows its
                 // member name.
-                return attributes.Length > 0 ? attributes[0].Description : value.ToString();
+                return attributes.Length > 0 ? attributes[0].GetDescription(field.Name) : value.ToString();
             }
 
             return base.ConvertTo(context, culture, value, destinationType);

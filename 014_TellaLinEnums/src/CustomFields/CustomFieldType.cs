@@ -18,6 +18,8 @@ namespace TellaLin.Enums.CustomFields
         Time = 30,
         DateTime = 35,
         TimeSpan = 40,
-        Boolean = 45
+        Boolean = 45,
+        Float10 = 11,
+        AreaDifference = 12
     }
 }

@@ -51,6 +51,8 @@ namespace TellaLin.Enums.CustomFields
         /// Highest bit used so far; the next source would take 8192.
         /// </summary>
         [UIDescription(typeof(SourceDataRes), "ChangeRequestTimeEntry")]
-        ChangeRequestTimeEntry = 4096
+        ChangeRequestTimeEntry = 4096,
+        [UIDescription(typeof(SourceDataRes), "Template")]
+        Template = 8192
     }
 }

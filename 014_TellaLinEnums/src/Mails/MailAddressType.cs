@@ -9,6 +9,9 @@ namespace TellaLin.Enums.Mails
         Sender = 1,
         To = 2,
         Cc = 3,
-        Bcc = 4
+        Bcc = 4,
+        Email = 5,
+        UserId = 6,
+        UserMail = 7
     }
 }

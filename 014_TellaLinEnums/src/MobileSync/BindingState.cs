@@ -12,6 +12,8 @@ namespace TellaLin.Enums.MobileSync
         //Activation code has been requested but the different email address has not been confirmed.
         WaitingForConfirmation = 2,
         //Everything is in place, the mobile can be used to export time entries.
-        BoundToDevice = 3
+        BoundToDevice = 3,
+        Bindable = 4,
+        Unbindable = 5
     }
 }

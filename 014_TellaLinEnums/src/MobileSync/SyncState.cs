@@ -16,6 +16,14 @@ namespace TellaLin.Enums.MobileSync
         [UIDescription(typeof(SyncStateRes), "SendData")]
         SendData = 2,
         [UIDescription(typeof(SyncStateRes), "Both")]
-        Both = 3
+        Both = 3,
+        [UIDescription(typeof(SyncStateRes), "Synced")]
+        Synced = 4,
+        [UIDescription(typeof(SyncStateRes), "NoSync")]
+        NoSync = 5,
+        [UIDescription(typeof(SyncStateRes), "AwaitingClient")]
+        AwaitingClient = 6,
+        [UIDescription(typeof(SyncStateRes), "Syncable")]
+        Syncable = 7
     }
 }

@@ -37,6 +37,10 @@ namespace TellaLin.Enums.Modules {
         /// <summary>
         /// Represent the web admin module
         /// </summary>
-        WebAdmin = 8
+        WebAdmin = 8,
+        Ui = 16,
+        Agent = 32,
+        Api = 64,
+        Main = 128
     }
 }

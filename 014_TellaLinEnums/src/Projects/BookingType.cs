@@ -7,6 +7,8 @@ namespace TellaLin.Enums.Projects
     {
         Undefined = 0,
         Timed = 1,
-        Duration = 2
+        Duration = 2,
+        ProjectTime = 3,
+        Presence = 4
     }
 }

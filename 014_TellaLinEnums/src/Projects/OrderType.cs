@@ -20,6 +20,8 @@ namespace TellaLin.Enums.Projects
         [UIDescription(typeof(OrderTypeRes), "ServiceContract")]
         ServiceContract = 4,
         [UIDescription(typeof(OrderTypeRes), "ContractToProduceAWork")]
-        ContractToProduceAWork = 5
+        ContractToProduceAWork = 5,
+        [UIDescription(typeof(OrderTypeRes), "Internal")]
+        Internal = 6
     }
 }

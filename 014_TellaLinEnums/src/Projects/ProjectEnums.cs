@@ -15,7 +15,9 @@ namespace TellaLin.Enums.Projects
         [UIDescription(typeof(ProjectAvailabilityRes), "AvailableForSelected")]
         AvailableForSelected = 1,
         [UIDescription(typeof(ProjectAvailabilityRes), "AvailableForNone")]
-        AvailableForNone = 2
+        AvailableForNone = 2,
+        [UIDescription(typeof(ProjectAvailabilityRes), "Undefined")]
+        Undefined = -1
     }
 
     /// <summary>
@@ -53,16 +55,12 @@ namespace TellaLin.Enums.Projects
         Assistant = 2
     }
 
-    /// <summary>
-    /// The resource type here is the enum itself, so the attribute looks for an embedded resource
-    /// named after the enum; without one, the type's first use throws ArgumentException.
-    /// </summary>
     [TypeConverter(typeof(UITypeConverter))]
     public enum ProjectSorting
     {
-        [UIDescription(typeof(ProjectSorting), "SortByName")]
+        [UIDescription(typeof(ProjectSortingRes), "SortByName")]
         SortByName = 0,
-        [UIDescription(typeof(ProjectSorting), "SortByFrequency")]
+        [UIDescription(typeof(ProjectSortingRes), "SortByFrequency")]
         SortByFrequency = 1
     }
 }

@@ -45,6 +45,10 @@ namespace TellaLin.Enums.Projects
         [UIDescription(typeof(TimeRestrictionRes), nameof(TimeRestrictionRes.TargetTime))]
         TargetTime = 1,
         [UIDescription(typeof(TimeRestrictionRes), nameof(TimeRestrictionRes.SelfDefined))]
-        SelfDefined = 2
+        SelfDefined = 2,
+        [UIDescription(typeof(TimeRestrictionRes), nameof(TimeRestrictionRes.Daily))]
+        Daily = 3,
+        [UIDescription(typeof(TimeRestrictionRes), nameof(TimeRestrictionRes.Undefined))]
+        Undefined = -1
     }
 }

@@ -183,5 +183,47 @@ namespace TellaLin.Enums.Projects {
                 
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Daily.
+        /// </summary>
+        public static string Daily {
+            get {
+
+
+                String result;
+                if (resourceDictionary.TryGetValue("Daily", out result) && result != String.Empty)
+                {
+                    return result;
+                }
+
+
+                return ResourceManager.GetString("Daily", resourceCulture);
+
+
+                
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Undefined.
+        /// </summary>
+        public static string Undefined {
+            get {
+
+
+                String result;
+                if (resourceDictionary.TryGetValue("Undefined", out result) && result != String.Empty)
+                {
+                    return result;
+                }
+
+
+                return ResourceManager.GetString("Undefined", resourceCulture);
+
+
+                
+            }
+        }
     }
 }

@@ -36,6 +36,24 @@ namespace TellaLin.Enums.Reporting
 		/// <summary>White</summary>
 		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.White))]
 		White = 8,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.Present))]
+		Present = 9,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.OutsideOfWork))]
+		OutsideOfWork = 10,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.Divergent))]
+		Divergent = 11,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.OnVacation))]
+		OnVacation = 12,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.TimeOff))]
+		TimeOff = 13,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.Ill))]
+		Ill = 14,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.Logon))]
+		Logon = 15,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.OffSite))]
+		OffSite = 16,
+		[UIDescription(typeof(AttendanceStateRes), nameof(AttendanceStateRes.Departed))]
+		Departed = 17
 	}
 
 }

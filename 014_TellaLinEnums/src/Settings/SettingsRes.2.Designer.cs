@@ -60,7 +60,9 @@ namespace TellaLin.Enums.Settings
         NightShiftOverwritesOtherSurcharges = 2,
         NightShiftPaymentStart2HoursDelay = 4,
         SurchargeTotalWorkingTime = 8,
-        WeekendSurchargesOverwritesNightShift = 16
+        WeekendSurchargesOverwritesNightShift = 16,
+        TwoHoursMin = 32,
+        NightTimesWithoutBreak = 64
     }
 
     /// <summary>
@@ -92,6 +94,8 @@ namespace TellaLin.Enums.Settings
         [UIDescription(typeof(ViewingSystemRes), nameof(ViewingSystemRes.System60))]
         System60 = 0,
         [UIDescription(typeof(ViewingSystemRes), nameof(ViewingSystemRes.System100))]
-        System100 = 1
+        System100 = 1,
+        [UIDescription(typeof(ViewingSystemRes), nameof(ViewingSystemRes.Alternative60))]
+        Alternative60 = 2
     }
 }

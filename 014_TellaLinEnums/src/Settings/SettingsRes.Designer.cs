@@ -10,6 +10,8 @@ namespace TellaLin.Enums.Settings
     public enum DefaultProjectMode
     {
         LastUsedProject,
-        UserDefinedProject
+        UserDefinedProject,
+        Requery,
+        Adopt
     }
 }

@@ -145,5 +145,19 @@ namespace TellaLin.Enums.Settings {
                 return ResourceManager.GetString("System100", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Alternative60.
+        /// </summary>
+        public static string Alternative60 {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue("Alternative60", out value) && value != string.Empty) 
+                {
+                    return value;
+                }
+                return ResourceManager.GetString("Alternative60", resourceCulture);
+            }
+        }
     }
 }

@@ -59,7 +59,8 @@ namespace TellaLin.Enums.TimeEntries
         NoActiveEntry,
         WorkTimeLogging,
         BreakTimeLogging,
-        RemoteWorkLogging
+        RemoteWorkLogging,
+        Stopping
     }
 
     /// <summary>
@@ -158,7 +159,7 @@ namespace TellaLin.Enums.TimeEntries
         ProjectTimesApproved,
         [UIDescription(typeof(TimesApprovalFilterRes), nameof(TimesApprovalFilterRes.ProjectTimesDeclined))]
         ProjectTimesDeclined,
-        [UIDescription(typeof(TimesApprovalFilterRes), nameof(TimesApprovalFilterRes.WithoutWorkTimesApproval))]
+        [UIDescription(typeof(TimesApprovalFilterRes), nameof(TimesApprovalFilterRes.WithoutAttendanceApproval))]
         WithoutWorkTimesApproval,
         [UIDescription(typeof(TimesApprovalFilterRes), nameof(TimesApprovalFilterRes.WorkTimesApprovalRequired))]
         WorkTimesApprovalRequired,

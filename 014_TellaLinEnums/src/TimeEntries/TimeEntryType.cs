@@ -84,6 +84,32 @@ namespace TellaLin.Enums.TimeEntries
 		/// </summary>
 		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.System_LeaveToOvertime))]
 		System_LeaveToOvertime,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Undefined))]
+		Undefined = -1,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Break))]
+		Break = 16,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Duration))]
+		Duration = 17,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Incomplete))]
+		Incomplete = 18,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Overtime))]
+		Overtime = 19,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Business))]
+		Business = 20,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Timeshift))]
+		Timeshift = 21,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Compens))]
+		Compens = 22,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.Mobile))]
+		Mobile = 23,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.SystemOffline))]
+		SystemOffline = 104,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.SystemOfflineProcess))]
+		SystemOfflineProcess = 105,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.SystemLongTermOffline))]
+		SystemLongTermOffline = 106,
+		[UIDescription(typeof(TimeEntryTypeRes), nameof(TimeEntryTypeRes.SystemOfflineToWork))]
+		SystemOfflineToWork = 107
 	}
 
 

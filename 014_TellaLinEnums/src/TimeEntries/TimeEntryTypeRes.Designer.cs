@@ -262,6 +262,110 @@ namespace TellaLin.Enums.TimeEntries {
                 return ResourceManager.GetString(nameof(System_LeaveToOvertime), resourceCulture);
             }
         }
+        
+        public static string Undefined {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Undefined), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Undefined), resourceCulture);
+            }
+        }
+        
+        public static string Break {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Break), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Break), resourceCulture);
+            }
+        }
+        
+        public static string Duration {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Duration), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Duration), resourceCulture);
+            }
+        }
+        
+        public static string Incomplete {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Incomplete), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Incomplete), resourceCulture);
+            }
+        }
+        
+        public static string Overtime {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Overtime), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Overtime), resourceCulture);
+            }
+        }
+        
+        public static string Business {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Business), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Business), resourceCulture);
+            }
+        }
+        
+        public static string Timeshift {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Timeshift), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Timeshift), resourceCulture);
+            }
+        }
+        
+        public static string Compens {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Compens), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Compens), resourceCulture);
+            }
+        }
+        
+        public static string Mobile {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(Mobile), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(Mobile), resourceCulture);
+            }
+        }
+        
+        public static string SystemOffline {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(SystemOffline), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(SystemOffline), resourceCulture);
+            }
+        }
+        
+        public static string SystemOfflineProcess {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(SystemOfflineProcess), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(SystemOfflineProcess), resourceCulture);
+            }
+        }
+        
+        public static string SystemLongTermOffline {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(SystemLongTermOffline), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(SystemLongTermOffline), resourceCulture);
+            }
+        }
+        
+        public static string SystemOfflineToWork {
+            get {
+                string value;
+                if (resourceDictionary.TryGetValue(nameof(SystemOfflineToWork), out value) && value != string.Empty) { return value; }
+                return ResourceManager.GetString(nameof(SystemOfflineToWork), resourceCulture);
+            }
+        }
     }
 }
 

@@ -115,5 +115,17 @@ namespace TellaLin.Enums.Users {
                 return ResourceManager.GetString("Hours", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Undefined.
+        /// </summary>
+        public static string Undefined {
+            get {
+                string buf;
+                if(resourceDictionary.TryGetValue("Undefined", out buf) && !buf.Equals(string.Empty))
+                    return buf;
+                return ResourceManager.GetString("Undefined", resourceCulture);
+            }
+        }
     }
 }

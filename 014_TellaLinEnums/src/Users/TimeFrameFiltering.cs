@@ -38,6 +38,12 @@ namespace TellaLin.Enums.Users
 		[UIDescription(typeof(TimeFrameFilteringRes))]
 		Today,
 		[UIDescription(typeof(TimeFrameFilteringRes))]
-		Yesterday
+		Yesterday,
+		[UIDescription(typeof(TimeFrameFilteringRes))]
+		IncludeTimeFrame,
+		[UIDescription(typeof(TimeFrameFilteringRes))]
+		LastLogonData,
+		[UIDescription(typeof(TimeFrameFilteringRes))]
+		Past
 	}
 }

@@ -8,6 +8,15 @@ namespace TellaLin.Enums.Users
 	{
 		CurrentUser,
 		AllUser,
-		SelfDefined
+		SelfDefined,
+		Active,
+		ByLogonName,
+		ExceptSystemUsers,
+		FilterOnlyWithActiveVacation,
+		Inactive,
+		IncludeTechnicalUser,
+		MemberOfAll,
+		NoDeletedUsers,
+		UsersWithUserProfileButNoTpUserOnly
 	}
 }

@@ -35,6 +35,22 @@ namespace TellaLin.Enums.Users
         [UIDescription(typeof(UserRightsRes))]
         HumanResource = 6,
         [UIDescription(typeof(UserRightsRes))]
-		Assistant = 7
+		Assistant = 7,
+		[UIDescription(typeof(UserRightsRes))]
+		Manager = 8,
+		[UIDescription(typeof(UserRightsRes))]
+		ManagementTeam = 9,
+		[UIDescription(typeof(UserRightsRes))]
+		ITSupport = 10,
+		[UIDescription(typeof(UserRightsRes))]
+		Inactive = 16,
+		[UIDescription(typeof(UserRightsRes))]
+		Timerecording = 32,
+		[UIDescription(typeof(UserRightsRes))]
+		TellaLinWorker = 64,
+		[UIDescription(typeof(UserRightsRes))]
+		AdfstWorker = 128,
+		[UIDescription(typeof(UserRightsRes))]
+		ManagerSurrogate = 256
 	}
 }

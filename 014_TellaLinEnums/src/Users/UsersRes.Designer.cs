@@ -41,7 +41,22 @@ namespace TellaLin.Enums.Users
         Portrait512X682 = 9,
         Portrait600X800 = 10,
         Portrait768X1024 = 11,
-        Portrait900X1200 = 12
+        Portrait900X1200 = 12,
+        Thumbnail60x80 = 13,
+        Thumbnail80x106 = 14,
+        Thumbnail100x132 = 15,
+        Thumbnail120x159 = 16,
+        Thumbnail140x185 = 17,
+        Thumbnail160x212 = 18,
+        Thumbnail200x265 = 19,
+        Portrait50x67 = 20,
+        Portrait70x93 = 21,
+        Portrait90x120 = 22,
+        Portrait110x146 = 23,
+        Portrait130x173 = 24,
+        Bitmap32 = 25,
+        Jpg32 = 26,
+        JPG = 27
     }
 
     [TypeConverter(typeof(UITypeConverter))]
@@ -50,7 +65,9 @@ namespace TellaLin.Enums.Users
         [UIDescription(typeof(LeaveCalculationRes), nameof(LeaveCalculationRes.Days))]
         Days = 0,
         [UIDescription(typeof(LeaveCalculationRes), nameof(LeaveCalculationRes.Hours))]
-        Hours = 1
+        Hours = 1,
+        [UIDescription(typeof(LeaveCalculationRes), nameof(LeaveCalculationRes.Undefined))]
+        Undefined = -1
     }
 
     [TypeConverter(typeof(UITypeConverter))]

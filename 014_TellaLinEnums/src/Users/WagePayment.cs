@@ -26,6 +26,8 @@ namespace TellaLin.Enums.Users
        	[UIDescription(typeof(WagePaymentRes))]
 		BasedOnMaxQuotaOfPaidHours,
 		[UIDescription(typeof(WagePaymentRes))]
-		BasedOnWorkingTimeModelUntilLimit
+		BasedOnWorkingTimeModelUntilLimit,
+		[UIDescription(typeof(WagePaymentRes))]
+		Undefined = -1
 	}
 }

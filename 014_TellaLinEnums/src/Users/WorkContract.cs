@@ -16,6 +16,18 @@ namespace TellaLin.Enums.Users
 		[UIDescription(typeof(WorkContractRes))]
 		Wageworker,
 		[UIDescription(typeof(WorkContractRes))]
-		Shiftworker
+		Shiftworker,
+		[UIDescription(typeof(WorkContractRes))]
+		Undefined = -1,
+		[UIDescription(typeof(WorkContractRes))]
+		EmployerBased = 4,
+		[UIDescription(typeof(WorkContractRes))]
+		MiniJob = 5,
+		[UIDescription(typeof(WorkContractRes))]
+		NoRightToVacation = 6,
+		[UIDescription(typeof(WorkContractRes))]
+		OnCallBackBasis = 7,
+		[UIDescription(typeof(WorkContractRes))]
+		WorkingStudent = 8
 	}
 }

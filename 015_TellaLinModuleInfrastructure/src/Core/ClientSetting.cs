@@ -6,7 +6,12 @@ namespace TellaLin.Module.Infrastructure.Core
     public enum ClientSetting
     {
         Default,
+        // Callers' names for the same values: None is what default(ClientSetting) gives;
+        // 017 passes UnEncrypted / Encrypted for an http / https base address.
+        None = Default,
         Intranet,
-        Ssl
+        Ssl,
+        UnEncrypted = Intranet,
+        Encrypted = Ssl
     }
 }

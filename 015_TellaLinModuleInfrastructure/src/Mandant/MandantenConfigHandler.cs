@@ -9,6 +9,7 @@ using PrilaVia.Utils.IoC;
 using PrilaVia.Utils.Logging;
 using PrilaVia.Utils.Mapping;
 using PrilaVia.Utils.Registry;
+using TellaLin.Core.Wcf.Client.Mandant;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Properties;
 

@@ -304,7 +304,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
             // means not yet written. Decryption errors are not caught here.
             get
             {
-                var storeValue = appServerSection.GetValue<string>(nameof(CryptHost));
+                var storeValue = appServerSection.GetValue<string>(nameof(CryptHost), null, null);
                 if (storeValue == null)
                 {
                     return null;

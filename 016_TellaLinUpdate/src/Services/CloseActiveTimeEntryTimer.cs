@@ -193,7 +193,7 @@ namespace TellaLin.Update.Services
 				IoC.TechLogService.LogInformation(GetType(), $"{technicalUser.CustomerToken}: Did not send any violation to manager, because it's not selected in mail settings.");
 			}
 
-			if (mailSettings.MailAutomaticallyClosedEntry.HasFlag(MailReceiver.Employee))
+			if (mailSettings.MailAutomaticallyClosedEntry.HasFlag(MailReceiver.User))
 			{
 				MailViolationToUser(tpInstance, technicalUser, mailSettings, closedEntries);
                 
@@ -557,7 +557,7 @@ namespace TellaLin.Update.Services
             UserSearchDto searchUsersDto = new UserSearchDto()
             {
                 UsePaging = false,
-                UserFiltering = UserFiltering.All
+                UserFiltering = UserFiltering.AllUser
             };
 
             var usersrequest = new TpAuthService.SearchAuthorizedUsersRequest(technicalUser, searchUsersDto);

@@ -142,7 +142,7 @@ namespace TellaLin.Update.Services
                     var searchAuthorizedUsersRequest = new SearchAuthorizedUsersRequest(technicalUser, new UserSearchDto
                     {
                         UsePaging = false,
-                        UserFiltering = UserFiltering.ActiveUser
+                        UserFiltering = UserFiltering.Active
                     });
 
                     SearchAuthorizedUsersResponse allEmployeesResponse;
@@ -168,7 +168,7 @@ namespace TellaLin.Update.Services
                         TimeHelper.Today.AddDays(-1), TimeHelper.Today.AddDays(1), new UserSearchDto
                         {
                             UsePaging = false,
-                            UserFiltering = UserFiltering.UserIds,
+                            UserFiltering = UserFiltering.SelfDefined,
                             UserIds = allEmployees.Select(u => u.Id).ToArray()
                         });
 
@@ -191,7 +191,7 @@ namespace TellaLin.Update.Services
                     // = 6h is kept. The core time must also lie strictly between now and now plus
                     // one day, in server-local time.
                     var startViolations = allSummaries
-                        .Where(ds => (ds.Rights >= 0) && (ds.WorkContract != WorkContract.None) && (ds.DailyEstimatedWorktime - (ds.DailyLeave + ds.DailySpecialLeave + ds.DailySick + ds.DailyTakenOvertime) > 0) && ds.BeginOfCoreTime.HasValue)
+                        .Where(ds => (ds.Rights >= 0) && (ds.WorkContract != WorkContract.Undefined) && (ds.DailyEstimatedWorktime - (ds.DailyLeave + ds.DailySpecialLeave + ds.DailySick + ds.DailyTakenOvertime) > 0) && ds.BeginOfCoreTime.HasValue)
                         .Where(ds => TimeHelper.ConvertToLocalTimeZone(ds.BeginOfCoreTime.Value, UserStub.GetTimeZoneInfo(ds.TimeZone)) > TimeHelper.Now() &&
                                      TimeHelper.ConvertToLocalTimeZone(ds.BeginOfCoreTime.Value, UserStub.GetTimeZoneInfo(ds.TimeZone)) < TimeHelper.Now().AddDays(1))
                         .GroupBy(g => new
@@ -206,7 +206,7 @@ namespace TellaLin.Update.Services
                     // EndCoreTimeViolationDueTime, so employees still have that time to log off
                     // before the check.
                     var endViolations = allSummaries
-                        .Where(ds => (ds.Rights >= 0) && (ds.WorkContract != WorkContract.None) && (ds.DailyEstimatedWorktime - (ds.DailyLeave + ds.DailySpecialLeave + ds.DailySick + ds.DailyTakenOvertime) > 0) && ds.EndOfCoreTime.HasValue)
+                        .Where(ds => (ds.Rights >= 0) && (ds.WorkContract != WorkContract.Undefined) && (ds.DailyEstimatedWorktime - (ds.DailyLeave + ds.DailySpecialLeave + ds.DailySick + ds.DailyTakenOvertime) > 0) && ds.EndOfCoreTime.HasValue)
                         .Where(ds => TimeHelper.ConvertToLocalTimeZone(ds.EndOfCoreTime.Value, UserStub.GetTimeZoneInfo(ds.TimeZone)) > TimeHelper.Now() &&
                                      TimeHelper.ConvertToLocalTimeZone(ds.EndOfCoreTime.Value, UserStub.GetTimeZoneInfo(ds.TimeZone)) < TimeHelper.Now().AddDays(1))
                         .GroupBy(g => new
@@ -264,7 +264,7 @@ namespace TellaLin.Update.Services
                 var getUserAttendanceRequest = new GetUserAttendanceRequest(technicalUser, new UserSearchDto
                 {
                     UsePaging = false,
-                    UserFiltering = UserFiltering.UserIds,
+                    UserFiltering = UserFiltering.SelfDefined,
                     UserIds = coreTimeCheck.UserIds.ToArray()
                 });
 
@@ -337,7 +337,7 @@ namespace TellaLin.Update.Services
 
                 // Custom addresses get mail only when that receiver flag is set and the address
                 // list is not empty.
-                if (coreTimeCheck.Settings.MailCoreTimeViolation.HasFlag(MailReceiver.CustomMailAddress) &&
+                if (coreTimeCheck.Settings.MailCoreTimeViolation.HasFlag(MailReceiver.CustomReceiver) &&
                     !string.IsNullOrEmpty(coreTimeCheck.Settings.MailCoreTimeViolationToCustomMailAddress))
                     MailViolationToCustomMailAddress(instance, coreTimeCheck, technicalUser, violations);
                 else
@@ -538,7 +538,7 @@ namespace TellaLin.Update.Services
                         coreTimeCheck.CoreTime.Date, coreTimeCheck.CoreTime.Date, new UserSearchDto
                         {
                             UsePaging = false,
-                            UserFiltering = UserFiltering.UserIds,
+                            UserFiltering = UserFiltering.SelfDefined,
                             UserIds = coreTimeCheck.UserIds.ToArray()
                         });
 
@@ -578,7 +578,7 @@ namespace TellaLin.Update.Services
                     var getUserAttendanceRequest = new GetUserAttendanceRequest(technicalUser, new UserSearchDto
                     {
                         UsePaging = false,
-                        UserFiltering = UserFiltering.UserIds,
+                        UserFiltering = UserFiltering.SelfDefined,
                         UserIds = violations.Select(v => v.UserId).ToArray()
                     });
 
@@ -608,7 +608,7 @@ namespace TellaLin.Update.Services
 
                     IoC.TechLogService.LogInformation(GetType(), $"... found {violations.Count()} end core time violations.");
 
-                    if (coreTimeCheck.Settings.MailCoreTimeViolation.HasFlag(MailReceiver.CustomMailAddress) &&
+                    if (coreTimeCheck.Settings.MailCoreTimeViolation.HasFlag(MailReceiver.CustomReceiver) &&
                         !string.IsNullOrEmpty(coreTimeCheck.Settings.MailCoreTimeViolationToCustomMailAddress))
                         MailViolationToCustomMailAddress(instance, coreTimeCheck, technicalUser, violations);
                     else

@@ -177,7 +177,7 @@ namespace TellaLin.Update.Services
         #endregion
 
         #region Mailing user
-        if (automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.Self))
+        if (automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.User))
         {
           MailFireAndHireToUser(instance, technicalUser, fireHireChecks);
         }
@@ -188,12 +188,12 @@ namespace TellaLin.Update.Services
         #endregion
 
         #region Mailing managers
-        if (automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.DirectLeader) || automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.IndirectLeader))
+        if (automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.DirectManager) || automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.AllManagers))
         {
           // Once the indirect-leader flag is set, indirect managers are included whether or not
           // the direct flag is also set. With only the direct flag set, mail goes to direct
           // managers only.
-          var onlyDirectManagers = !automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.IndirectLeader);
+          var onlyDirectManagers = !automatedMailsDto.MailFireAndHire.HasFlag(MailReceiver.AllManagers);
 
           MailFireAndHireToManager(instance, technicalUser, fireHireChecks, onlyDirectManagers);
         }

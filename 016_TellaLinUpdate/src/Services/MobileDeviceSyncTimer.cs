@@ -91,12 +91,12 @@ namespace TellaLin.Update.Services
                                                         // Only devices that are syncable and whose
                                                         // activation is finalized count; with none, nothing
                                                         // is requested for this tenant.
-                                                        if (connectedDevices == null || !connectedDevices.Any(d => d.SyncState == TellaLin.Enums.MobileSync.SyncState.Syncable && d.BindingState == TellaLin.Enums.MobileSync.BindingState.ActivationIsFinalized))
+                                                        if (connectedDevices == null || !connectedDevices.Any(d => d.SyncState == TellaLin.Enums.MobileSync.SyncState.Syncable && d.BindingState == TellaLin.Enums.MobileSync.BindingState.BoundToDevice))
                                                         {
                                                             return;
                                                         }
 
-                                                        connectedDevices = connectedDevices.Where(d => d.SyncState == TellaLin.Enums.MobileSync.SyncState.Syncable && d.BindingState == TellaLin.Enums.MobileSync.BindingState.ActivationIsFinalized).ToList();
+                                                        connectedDevices = connectedDevices.Where(d => d.SyncState == TellaLin.Enums.MobileSync.SyncState.Syncable && d.BindingState == TellaLin.Enums.MobileSync.BindingState.BoundToDevice).ToList();
 
                                                         // One pull-and-sync request per user profile covers
                                                         // all of that profile's devices; the loop only logs

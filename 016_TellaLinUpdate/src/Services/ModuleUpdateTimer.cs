@@ -44,7 +44,7 @@ namespace TellaLin.Update.Services
                     ? AppSettings.UpdateEmailAddress
                     : MailingSettings.SmtpAdministratorMail)
                 .Split(';', ',')
-                .Select(mail => new PlainMailAddressDto { MailAddress = mail, MailAddressType = MailAddressType.BCC })
+                .Select(mail => new PlainMailAddressDto { MailAddress = mail, MailAddressType = MailAddressType.Bcc })
                 .Where(mail => !string.IsNullOrEmpty(mail.MailAddress))
                 .ToList();
         }

@@ -218,7 +218,7 @@ public class ProjectAssignmentTimer : ServiceTimerBase
             var searchRequest = new SearchAuthorizedUsersRequest(technicalUser, new UserSearchDto
             {
                 UsePaging = false,
-                UserFiltering = TellaLin.Enums.Users.UserFiltering.OnlyActive
+                UserFiltering = TellaLin.Enums.Users.UserFiltering.Active
             });
             string errorMsg = string.Empty;
             SearchAuthorizedUsersResponse? users = TellaLinInstance.ExecuteWithCleanup(instance.CreateAuthenticationService(), authService => StaticServiceCallHelper.SecuredApiCall(() => authService.SearchAuthorizedUsers(searchRequest), out errorMsg));

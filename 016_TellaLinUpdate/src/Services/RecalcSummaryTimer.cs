@@ -44,7 +44,7 @@ namespace TellaLin.Update.Services
                             user,
                             new MonthlySummarySearchDto
                             {
-                                UserFiltering = UserFiltering.Enabled,
+                                UserFiltering = UserFiltering.Active,
                                 LastCalculationTime = TimeHelper.Today,
                                 TimeFrameFiltering = TimeFrameFiltering.Past
                             });

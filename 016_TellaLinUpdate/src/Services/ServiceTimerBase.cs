@@ -74,7 +74,7 @@ namespace TellaLin.Update.Services
 			return TellaLinInstance.ExecuteWithCleanup(instance.CreateUserGroupService(), userGroupService =>
 			{
 				var searchLeadingUsersDto = new LeadingUserSearchDto(userIds,
-					new List<GroupType>() { GroupType.SecondLevel, GroupType.FirstLevel, GroupType.ThirdLevel }, !onlyDirectManagers);
+					new List<GroupType>() { GroupType.Department, GroupType.Team, GroupType.Branch }, !onlyDirectManagers);
 				var request = new SearchLeadingUsersRequest(technicalUser, searchLeadingUsersDto);
 
 				var response = StaticServiceCallHelper.SecuredApiCall(() => userGroupService.SearchLeadingUsers(request), out var exception);

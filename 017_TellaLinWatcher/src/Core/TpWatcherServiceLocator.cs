@@ -51,7 +51,7 @@ namespace TellaLin.Watcher.Core
 					IoC.Kernel.Bind<TpAuthentication>()
 						.ToMethod(ctx => new TpAuthentication((registry.CurrentUiCulture ?? Thread.CurrentThread.CurrentUICulture).Name, string.Empty,
 							registry.UserName.IsNotNullOrEmpty() ? registry.UserName : EnvironmentHelper.LogonName,
-							registry.RememberUser == RememberUser.Yes ? registry.Password : string.Empty, origin))
+							registry.RememberUser == RememberUser.Password ? registry.Password : string.Empty, origin))
 						.InSingletonScope();
 					return serviceLocator;
 				});

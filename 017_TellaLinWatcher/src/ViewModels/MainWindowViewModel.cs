@@ -283,7 +283,7 @@ namespace TellaLin.Watcher.ViewModels
 		{
 			// Quitting is disabled while recording is forced, so the user cannot stop tracking by
 			// closing the application.
-			CanQuitAppCommand = message.Settings.RecordingMode != RecordingMode.Forced;
+			CanQuitAppCommand = message.Settings.RecordingMode != RecordingMode.Orwell;
 
 		}
 

@@ -363,7 +363,7 @@ namespace TellaLin.Watcher.Views
                 return;
 
             // A missing active entry is treated as logged off.
-            TimeEntryLoggingState status = (this.activeTimeEntry != null) ? this.activeTimeEntry.LoggingState : TimeEntryLoggingState.LoggedOff;
+            TimeEntryLoggingState status = (this.activeTimeEntry != null) ? this.activeTimeEntry.LoggingState : TimeEntryLoggingState.NoActiveEntry;
             var caption = string.Empty;
             // A single space marks "no detail line". At the end it decides whether only the
             // caption is shown.
@@ -371,7 +371,7 @@ namespace TellaLin.Watcher.Views
 
             switch (status)
             {
-                case TimeEntryLoggingState.LoggedOn:
+                case TimeEntryLoggingState.WorkTimeLogging:
                     if (this.activeTimeEntry != null)
                     {
                         caption = string.Format(StopWatchStrings.ToolTip_Project, this.activeTimeEntry.ProjectName);
@@ -389,11 +389,11 @@ namespace TellaLin.Watcher.Views
                     }
 
                     break;
-                case TimeEntryLoggingState.LoggedOff:
-                case TimeEntryLoggingState.NoData:
+                case TimeEntryLoggingState.NoActiveEntry:
+                case TimeEntryLoggingState.Undefined:
                     caption = StopWatchStrings.ToolTip_NotActivated;
                     break;
-                case TimeEntryLoggingState.Paused:
+                case TimeEntryLoggingState.BreakTimeLogging:
                     if (this.activeTimeEntry != null)
                     {
                         caption = string.Format(StopWatchStrings.ToolTip_Pause, this.activeTimeEntry.BreakStartTime.ToShortTimeString());
@@ -547,22 +547,22 @@ namespace TellaLin.Watcher.Views
             this.timeZoneInfo = message.TimeZoneInfo;
             this.activeTimeEntry = message.ActiveTimeEntry;
 
-            TimeEntryLoggingState status = (this.activeTimeEntry != null) ? this.activeTimeEntry.LoggingState : TimeEntryLoggingState.LoggedOff;
+            TimeEntryLoggingState status = (this.activeTimeEntry != null) ? this.activeTimeEntry.LoggingState : TimeEntryLoggingState.NoActiveEntry;
             switch (status)
             {
-                case TimeEntryLoggingState.LoggedOff:
+                case TimeEntryLoggingState.NoActiveEntry:
                     // LoggedOff and NoData both show the deactivated icon. Stopping counts as
                     // still active.
                     this.notifyIcon.Icon = TellaLin.Watcher.Properties.Resources.TpDeactivated;
                     break;
-                case TimeEntryLoggingState.NoData:
+                case TimeEntryLoggingState.Undefined:
                     this.notifyIcon.Icon = TellaLin.Watcher.Properties.Resources.TpDeactivated;
                     break;
-                case TimeEntryLoggingState.LoggedOn:
+                case TimeEntryLoggingState.WorkTimeLogging:
                 case TimeEntryLoggingState.Stopping:
                     this.notifyIcon.Icon = TellaLin.Watcher.Properties.Resources.TpActivated;
                     break;
-                case TimeEntryLoggingState.Paused:
+                case TimeEntryLoggingState.BreakTimeLogging:
                     this.notifyIcon.Icon = TellaLin.Watcher.Properties.Resources.TpBreak;
                     break;
                 default:

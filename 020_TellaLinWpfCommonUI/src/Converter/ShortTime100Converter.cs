@@ -23,11 +23,11 @@ public class ShortTime100Converter : IValueConverter
         // Without a registered client registry the display defaults to hours and minutes.
         var viewSystem = IoC.Kernel.IsRegistered<IClientRegistry>()
                              ? IoC.Kernel.Get<IClientRegistry>().ViewingSystem
-                             : ViewingSystem.H_M;
+                             : ViewingSystem.System60;
         var showAs = string.Empty;
         switch (viewSystem)
         {
-            case ViewingSystem.H_M:
+            case ViewingSystem.System60:
                 // The sign is applied once outside the absolute parts, e.g. -1.5h shows as
                 // "-1:30".
                 showAs = ((int)Math.Abs(ts.TotalHoursRounded())).ToString("0") + ":" + Math.Abs(ts.Minutes).ToString("00");
@@ -37,7 +37,7 @@ public class ShortTime100Converter : IValueConverter
                 }
 
                 break;
-            case ViewingSystem.H_100:
+            case ViewingSystem.System100:
                 inputValue = ts.TotalHoursRounded();
                 showAs = ((double)inputValue).ToString("0.00");
                 break;

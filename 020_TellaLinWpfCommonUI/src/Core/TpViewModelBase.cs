@@ -241,19 +241,19 @@ namespace TellaLin.Wpf.Common.UI.Core
             // page, beside returning the text. Valid states yield an empty error.
             switch (fault.LicensingState)
             {
-                case LicensingState.InvalidLicense:
+                case LicensingState.NoLicense:
                     EventAggregator.PublishMessage(new NavigateToNoLicenseLeft());
                     return CoreStrings.NoUserLicenseLeft;
-                case LicensingState.ExpiredTrialLicense:
+                case LicensingState.TestLicenseExpired:
                     EventAggregator.PublishMessage(new NavigateToTrialLicenseExpired());
                     return CoreStrings.TestLicenseExpired;
-                case LicensingState.ExpiredLicense:
+                case LicensingState.LicenseExpired:
                     EventAggregator.PublishMessage(new NavigateToLicenseExpired());
                     return CoreStrings.LicenseExpired;
                 case LicensingState.ServerDatabaseFull:
                     return fault.Message;
-                case LicensingState.ValidLicense:
-                case LicensingState.ValidTrialLicense:
+                case LicensingState.LicenseFound:
+                case LicensingState.TestLicenseFound:
                     return string.Empty;
                 default:
                     return fault.Message;

@@ -24,10 +24,10 @@ namespace TellaLin.Wpf.Common.UI.Entities
 
             // Each flag is true only when the lifecycle equals that single value, so a combined
             // lifecycle value sets none of them and the item stays visible.
-            IsDeleted = project.ProjectLifeCycle == ProjectLifeCycle.IsDeleted;
-            IsDone = project.ProjectLifeCycle == ProjectLifeCycle.IsDone;
-            IsActive = project.ProjectLifeCycle == ProjectLifeCycle.IsActive;
-            IsPlanning = project.ProjectLifeCycle == ProjectLifeCycle.IsPlanning;
+            IsDeleted = project.ProjectLifeCycle == ProjectLifeCycle.Deleted;
+            IsDone = project.ProjectLifeCycle == ProjectLifeCycle.Done;
+            IsActive = project.ProjectLifeCycle == ProjectLifeCycle.Active;
+            IsPlanning = project.ProjectLifeCycle == ProjectLifeCycle.Planning;
             this.allowedToManageProjects = allowedToManageProjects;
 
             // Defaults match a filter showing active and planned projects while hiding done and
@@ -145,10 +145,10 @@ namespace TellaLin.Wpf.Common.UI.Entities
         {
             // ShowProjectLifeCycle is tested as a bit mask, so one message can switch on several
             // states; a zero mask hides every project that has a recognised state.
-            ShowDeletedProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.IsDeleted) == ProjectLifeCycle.IsDeleted;
-            ShowDoneProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.IsDone) == ProjectLifeCycle.IsDone;
-            ShowActiveProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.IsActive) == ProjectLifeCycle.IsActive;
-            ShowPlannedProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.IsPlanning) == ProjectLifeCycle.IsPlanning;
+            ShowDeletedProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.Deleted) == ProjectLifeCycle.Deleted;
+            ShowDoneProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.Done) == ProjectLifeCycle.Done;
+            ShowActiveProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.Active) == ProjectLifeCycle.Active;
+            ShowPlannedProjects = (message.ShowProjectLifeCycle & ProjectLifeCycle.Planning) == ProjectLifeCycle.Planning;
         }
 
         /// <summary>

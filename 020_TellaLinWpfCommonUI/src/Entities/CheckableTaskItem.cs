@@ -17,7 +17,7 @@ namespace TellaLin.Wpf.Common.UI.Entities
         public CheckableTaskItem(TaskDto task, bool allowedToManageTasks) : base(task)
         {
             Description = task.TaskDescription;
-            IsDeleted = task.TaskLifeCycle == TaskLifeCycle.IsDeleted;
+            IsDeleted = task.TaskLifeCycle == TaskLifeCycle.Deleted;
             TaskNameId = task.TaskNameId;
             this.allowedToManageTasks = allowedToManageTasks;
 

@@ -41,7 +41,7 @@ namespace TellaLin.Wpf.Common.UI.Entities
         /// </summary>
         public bool IsDeleted
         {
-            get { return TaskLifeCycle == TaskLifeCycle.Purged; }
+            get { return TaskLifeCycle == TaskLifeCycle.Deleted; }
         }
 
         public TaskLifeCycle TaskLifeCycle { get; set; }

@@ -71,7 +71,7 @@ namespace TellaLin.Wpf.Common.UI.NavigationEvents
                     {
                         Id = entry.TaskId,
                         Description = entry.TaskName,
-                        TaskLifeCycle = TaskLifeCycle.Selectable
+                        TaskLifeCycle = TaskLifeCycle.Active
                     };
                     // The task is added to the selected project, not to the common tasks.
                     selectedProject.Tasks.Add(existingTask);

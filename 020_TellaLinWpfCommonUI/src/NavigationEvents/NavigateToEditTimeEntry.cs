@@ -65,7 +65,7 @@ namespace TellaLin.Wpf.Common.UI.NavigationEvents
                     {
                         Id = entry.TaskId,
                         Description = entry.TaskName,
-                        TaskLifeCycle = TaskLifeCycle.Selectable
+                        TaskLifeCycle = TaskLifeCycle.Active
                     };
                     // The task is added only to the selected project's tasks.
                     selectedProject.Tasks.Add(existingTask);

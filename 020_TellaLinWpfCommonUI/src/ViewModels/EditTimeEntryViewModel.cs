@@ -1792,12 +1792,12 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
             // For DurationOnly projects the code requires both logon and logoff times. For
             // ProjectTime it requires a nonzero duration and rejects both times. The two branches
             // are exclusive, so this method never adds the same key twice.
-            if (this.CurrentProject?.BookingType == BookingType.DurationOnly) {
+            if (this.CurrentProject?.BookingType == BookingType.Duration) {
                 if (this.LogonTime == null) {
                     errors.Add("LogonTime", EditTimeEntryStrings.LogonLogoffIsNeeded);
                 }
             }
-            if (this.CurrentProject?.BookingType == BookingType.DurationOnly) {
+            if (this.CurrentProject?.BookingType == BookingType.Duration) {
                 if (this.LogoffTime == null) {
                     errors.Add("LogoffTime", EditTimeEntryStrings.LogonLogoffIsNeeded);
                 }

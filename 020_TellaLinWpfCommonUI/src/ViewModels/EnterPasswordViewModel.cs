@@ -63,12 +63,12 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             afterAction = enterPasswordEvent.Action;
 
             LogonName = Authentication.TpUser;
-            if (enterPasswordEvent.RememberUser == TellaLin.Enums.Core.RememberUser.EncryptedCredentials)
+            if (enterPasswordEvent.RememberUser == TellaLin.Enums.Core.RememberUser.Password)
             {
                 Password = Authentication.TpHashedPwd;
             }
 
-            RememberUser = enterPasswordEvent.RememberUser != TellaLin.Enums.Core.RememberUser.Disabled;
+            RememberUser = enterPasswordEvent.RememberUser != TellaLin.Enums.Core.RememberUser.None;
             AddAfterAction((auth, id, result) =>
             {
                 if (result == true)
@@ -233,7 +233,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             {
                 GenericSearch = searchValue,
                 UsePaging = false,
-                UserFiltering = UserFiltering.IncludeOnlyActive
+                UserFiltering = UserFiltering.Active
             };
             TpAuthService.SearchAuthorizedUsersRequest request = new TpAuthService.SearchAuthorizedUsersRequest(Authentication, searchTerms);
             TpAuthService.SearchAuthorizedUsersResponse response = null;
@@ -265,7 +265,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             try
             {
                 EventAggregator.PublishMessage(new TpForceBindingUpdateEvent());
-                ClientRegistry.RememberUser = RememberUser ? TellaLin.Enums.Core.RememberUser.EncryptedCredentials : TellaLin.Enums.Core.RememberUser.Disabled;
+                ClientRegistry.RememberUser = RememberUser ? TellaLin.Enums.Core.RememberUser.Password : TellaLin.Enums.Core.RememberUser.None;
                 ClientRegistry.Password = RememberUser ? Password : string.Empty;
                 ClientRegistry.UserName = LogonName;
 
@@ -298,7 +298,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             if (EvaluateFault(result, response?.fault, OkDialogCommand, Authentication) && validatedAuthentication != null)
             {
                 ProductLine resultingPl = response.licensedProductLine;
-                if (resultingPl != ProductLine.None)
+                if (resultingPl != ProductLine.Undefined)
                 {
                     ClientRegistry.ProductLine = resultingPl;
                 }

@@ -102,8 +102,8 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
             ProjectSortingList = new List<Resource<ProjectSorting>>(2)
             {
-                new Resource<ProjectSorting>(ProjectSortingRes.SortByName, ProjectSorting.Name),
-                new Resource<ProjectSorting>(ProjectSortingRes.SortByFrequency, ProjectSorting.Frequency)
+                new Resource<ProjectSorting>(ProjectSortingRes.SortByName, ProjectSorting.SortByName),
+                new Resource<ProjectSorting>(ProjectSortingRes.SortByFrequency, ProjectSorting.SortByFrequency)
             };
         }
 
@@ -134,10 +134,10 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             // DefaultProjectMode at its previous value.
             switch (data.Setttings.DefaultProjectMode)
             {
-                case Enums.Settings.DefaultProjectMode.LastUsed:
+                case Enums.Settings.DefaultProjectMode.LastUsedProject:
                     DefaultProjectMode = LoggingConfigurationStrings.List_DefaultLastUsedProject;
                     break;
-                case Enums.Settings.DefaultProjectMode.UserDefined:
+                case Enums.Settings.DefaultProjectMode.UserDefinedProject:
                     // The stored project and task names fill the two placeholders of the resource
                     // format string.
                     DefaultProjectMode = string.Format(LoggingConfigurationStrings.List_DefaultUserDefinedProject, data.Setttings.DefaultProjectName, data.Setttings.DefaultTaskName);
@@ -394,10 +394,10 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             // mode.
             switch (defaultProjectMode)
             {
-                case Enums.Settings.DefaultProjectMode.LastUsed:
+                case Enums.Settings.DefaultProjectMode.LastUsedProject:
                     DefaultProjectMode = LoggingConfigurationStrings.List_DefaultLastUsedProject;
                     break;
-                case Enums.Settings.DefaultProjectMode.UserDefined:
+                case Enums.Settings.DefaultProjectMode.UserDefinedProject:
                     DefaultProjectMode = string.Format(LoggingConfigurationStrings.List_DefaultUserDefinedProject, defaultProjectName, defaultTaskName);
                     break;
             }

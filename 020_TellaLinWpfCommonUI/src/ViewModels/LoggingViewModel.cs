@@ -614,7 +614,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             {
                 // Only break, work, trip and on-call tasks are kept, sorted by description. The
                 // current task is only re-chosen when the filtered list actually differs.
-                if (SetPropertyValue(() => Tasks, value?.Where(t => t.Usage == TimeEntryType.Break || t.Usage == TimeEntryType.WorkTime || t.Usage == TimeEntryType.TripTime || t.Usage == TimeEntryType.OnCallTime).OrderBy(t => t.Description).ToObservableCollection()))
+                if (SetPropertyValue(() => Tasks, value?.Where(t => t.Usage == TimeEntryType.Break || t.Usage == TimeEntryType.WorkTime || t.Usage == TimeEntryType.DrivingTime || t.Usage == TimeEntryType.OnCallService).OrderBy(t => t.Description).ToObservableCollection()))
                 {
                     UpdateCurrentTask();
                 }
@@ -683,7 +683,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
                 ActiveTimeEntryLock.AcquireReaderLock(Timeout.Infinite);
                 try
                 {
-                    return ActiveTimeEntry != null && ActiveTimeEntry.LoggingState == TimeEntryLoggingState.BreakLogging;
+                    return ActiveTimeEntry != null && ActiveTimeEntry.LoggingState == TimeEntryLoggingState.BreakTimeLogging;
                 }
                 finally
                 {

@@ -217,7 +217,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             if (CommonTasks != null && !project.DontInheritCommonTasks)
                 tasks = CommonTasks.ToObservableCollection();
             if (project.Tasks != null)
-                tasks = tasks.Concat(project.Tasks.Where(task => task.TaskLifeCycle == TaskLifeCycle.Open)).ToObservableCollection();
+                tasks = tasks.Concat(project.Tasks.Where(task => task.TaskLifeCycle == TaskLifeCycle.Active)).ToObservableCollection();
 
             // Blocks the caller until the dispatched update has finished, so Tasks and CurrentTask
             // are set by the time this method returns.
@@ -301,7 +301,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             // Only open common tasks are kept, matching the open-only filter applied to project
             // tasks.
             CommonTasks = navigationData.CommonTasks
-                .Where(t => t.TaskLifeCycle == TaskLifeCycle.Open).ToObservableCollection();
+                .Where(t => t.TaskLifeCycle == TaskLifeCycle.Active).ToObservableCollection();
 
             SetOnlyProjects(navigationData.Projects);
         }

@@ -53,8 +53,8 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
                 return;
 
             base.InitializePage(extraData);
-            IsLastUsedProject = eventData.DefaultProjectMode == DefaultProjectMode.EmployeeSetting;
-            IsUserDefinedProject = eventData.DefaultProjectMode == DefaultProjectMode.UserDefined;
+            IsLastUsedProject = eventData.DefaultProjectMode == DefaultProjectMode.LastUsedProject;
+            IsUserDefinedProject = eventData.DefaultProjectMode == DefaultProjectMode.UserDefinedProject;
             uniquePageId = eventData.UniquePageId;
             // An unknown or absent default project falls back to the first listed project; setting
             // it also rebuilds Tasks.

@@ -114,7 +114,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
 			if (await UpdateUserProfiles(string.Empty, ApplicationKeys))
 			{
-				if (ServerLogonMethod == LogonMethod.Standard)
+				if (ServerLogonMethod == LogonMethod.EmployeeProposal)
 				{
 					UserProfileDto savedUserProfile = UserProfiles.FirstOrDefault(up => up.LogonName == savedLogonName)
 													  ?? UserProfiles.FirstOrDefault();
@@ -136,7 +136,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 				else if (startup != null)
 					switch (startup.RememberUser)
 					{
-						case TellaLin.Enums.Core.RememberUser.Off:
+						case TellaLin.Enums.Core.RememberUser.None:
 							AfterAction(null, Guid.Empty, false);
 							break;
 						case TellaLin.Enums.Core.RememberUser.Password:
@@ -145,7 +145,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 							else
 								OkDialogCommand.CanExecuteChanged += AutomaticLogon;
 							break;
-						case TellaLin.Enums.Core.RememberUser.AzureAD:
+						case TellaLin.Enums.Core.RememberUser.MicrosoftAzureAd:
 							LoginWithAzureAdCommand.Execute(this);
 							break;
 						default:
@@ -156,7 +156,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
 		public override async Task<bool> UpdateUserProfiles(string searchValue, List<string> applicationKeys)
 		{
-			return ServerLogonMethod != LogonMethod.Standard || await base.UpdateUserProfiles(searchValue, applicationKeys);
+			return ServerLogonMethod != LogonMethod.EmployeeProposal || await base.UpdateUserProfiles(searchValue, applicationKeys);
 		}
 
 		private void AutomaticLogon(object sender, EventArgs e)
@@ -204,7 +204,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 			{
 				base.LogonName = value;
 				UserProfileDto newProfile = null;
-				if (UserProfiles != null && UserProfiles.Any() && ServerLogonMethod == LogonMethod.Standard)
+				if (UserProfiles != null && UserProfiles.Any() && ServerLogonMethod == LogonMethod.EmployeeProposal)
 				{
 					newProfile = UserProfiles.FirstOrDefault(up =>
 						up.LogonName.Equals(value, StringComparison.CurrentCultureIgnoreCase));
@@ -413,7 +413,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 			try
 			{
 				EventAggregator.PublishMessage(new TpForceBindingUpdateEvent());
-				ClientRegistry.RememberUser = RememberUser ? TellaLin.Enums.Core.RememberUser.Password : TellaLin.Enums.Core.RememberUser.Off;
+				ClientRegistry.RememberUser = RememberUser ? TellaLin.Enums.Core.RememberUser.Password : TellaLin.Enums.Core.RememberUser.None;
 				ClientRegistry.Password = RememberUser ? NewPassword : string.Empty;
 				ClientRegistry.UserName = NewLogonName;
 
@@ -620,7 +620,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 					&& validatedAuthentication != null)
 				{
 					ProductLine newProductLine = authenticationResponse.licensedProductLine;
-					if (newProductLine != ProductLine.Empty)
+					if (newProductLine != ProductLine.Undefined)
 					{
 						// Update the product line
 						ClientRegistry.ProductLine = newProductLine;
@@ -720,7 +720,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 				System.Security.Claims.Claim azureAdId = authResult.ClaimsPrincipal.FindFirst(c => c.Type == "sub");
 				if (azureAdId != null)
 				{
-					ClientRegistry.RememberUser = TellaLin.Enums.Core.RememberUser.AzureAD;
+					ClientRegistry.RememberUser = TellaLin.Enums.Core.RememberUser.MicrosoftAzureAd;
 					ClientRegistry.Password = null;
 					ClientRegistry.UserName = null;
 					Authentication.TpUser = "*";

@@ -83,7 +83,7 @@ namespace TellaLin.AppServer.Service.Implementation
       if (culture == null)
         culture = "en";
       var ci = new CultureInfo(culture);
-      return ModuleUpdateProvider.GetInstalledModules().Where(m => m.ModuleType.HasFlag(TellaLin.Enums.Modules.ModuleType.Client))
+      return ModuleUpdateProvider.GetInstalledModules().Where(m => m.ModuleType.HasFlag(TellaLin.Enums.Modules.ModuleType.Desktop))
         .Select(m => m.ToTellaLinModule(ci)).ToArray();
     }
 
@@ -189,14 +189,14 @@ namespace TellaLin.AppServer.Service.Implementation
           var createUser = UserService.SearchUsers(connection, new UserSearchStub() { UserFiltering = UserFiltering.NoDeletedUsers, IsUserDeleted = null }).Count == 0;
           if (createUser)
           {
-            IUser user = UserService.CreateUser(connection, authentication.TpUser, new[] { "Tp" }, UserRights.Administrator);
+            IUser user = UserService.CreateUser(connection, authentication.TpUser, new[] { "Tp" }, UserRights.Admin);
             user.Md5PassHash = authentication.TpHashedPwd;
             user.UserName = userName;
             user.Email = email;
             UserService.SaveUser(connection, user);
           }
 
-          var autoRegistration = new AutoregistrationStub() { DefaultUserRights = UserRights.NoAccess, IsAutomaticLicensing = true, IsAutoregistrationAllowed = false };
+          var autoRegistration = new AutoregistrationStub() { DefaultUserRights = UserRights.None, IsAutomaticLicensing = true, IsAutoregistrationAllowed = false };
           IoC.Kernel.Get<IConfigurationProvider>().SaveAutoRegistration(connection, autoRegistration);
         }
         catch (Exception exc)
@@ -251,7 +251,7 @@ namespace TellaLin.AppServer.Service.Implementation
           if (createUser)
           {
             var userName = (firstName + "." + lastName).ToLower();
-            IUser user = UserService.CreateUser(connection, userName, new[] { "Tp" }, UserRights.Administrator);
+            IUser user = UserService.CreateUser(connection, userName, new[] { "Tp" }, UserRights.Admin);
             user.Md5PassHash = Md5Crypt.ComputeHash(password);
             user.FirstName = firstName;
             user.LastName = lastName;
@@ -260,7 +260,7 @@ namespace TellaLin.AppServer.Service.Implementation
             returnValue = UserService.SaveUser(connection, user).ToUserProfileDto();
           }
 
-          var autoRegistration = new AutoregistrationStub() { DefaultUserRights = UserRights.NoAccess, IsAutomaticLicensing = true, IsAutoregistrationAllowed = false };
+          var autoRegistration = new AutoregistrationStub() { DefaultUserRights = UserRights.None, IsAutomaticLicensing = true, IsAutoregistrationAllowed = false };
           IoC.Kernel.Get<IConfigurationProvider>().SaveAutoRegistration(connection, autoRegistration);
           fault = null;
           return returnValue;

@@ -270,8 +270,8 @@ namespace TellaLin.Cloud
                 {
                     // A null client Uid on a matched pair means the service knows the device but
                     // nothing is bound, so it is reported as unsynced rather than bound.
-                    connectedDevice.SyncState = clientBinding.ClientConnectionUid == null ? SyncState.Unsynced : SyncState.Synced;
-                    connectedDevice.BindingState = clientBinding.ClientConnectionUid == null ? BindingState.Unbindable : BindingState.Bound;
+                    connectedDevice.SyncState = clientBinding.ClientConnectionUid == null ? SyncState.NotSynced : SyncState.Synced;
+                    connectedDevice.BindingState = clientBinding.ClientConnectionUid == null ? BindingState.Unbindable : BindingState.BoundToDevice;
                     continue;
                 }
 
@@ -290,7 +290,7 @@ namespace TellaLin.Cloud
                 }
                 else
                 {
-                    connectedDevice.SyncState = SyncState.Unsynced;
+                    connectedDevice.SyncState = SyncState.NotSynced;
                     connectedDevice.BindingState = BindingState.Bindable;
                 }
             }
@@ -298,7 +298,7 @@ namespace TellaLin.Cloud
             // Unsynced devices are left out of the returned list, yet their states were still
             // updated in place on the caller's objects; an empty or null input comes back
             // unchanged.
-            return connectedDevices.Where(cd => cd.SyncState != SyncState.Unsynced).ToList();
+            return connectedDevices.Where(cd => cd.SyncState != SyncState.NotSynced).ToList();
         }
 
         private void UpdateConnectedDeviceBindingState(ConnectedDeviceDto connectedDevice)

@@ -122,7 +122,7 @@ namespace TellaLin.Core.Services.ProjectService.Dto
         /// DefaultValue attribute does not change what DataContractSerializer writes or reads.
         /// </summary>
         [DataMember(IsRequired = false, Order = 5, EmitDefaultValue = true)]
-        [DefaultValue(Rounding.Up)]
+        [DefaultValue(Rounding.RoundUp)]
         public Rounding Rounding { get; set; }
 
         [DataMember(IsRequired = false, Order = 5)]
@@ -170,7 +170,7 @@ namespace TellaLin.Core.Services.ProjectService.Dto
         /// default.
         /// </summary>
         [DataMember(IsRequired = false, Order = 390, EmitDefaultValue = true)]
-        [DefaultValue(BookingType.Stopwatch)]
+        [DefaultValue(BookingType.Timed)]
         public BookingType BookingType { get; set; }
 
         [DataMember(IsRequired = false, Order = 490)]

@@ -39,7 +39,7 @@ namespace TellaLin.Core.Services.ProjectService.Dto
         /// new instance holds the enum's zero value until it is assigned.
         /// </summary>
         [DataMember(IsRequired = false, Order = 3, EmitDefaultValue = true)]
-        [DefaultValue(ProjectLifeCycle.Running)]
+        [DefaultValue(ProjectLifeCycle.Active)]
         public ProjectLifeCycle ProjectLifeCycle { get; set; }
 
         [DataMember(IsRequired = false, Order = 3)]

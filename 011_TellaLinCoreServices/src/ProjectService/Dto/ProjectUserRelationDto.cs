@@ -42,8 +42,8 @@ namespace TellaLin.Core.Services.ProjectService.Dto
         [IgnoreDataMember]
         public bool IsAssistant
         {
-            get => MemberType == ProjectMemberType.ProjectAssistance;
-            set => MemberType = value ? ProjectMemberType.ProjectAssistance : ProjectMemberType.ProjectTeamMember;
+            get => MemberType == ProjectMemberType.Assistant;
+            set => MemberType = value ? ProjectMemberType.Assistant : ProjectMemberType.Member;
         }
         
         /// <summary>

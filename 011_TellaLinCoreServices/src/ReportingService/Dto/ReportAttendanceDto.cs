@@ -19,7 +19,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
     /// </summary>
     [Serializable]
     [DataContract(IsReference = true)]
-    public class ReportAttendanceDto : ReportEntityDto, IReportAttendance
+    public class ReportAttendanceDto : ReportEntityDto, IReportAttendance, IReportTimeEntry, IReportSummary, IReportYearlySummary, IReportDailySummary, IReportUser
     {
         /// <summary>
         /// May be null for a day without a booked entry, which is why the time entry members below
@@ -1044,7 +1044,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public int RoundPrecisionInMinutes => TimeEntry?.RoundPrecisionInMinutes ?? -1;
 
         [IgnoreDataMember]
-        public Rounding Rounding => TimeEntry?.Rounding ?? Rounding.None;
+        public Rounding Rounding => TimeEntry?.Rounding ?? Rounding.NotRounded;
 
         [IgnoreDataMember]
         public double YellowTrafficLight => TimeEntry?.YellowTrafficLight ?? -1;
@@ -1056,10 +1056,10 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public double? ProjectChargingJourneyTime => TimeEntry?.ProjectChargingJourneyTime;
 
         [IgnoreDataMember]
-        public ProjectState ProjectState => TimeEntry?.ProjectState ?? ProjectState.Undefined;
+        public ProjectState ProjectState => TimeEntry?.ProjectState ?? ProjectState.Calculated;
 
         [IgnoreDataMember]
-        public ProjectState ManualProjectState => TimeEntry?.ManualProjectState ?? ProjectState.Undefined;
+        public ProjectState ManualProjectState => TimeEntry?.ManualProjectState ?? ProjectState.Calculated;
 
         [IgnoreDataMember]
         public string ProjectStateDescription => TimeEntry?.ProjectStateDescription;
@@ -1586,11 +1586,11 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public int Year => YearlySummary?.Year ?? -1;
 
         [IgnoreDataMember]
-        public LeaveCarryForward LeaveCarryForward => YearlySummary?.LeaveCarryForward ?? LeaveCarryForward.None;
+        public LeaveCarryForward LeaveCarryForward => YearlySummary?.LeaveCarryForward ?? LeaveCarryForward.Never;
 
         [IgnoreDataMember]
         public LeaveExpiration LeaveExpiration =>
-            YearlySummary?.LeaveExpiration ?? LeaveExpiration.None;
+            YearlySummary?.LeaveExpiration ?? LeaveExpiration.Never;
 
         [IgnoreDataMember]
         public DateTime StartOfYearlySummary =>

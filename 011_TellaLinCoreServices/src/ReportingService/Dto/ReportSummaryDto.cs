@@ -471,7 +471,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
             // on its own, so the wage payment and this check cannot drift apart. It compares
             // against the monthly value, while IsDefaultWagePaymentBasedOnWorkingTimeModel reads
             // the user's default.
-            get { return WagePayment == WagePayment.WorkingTime; }
+            get { return WagePayment == WagePayment.BasedOnWorkingTimeModel; }
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         {
             // This holds only for WagePayment.FixedQuotaOfHours. Other quota variants, such as
             // QuotaOfPaidHoursWithLimit, have their own checks and are not included here.
-            get { return WagePayment == WagePayment.FixedQuotaOfHours; }
+            get { return WagePayment == WagePayment.BasedOnFixedQuotaOfHours; }
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
             get
             {
                 // Backwards compatibility
-                return WagePayment == WagePayment.QuotaOfHoursWithLimit;
+                return WagePayment == WagePayment.BasedOnMaxQuotaOfHours;
             }
         }
 
@@ -514,7 +514,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
             // This holds only for WagePayment.QuotaOfPaidHoursWithLimit. It is separate from the
             // obsolete QuotaOfHoursWithLimit check above, so the two are never true together for a
             // single WagePayment value.
-            get { return WagePayment == WagePayment.QuotaOfPaidHoursWithLimit; }
+            get { return WagePayment == WagePayment.BasedOnMaxQuotaOfPaidHours; }
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
             // A cost factor of 1 leaves cost unchanged by default; WorktimeFactor and BudgetFactor
             // get no such default and start at 0.
             CostFactor = 1;
-            Usage = TimeEntryType.Default;
+            Usage = TimeEntryType.WorkTime;
         }
 
         [DataMember]

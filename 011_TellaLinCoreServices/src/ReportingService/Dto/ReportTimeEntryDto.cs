@@ -353,7 +353,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// Is this a "normal" workday (no take overtime, absence, leave, sick, bankholiday)
         /// </summary>
         [IgnoreDataMember]
-        public bool IsWorkTime => this.Usage == TimeEntryType.Worktime;
+        public bool IsWorkTime => this.Usage == TimeEntryType.WorkTime;
 
         /// <summary>
         /// IsTakeOvertime
@@ -383,13 +383,13 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// IsPublicHoliday
         /// </summary>
         [IgnoreDataMember]
-        public bool IsPublicHoliday => this.Usage == TimeEntryType.PublicHoliday;
+        public bool IsPublicHoliday => this.Usage == TimeEntryType.OfficialBankHoliday;
 
         /// <summary>
         /// IsSickness
         /// </summary>
         [IgnoreDataMember]
-        public bool IsSickness => this.Usage == TimeEntryType.Sick;
+        public bool IsSickness => this.Usage == TimeEntryType.Sickness;
 
         /// <summary>
         /// IsSicknessNotPaid
@@ -409,7 +409,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// values.
         /// </summary>
         [IgnoreDataMember]
-        public bool IsDrivingTime => this.Usage == TimeEntryType.Driving;
+        public bool IsDrivingTime => this.Usage == TimeEntryType.DrivingTime;
 
         [IgnoreDataMember]
         public bool IsOnCallService => this.Usage == TimeEntryType.OnCallService;

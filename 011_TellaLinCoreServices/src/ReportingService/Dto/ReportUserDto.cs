@@ -72,7 +72,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public bool IsWageworkerByDefault => DefaultWorkContract == WorkContract.WorkingStudent;
 
         [IgnoreDataMember]
-        public bool IsShiftworkerByDefault => DefaultWorkContract == WorkContract.Shift;
+        public bool IsShiftworkerByDefault => DefaultWorkContract == WorkContract.Shiftworker;
 
         #endregion
 
@@ -119,10 +119,10 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// DefaultWagePayment value against a different enum member.
         /// </summary>
         [IgnoreDataMember]
-        public bool IsDefaultWagePaymentBasedOnWorkingTimeModel => DefaultWagePayment == WagePayment.WorkingTimeModel;
+        public bool IsDefaultWagePaymentBasedOnWorkingTimeModel => DefaultWagePayment == WagePayment.BasedOnWorkingTimeModel;
 
         [IgnoreDataMember]
-        public bool IsDefaultWagePaymentBasedOnFixedQuotaOfHours => DefaultWagePayment == WagePayment.FixedQuotaOfHours;
+        public bool IsDefaultWagePaymentBasedOnFixedQuotaOfHours => DefaultWagePayment == WagePayment.BasedOnFixedQuotaOfHours;
 
         /// <summary>
         /// Kept so existing callers still compile; the Obsolete attribute only produces compiler
@@ -130,13 +130,13 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// </summary>
         [IgnoreDataMember]
         [Obsolete("Only used for backwards compatibility")]
-        public bool IsDefaultWagePaymentBasedOnMaxQuotaOfHours => DefaultWagePayment == WagePayment.MaxQuotaOfHours;
+        public bool IsDefaultWagePaymentBasedOnMaxQuotaOfHours => DefaultWagePayment == WagePayment.BasedOnMaxQuotaOfHours;
 
         [IgnoreDataMember]
-        public bool IsDefaultWagePaymentBasedOnMaxQuotaOfPaidHours => DefaultWagePayment == WagePayment.MaxQuotaOfPaidHours;
+        public bool IsDefaultWagePaymentBasedOnMaxQuotaOfPaidHours => DefaultWagePayment == WagePayment.BasedOnMaxQuotaOfPaidHours;
 
         [IgnoreDataMember]
-        public bool IsDefaultWagePaymentBasedOnFixedQuotaOfHoursUntilLimit => DefaultWagePayment == WagePayment.FixedQuotaOfHoursUntilLimit;
+        public bool IsDefaultWagePaymentBasedOnFixedQuotaOfHoursUntilLimit => DefaultWagePayment == WagePayment.BasedOnFixedQuotaOfHoursUntilLimit;
 
         #endregion
 

@@ -163,7 +163,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto {
 		[System.Runtime.Serialization.IgnoreDataMember()]
 		public bool IsProjectInPlanning {
 			get {
-				return ProjectLifeCycle == TellaLin.Enums.Projects.ProjectLifeCycle.InPlanning;
+				return ProjectLifeCycle == TellaLin.Enums.Projects.ProjectLifeCycle.Planning;
 			}
 		}
 		
@@ -332,17 +332,17 @@ namespace TellaLin.Core.Services.ReportingService.Dto {
 		[System.Runtime.Serialization.IgnoreDataMember()]
 		public TellaLin.Enums.Projects.ProjectState ProjectState {
 			get {
-				if (ManualProjectState != TellaLin.Enums.Projects.ProjectState.None)
+				if (ManualProjectState != TellaLin.Enums.Projects.ProjectState.Calculated)
 					return ManualProjectState;
 				if (!IsProjectTimeSet)
-					return TellaLin.Enums.Projects.ProjectState.OnSchedule;
+					return TellaLin.Enums.Projects.ProjectState.Green;
 				if (ScheduledWork == 0)
-					return TellaLin.Enums.Projects.ProjectState.OnSchedule;
+					return TellaLin.Enums.Projects.ProjectState.Green;
 				if (HoursWorked > ScheduledWork * RedTrafficLight)
-					return TellaLin.Enums.Projects.ProjectState.VeryBehindSchedule;
+					return TellaLin.Enums.Projects.ProjectState.Red;
 				if (HoursWorked > ScheduledWork * YellowTrafficLight)
-					return TellaLin.Enums.Projects.ProjectState.BehindSchedule;
-				return TellaLin.Enums.Projects.ProjectState.OnSchedule;
+					return TellaLin.Enums.Projects.ProjectState.Yellow;
+				return TellaLin.Enums.Projects.ProjectState.Green;
 			}
 		}
 		
@@ -447,10 +447,10 @@ namespace TellaLin.Core.Services.ReportingService.Dto {
 		public string ManualProjectImage {
 			get {
 				switch (ManualProjectState) {
-					case TellaLin.Enums.Projects.ProjectState.None: return string.Empty;
-					case TellaLin.Enums.Projects.ProjectState.OnSchedule: return "green";
-					case TellaLin.Enums.Projects.ProjectState.BehindSchedule: return "yellow";
-					case TellaLin.Enums.Projects.ProjectState.VeryBehindSchedule: return "red";
+					case TellaLin.Enums.Projects.ProjectState.Calculated: return string.Empty;
+					case TellaLin.Enums.Projects.ProjectState.Green: return "green";
+					case TellaLin.Enums.Projects.ProjectState.Yellow: return "yellow";
+					case TellaLin.Enums.Projects.ProjectState.Red: return "red";
 					default: throw new System.ArgumentOutOfRangeException();
 				}
 			}

@@ -21,7 +21,7 @@ namespace TellaLin.Core.Services.UserGroupService.Dto
         /// </summary>
         public LeadingUserSearchDto(IEnumerable<Guid> userIds, IEnumerable<GroupType> filterGroupTypes, bool includeGlobalAdmins) {
             UserIds = userIds.ToArray();
-            FilterGroupTypes = filterGroupTypes?.Where(ft => ft != GroupType.Unspecified).ToArray() ?? new GroupType[0];
+            FilterGroupTypes = filterGroupTypes?.Where(ft => ft != GroupType.Undefined).ToArray() ?? new GroupType[0];
             IncludeGlobalAdmins = includeGlobalAdmins;
         }
 

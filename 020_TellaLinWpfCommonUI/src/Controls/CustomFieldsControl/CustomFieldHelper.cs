@@ -18,23 +18,23 @@ public static class CustomFieldHelper
     {
         switch (fieldType)
         {
-            case CustomFieldType.ShortText:
-            case CustomFieldType.LongText:
+            case CustomFieldType.Text:
+            case CustomFieldType.MultiLine:
                 return typeof(string);
             case CustomFieldType.Integer:
                 return typeof(int?);
-            case CustomFieldType.Float:
+            case CustomFieldType.Decimal:
             case CustomFieldType.Float10:
                 return typeof(double?);
-            case CustomFieldType.ListSingle:
+            case CustomFieldType.SingleSelection:
                 return typeof(string);
-            case CustomFieldType.ListMulti:
+            case CustomFieldType.MultiSelection:
                 return typeof(string);
             case CustomFieldType.Date:
             case CustomFieldType.DateTime:
-            case CustomFieldType.Hour:
+            case CustomFieldType.Time:
                 return typeof(DateTime?);
-            case CustomFieldType.Bool:
+            case CustomFieldType.Boolean:
                 return typeof(bool?);
             default:
                 throw new ArgumentOutOfRangeException(nameof(fieldType), fieldType, null);
@@ -51,17 +51,17 @@ public static class CustomFieldHelper
         {
             switch (field.FieldType)
             {
-                case CustomFieldType.ShortText:
-                case CustomFieldType.LongText:
+                case CustomFieldType.Text:
+                case CustomFieldType.MultiLine:
                     return value;
                 case CustomFieldType.Integer:
                     // Numbers and dates are parsed with the invariant culture, so stored values
                     // use "." as decimal separator regardless of UI language.
                     return string.IsNullOrEmpty(value) ? null : (int?)int.Parse(value, CultureInfo.InvariantCulture);
-                case CustomFieldType.Float:
+                case CustomFieldType.Decimal:
                 case CustomFieldType.Float10:
                     return string.IsNullOrEmpty(value) ? null : (double?)double.Parse(value, CultureInfo.InvariantCulture);
-                case CustomFieldType.ListSingle:
+                case CustomFieldType.SingleSelection:
                     if (source != null)
                     {
                         // With a source, returns the matching list item or null rather than the
@@ -74,7 +74,7 @@ public static class CustomFieldHelper
                     // unknown key gives null.
                     value = value != null && field.ListValues.TryGetValue(value, out var translation) ? translation : null;
                     return value;
-                case CustomFieldType.ListMulti:
+                case CustomFieldType.MultiSelection:
                     // A null value throws here, which sends the call to the default-value
                     // fallback.
                     var values = value.Split(',').Select(v => v.Trim()).ToList();
@@ -98,9 +98,9 @@ public static class CustomFieldHelper
                     return string.Join(", ", field.ListValues.Join(values, l => l.Key, dk => dk, (l, dk) => l.Value));
                 case CustomFieldType.DateTime:
                 case CustomFieldType.Date:
-                case CustomFieldType.Hour:
+                case CustomFieldType.Time:
                     return string.IsNullOrEmpty(value) ? null : (DateTime?)DateTime.Parse(value, CultureInfo.InvariantCulture);
-                case CustomFieldType.Bool:
+                case CustomFieldType.Boolean:
                     return string.IsNullOrEmpty(value) ? null : (bool?)bool.Parse(value);
                 default:
                     throw new ArgumentOutOfRangeException();

@@ -204,7 +204,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(TextBox.TextProperty, bindingText);
                         break;
-                    case CustomFieldType.TextArea:
+                    case CustomFieldType.MultiLine:
                         field = new CustomField(fieldTemplate.Id, fieldTemplate.AccessPermission, hasWriteAccess,
                             fieldTemplate.Group, fieldTemplate.Name, $"Field{row}", typeof(string),
                             CustomFieldHelper.GetFieldValue(fieldTemplate, customFieldContent, null),
@@ -235,7 +235,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(TextBox.TextProperty, bindingI);
                         break;
-                    case CustomFieldType.Number:
+                    case CustomFieldType.Decimal:
                         field = new CustomField(fieldTemplate.Id, fieldTemplate.AccessPermission, hasWriteAccess,
                             fieldTemplate.Group,
                             fieldTemplate.Name, $"Field{row}", typeof(double?), CustomFieldHelper.GetFieldValue(fieldTemplate, customFieldContent, null),
@@ -249,7 +249,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(TextBox.TextProperty, bindingN);
                         break;
-                    case CustomFieldType.List:
+                    case CustomFieldType.SingleSelection:
                         // Items are built from the template's ListValues, using each key/value
                         // pair for one entry.
                         var list = new ObservableCollection<Resource<string>>(fieldTemplate.ListValues
@@ -274,7 +274,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(Selector.SelectedItemProperty, bindingL);
                         break;
-                    case CustomFieldType.MultipleList:
+                    case CustomFieldType.MultiSelection:
                         // Each item's OnSelectionChanged is wired to UpdateMultiSelection. The
                         // ObservableCollection constructor enumerates the Select immediately, so
                         // every item is subscribed here.
@@ -382,7 +382,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(TextBox.TextProperty, bindingAd);
                         break;
-                    case CustomFieldType.Checkbox:
+                    case CustomFieldType.Boolean:
                         field = new CustomField(fieldTemplate.Id, fieldTemplate.AccessPermission, hasWriteAccess,
                             fieldTemplate.Group,
                             fieldTemplate.Name, $"Field{row}", typeof(bool?), CustomFieldHelper.GetFieldValue(fieldTemplate, customFieldContent, null),
@@ -500,7 +500,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
             switch (tpe)
             {
                 case CustomFieldType.Text:
-                case CustomFieldType.TextArea:
+                case CustomFieldType.MultiLine:
                     content.TechnicalValue = field.Value.ToString();
                     break;
                 case CustomFieldType.Integer:
@@ -508,14 +508,14 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                     // example, 2.5 is always stored as "2.5", never "2,5".
                     content.TechnicalValue = ((int?)field.Value)?.ToString(CultureInfo.InvariantCulture);
                     break;
-                case CustomFieldType.Number:
+                case CustomFieldType.Decimal:
                 case CustomFieldType.AreaDifference:
                     content.TechnicalValue = ((double?)field.Value)?.ToString(CultureInfo.InvariantCulture);
                     break;
-                case CustomFieldType.List:
+                case CustomFieldType.SingleSelection:
                     content.TechnicalValue = ((Resource<string>)field.Value)?.Value;
                     break;
-                case CustomFieldType.MultipleList:
+                case CustomFieldType.MultiSelection:
                     // Only items still selected are joined, as Value texts separated by ", ".
                     // Selected values "a" and "b" give "a, b".
                     content.TechnicalValue = field.Value == null
@@ -531,7 +531,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                     // a Time value also carries a date part.
                     content.TechnicalValue = ((DateTime?)field.Value)?.ToString(CultureInfo.InvariantCulture);
                     break;
-                case CustomFieldType.Checkbox:
+                case CustomFieldType.Boolean:
                     // bool? ToString gives "True" or "False". A null (indeterminate) value stores
                     // null.
                     content.TechnicalValue = ((bool?)field.Value)?.ToString();

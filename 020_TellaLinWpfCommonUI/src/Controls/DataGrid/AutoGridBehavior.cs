@@ -169,7 +169,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
             }
 
             // The permission is checked before usage. Both must pass for the column to be kept.
-            if (!uiDescription.Usage.HasFlag(UIAttributeUsage.DataGrid))
+            if (!uiDescription.Usage.HasFlag(UIAttributeUsage.Grid))
             {
                 e.Cancel = true;
                 return;

@@ -46,7 +46,7 @@ namespace TellaLin.Cloud.Mappings
                 projectDto.MaxWorkingTime = project.MaxWorkingTime;
                 // This is the only deletion signal for version 0 and 1 senders. From version 2 the
                 // value is overwritten from ProjectLifeCycle below, so the block order matters.
-                projectDto.ProjectLifeCycle = project.IsProjectDeleted ? ProjectLifeCycle.Deleted : ProjectLifeCycle.Valid;
+                projectDto.ProjectLifeCycle = project.IsProjectDeleted ? ProjectLifeCycle.Deleted : ProjectLifeCycle.Active;
                 // Throws if TaskList is null. Each task is converted according to its own
                 // ApiVersion, not the project's.
                 projectDto.TaskList = project.TaskList.Select(task => { return task.ToTaskDto(); }).ToList();
@@ -59,7 +59,7 @@ namespace TellaLin.Cloud.Mappings
                 projectDto.ChargingJourneyTime = project.ChargingJourneyTime;
                 // The enums are matched by member name, not by number. For example, a
                 // ManualProjectState name missing here becomes Unset.
-                projectDto.ManualProjectState = Enum.TryParse<ProjectState>(project.ManualProjectState.ToString(), out var manualProjectState) ? manualProjectState : ProjectState.Unset;
+                projectDto.ManualProjectState = Enum.TryParse<ProjectState>(project.ManualProjectState.ToString(), out var manualProjectState) ? manualProjectState : ProjectState.Calculated;
                 projectDto.ProjectStateDescription = project.ProjectStateDescription;
                 projectDto.DontInheritCommonTasks = project.DontInheritCommonTasks;
                 projectDto.IsOrderBased = project.IsOrderBased;
@@ -69,10 +69,10 @@ namespace TellaLin.Cloud.Mappings
                 projectDto.ContractId = project.ContractId;
                 projectDto.PlaceOfServiceProvision = project.PlaceOfServiceProvision;
                 projectDto.RoundPrecisionInMinutes = project.RoundPrecisionInMinutes;
-                projectDto.Rounding = Enum.TryParse<Rounding>(project.Rounding.ToString(), out var rounding) ? rounding : Rounding.NoneDefault;
+                projectDto.Rounding = Enum.TryParse<Rounding>(project.Rounding.ToString(), out var rounding) ? rounding : Rounding.NotRounded;
                 projectDto.YellowTrafficLight = project.YellowTrafficLight;
                 projectDto.RedTrafficLight = project.RedTrafficLight;
-                projectDto.ProjectLifeCycle = Enum.TryParse<ProjectLifeCycle>(project.ProjectLifeCycle.ToString(), out var lifeCycle) ? lifeCycle : ProjectLifeCycle.Valid;
+                projectDto.ProjectLifeCycle = Enum.TryParse<ProjectLifeCycle>(project.ProjectLifeCycle.ToString(), out var lifeCycle) ? lifeCycle : ProjectLifeCycle.Active;
                 projectDto.FurtherAccountingDetails = project.FurtherAccountingDetails;
                 projectDto.ProjectCode = project.ProjectCode;
                 projectDto.BookingType = Enum.TryParse<BookingType>(project.BookingType.ToString(), out var bookingType) ? bookingType : BookingType.Undefined;

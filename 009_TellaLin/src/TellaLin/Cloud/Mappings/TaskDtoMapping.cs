@@ -31,7 +31,7 @@ namespace TellaLin.Cloud.Mappings
                 // An Unset lifecycle falls back to IsDeleted. Any other value is matched by name,
                 // and an unknown name becomes Valid.
                 taskDto.TaskLifeCycle = task.TaskLifeCycle == Dto.TaskLifeCycle.Unset ?
-                    (task.IsDeleted ? TaskLifeCycle.Deleted : TaskLifeCycle.Valid) : (Enum.TryParse<TaskLifeCycle>(task.TaskLifeCycle.ToString(), out var taskLifeCycle) ? taskLifeCycle : TaskLifeCycle.Valid);
+                    (task.IsDeleted ? TaskLifeCycle.Deleted : TaskLifeCycle.Active) : (Enum.TryParse<TaskLifeCycle>(task.TaskLifeCycle.ToString(), out var taskLifeCycle) ? taskLifeCycle : TaskLifeCycle.Active);
             }
 
             if (task.ApiVersion > 1)

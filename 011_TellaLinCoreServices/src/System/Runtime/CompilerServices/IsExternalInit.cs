@@ -7,5 +7,5 @@ namespace System.Runtime.CompilerServices
     /// This class should not be used by developers in source code.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public record IsExternalInit;
+    internal record IsExternalInit;
 }

@@ -6,5 +6,5 @@ namespace System.Runtime.CompilerServices
     /// Lets init accessors and records compile against .NET Standard 2.0.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public record IsExternalInit;
+    internal record IsExternalInit;
 }

@@ -23,6 +23,16 @@ namespace TellaLin.Wcf.Api
                     ? TpWinAuthService.TpWinAuthenticationServiceClient.EndpointConfiguration.BasicHttpBinding_ITpWinAuthenticationService1 : TpWinAuthService.TpWinAuthenticationServiceClient.EndpointConfiguration.BasicHttpBinding_ITpWinAuthenticationService,
                     $"{instance.BaseUrlAsString}/WinApi/TpWinAuth.svc");
         }
+
+        public static TResult ExecuteWithCleanup<TService, TResult>(this TService service, Func<TService, TResult> action)
+        {
+            return TellaLinInstance.ExecuteWithCleanup(service, action);
+        }
+
+        public static void ExecuteWithCleanup<TService>(this TService service, Action<TService> action)
+        {
+            TellaLinInstance.ExecuteWithCleanup(service, action);
+        }
     }
 
     public class TellaLinInstance : ITellaLinInstance

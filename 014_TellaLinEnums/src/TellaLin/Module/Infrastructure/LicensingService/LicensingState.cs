@@ -15,6 +15,7 @@ namespace TellaLin.Module.Infrastructure.LicensingService
 
         LicenseExpired,
 
-        Undefined
+        Undefined,
+        ServerDatabaseFull
     }
 }

@@ -1,0 +1,9 @@
+namespace TellaLin.Dao.Core
+{
+    /// <summary>
+    /// Marks the search criteria types.
+    /// </summary>
+    public interface ISearchCriteria
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PrilaVia.Model.PublicHolidays
+{
+    /// <summary>
+    /// Easter Sunday; the Easter-relative holidays derive from it.
+    /// </summary>
+    public interface IEasterDay : IOfficialHoliday
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PrilaVia.Model.PublicHolidays
+{
+    /// <summary>
+    /// Pentecost Monday, 50 days after Easter Sunday.
+    /// </summary>
+    public interface IPentecost : IEasterDay
+    {
+    }
+}
