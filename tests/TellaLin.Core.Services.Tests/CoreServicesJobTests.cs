@@ -43,7 +43,7 @@ namespace TellaLin.Core.Services.Tests
         [InlineData(typeof(int), 0)]
         [InlineData(typeof(bool), false)]
         [InlineData(typeof(string), null)]
-        public void MissingValueReadsAsDefaultOfFieldType(Type dataType, object expected)
+        public void MissingValueReadsAsDefaultOfFieldType(Type dataType, object? expected)
         {
             var row = RowWith("Field", dataType, null);
             Assert.Equal(expected, PropertiesOf(row)["Field"].GetValue(row));

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Description;
 using TellaLin.Core.Services.AuthenticationService.Dto;
-using TellaLin.Core.Services.HolidayService.Dto;
+using TellaLin.Core.Services.MailingService.Dto;
+using TellaLin.Core.Services.UserGroupService.Dto;
 using TellaLin.Wcf.Api;
 using Xunit;
 
@@ -70,26 +72,35 @@ namespace TpReportService.Tests
             Assert.Throws<InvalidOperationException>(() => healthy.ExecuteWithCleanup(c => throw new InvalidOperationException()));
             Assert.True(healthy.Closed);
             Assert.False(healthy.Aborted);
+
+            // A real client whose server is not there: the call fails and the channel ends closed.
+            var client = new TellaLinInstance(new Uri($"http://127.0.0.1:{FreePort()}")).CreateMailingService();
+            Assert.ThrowsAny<CommunicationException>(() => client.ExecuteWithCleanup(m => m.Sanity(new TpMailingService.SanityRequest())));
+            Assert.Equal(CommunicationState.Closed, ((ICommunicationObject)client).State);
         }
 
         [Fact]
         public void CreatedClient_CallsServerContractOverHttp()
         {
-            var port = FreePort();
-            var baseUrl = new Uri($"http://127.0.0.1:{port}");
-            using (var host = new ServiceHost(typeof(HolidayServer)))
+            var baseUrl = new Uri($"http://127.0.0.1:{FreePort()}");
+            var server = new MailServer();
+            using (var host = new ServiceHost(server))
             {
-                host.AddServiceEndpoint(typeof(TellaLin.Core.Services.HolidayService.IHolidayService),
-                    new BasicHttpBinding(), new Uri(baseUrl, "/Api/TpHolidays.svc"));
+                host.AddServiceEndpoint(typeof(TellaLin.Core.Services.MailingService.IMailingService),
+                    new WSHttpBinding(SecurityMode.None), new Uri(baseUrl, "/Api/TpMailing.svc"));
                 host.Open();
 
-                var client = new TpHolidayService.HolidayServiceClient(
-                    TpHolidayService.HolidayServiceClient.EndpointConfiguration.BasicHttpBinding_IHolidayService,
-                    new TellaLinInstance(baseUrl).BaseUrlAsString + "/Api/TpHolidays.svc");
-                var response = TellaLinInstance.ExecuteWithCleanup(client, c => c.Sanity(new TpHolidayService.SanityRequest()));
+                var instance = new TellaLinInstance(baseUrl);
+                var request = new TpMailingService.SendMailRequest(TellaLinInstance.CreateAuthentication("jdoe", "pw"), "Hello", "Body",
+                    new List<UserMailAddressDto> { new UserMailAddressDto { UserId = Guid.NewGuid() } },
+                    new List<PlainMailAddressDto> { new PlainMailAddressDto { MailAddress = "a@example.org" } });
+                var sent = instance.CreateMailingService().ExecuteWithCleanup(m => m.SendMail(request));
+                var sanity = instance.CreateMailingService().ExecuteWithCleanup(m => m.Sanity(new TpMailingService.SanityRequest()));
 
-                Assert.Equal(new DateTime(2024, 5, 1), response.SanityResult);
-                Assert.Equal("sanity", response.fault.Reason);
+                Assert.Null(sent.fault);
+                Assert.Equal("jdoe: Hello to a@example.org", server.LastMail);
+                Assert.Equal(new DateTime(2024, 5, 1), sanity.SanityResult);
+                Assert.Equal("sanity", sanity.fault.Reason);
             }
         }
 
@@ -126,19 +137,28 @@ namespace TpReportService.Tests
         }
 
         [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
-        public class HolidayServer : TellaLin.Core.Services.HolidayService.IHolidayService
+        public class MailServer : TellaLin.Core.Services.MailingService.IMailingService
         {
+            public string LastMail;
+
+            public void SendMail(out TpFault fault, TpAuthentication authentication, string subject, string body,
+                IEnumerable<UserMailAddressDto> userMailAddresses, IEnumerable<PlainMailAddressDto> plainMailAddresses)
+            {
+                fault = userMailAddresses.Count() == 1 ? null : new TpFault("user addresses lost");
+                LastMail = $"{authentication.TpUser}: {subject} to {plainMailAddresses.Single().MailAddress}";
+            }
+
             public DateTime Sanity(out TpFault fault)
             {
                 fault = new TpFault { Reason = "sanity" };
                 return new DateTime(2024, 5, 1);
             }
 
-            public CountryDto[] GetCountries(out TpFault fault, TpAuthentication authentication) => throw new NotSupportedException();
-            public PublicHolidayDto[] GetPublicHolidays(out TpFault fault, TpAuthentication authentication, Guid countryId, int year) => throw new NotSupportedException();
-            public void SavePublicHolidays(out TpFault fault, TpAuthentication authentication, Guid countryId, int year, PublicHolidayDto[] publicHolidayDtos) => throw new NotSupportedException();
-            public PublicHolidayDto[] ExportPublicHolidays(out TpFault fault, TpAuthentication authentication) => throw new NotSupportedException();
-            public void ImportPublicHolidays(out TpFault fault, TpAuthentication authentication, PublicHolidayDto[] publicHolidayDtos) => throw new NotSupportedException();
+            public void SendMailWithAttachements(out TpFault fault, TpAuthentication authentication, string subject, string body,
+                IEnumerable<UserMailAddressDto> userMailAddresses, IEnumerable<PlainMailAddressDto> plainMailAddresses,
+                IEnumerable<MailAttachementDto> mailAttachements) => throw new NotSupportedException();
+            public List<LeadingUserDto> GetManagersForMailing(out TpFault fault, TpAuthentication authentication, List<Guid> userIds, bool onlyDirectManagers) => throw new NotSupportedException();
+            public List<Guid> GetProjectManagersForMailing(out TpFault fault, TpAuthentication authentication, bool onlyDirectManagers, Guid projectId) => throw new NotSupportedException();
         }
     }
 }

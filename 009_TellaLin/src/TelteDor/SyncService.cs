@@ -3,9 +3,6 @@ namespace TelteDor {
     using System.Diagnostics;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Cloud.Data.Dto.Orientation;
-    using CoreServices.Diagnostics;
-    using Enums;
 
 
     [DebuggerStepThroughAttribute()]

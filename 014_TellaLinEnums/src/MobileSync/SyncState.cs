@@ -24,6 +24,8 @@ namespace TellaLin.Enums.MobileSync
         [UIDescription(typeof(SyncStateRes), "AwaitingClient")]
         AwaitingClient = 6,
         [UIDescription(typeof(SyncStateRes), "Syncable")]
-        Syncable = 7
+        Syncable = 7,
+        [UIDescription(typeof(SyncStateRes), "NotSynced")]
+        Unsynced = NotSynced
     }
 }

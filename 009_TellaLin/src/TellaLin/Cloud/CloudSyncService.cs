@@ -183,7 +183,7 @@ namespace TellaLin.Cloud
                 DeviceName = dr.DeviceName,
                 DeviceUser = dr.UserName,
                 SyncMail = dr.SyncedMail,
-                BindingState = dr.BindingState,
+                BindingState = dr.BindingState.ToBindingState(),
             };
         }
 
@@ -219,7 +219,7 @@ namespace TellaLin.Cloud
                 DeviceName = dr.DeviceName,
                 DeviceUser = dr.UserName,
                 SyncMail = dr.SyncedMail,
-                BindingState = dr.BindingState,
+                BindingState = dr.BindingState.ToBindingState(),
             };
         }
 
@@ -278,12 +278,12 @@ namespace TellaLin.Cloud
                 // Order matters: a non-bindable entry where this Id is the device wins over one
                 // where it is the client, so a device bound elsewhere reads as NoSync before
                 // AwaitingClient is considered.
-                if (clientBinding != null && clientBinding.BindingState != BindingState.Bindable)
+                if (clientBinding != null && clientBinding.BindingState.ToBindingState() != BindingState.Bindable)
                 {
                     connectedDevice.SyncState = SyncState.NoSync;
                     connectedDevice.BindingState = BindingState.Unbindable;
                 }
-                else if (deviceBinding != null && deviceBinding.BindingState != BindingState.Bindable)
+                else if (deviceBinding != null && deviceBinding.BindingState.ToBindingState() != BindingState.Bindable)
                 {
                     connectedDevice.SyncState = SyncState.AwaitingClient;
                     connectedDevice.BindingState = BindingState.Unbindable;
