@@ -6,7 +6,7 @@ export MONO_IOMAP=all
 dotnet build TellaLin.slnx -nologo -v q 2>&1 | grep -E " error |Warn|Error" | grep -v "warning" ; build=${PIPESTATUS[0]}
 [ "$build" -eq 0 ] || { echo "build failed"; exit 1; }
 out=$(mktemp)
-dotnet test TellaLin.slnx --no-build -nologo 2>&1 | tee "$out"; rc=${PIPESTATUS[0]}
+dotnet test TellaLin.slnx --no-build -nologo -m:1 2>&1 | tee "$out"; rc=${PIPESTATUS[0]}
 passed=$(grep -oE "Passed: +[0-9]+" "$out" | awk '{s+=$2} END {print s+0}')
 failed=$(grep -oE "Failed: +[0-9]+" "$out" | awk '{s+=$2} END {print s+0}')
 echo "$passed passed, $failed failed"

@@ -38,7 +38,7 @@ namespace TellaLin.Module.Infrastructure.Tests
             var migrated = handler.GetConfigurationByCustomerToken("default");
             Assert.Equal("http://srv:8080/tp", migrated.ApplicationBaseUrl);
             Assert.Equal(Sql, migrated.ConnectionString);
-            Assert.Equal("http://sync:9000/tp", migrated.ModuleUrls.Single(m => m.Module == "Sync").Url);
+            Assert.Equal("Sync", migrated.ModuleUrls.Single(m => m.Url == "http://sync:9000/tp").Module);
             Assert.False(File.Exists(JsonFile));
 
             handler.AddMandantenConfigurationToJsonFile(new MandantenConfiguration { CustomerToken = "acme", ApplicationBaseUrl = "http://acme/tp/", ConnectionString = Sql2 });

@@ -16,7 +16,7 @@ namespace TellaLin.Module.Infrastructure.Tests
         public void ServerServiceAndAccountSettings_AreWrittenToAndReadFromTheIniFile()
         {
             Reset(null);
-            var server = IoC.Kernel.Get<IApplicationServerSettings>();
+            var server = IoC.Kernel.Get<ServerSettings>();
             var service = IoC.Kernel.Get<ServiceSettings>();
             var accounts = IoC.Kernel.Get<ITechnicalAccounts>();
 

@@ -117,6 +117,8 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SelfDefined = 2,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Daily = 3,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -142,6 +144,8 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ContractToProduceAWork = 5,
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Internal = 6,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -165,6 +169,7 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Deleted = 8,
+        Valid = Active,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -184,6 +189,7 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Red = 3,
+        Unset = Calculated,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -203,6 +209,7 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         RoundDown = 3,
+        NoneDefault = NotRounded,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
@@ -226,6 +233,8 @@ namespace TelteDor
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Deleted = 8,
+        Unset = Undefined,
+        Valid = Active,
     }
     
     [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]

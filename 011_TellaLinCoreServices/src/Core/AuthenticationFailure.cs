@@ -46,5 +46,8 @@ namespace TellaLin.Core.Services.Core
         PasswordLogonDenied = 0x0011,
 
         WrongTellaLinClient = 0x0012,
+
+        /// <summary>No failure.</summary>
+        None = 0x0013,
     }
 }

@@ -24,7 +24,7 @@ namespace TellaLin.Module.Infrastructure.Core
             }
             catch (WrongClientException wrongClientException)
             {
-                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.WrongClientException);
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.WrongTellaLinClient);
                 fault.Message = wrongClientException.Message;
             }
             catch (Exception exception)

@@ -62,7 +62,7 @@ namespace TellaLin.Module.Infrastructure.Core
                 case AuthenticationFailure.PasswordLogonDenied:
                     fault.Message = ModuleResources.PasswordLogonDenied;
                     break;
-                case AuthenticationFailure.WrongClientException:
+                case AuthenticationFailure.WrongTellaLinClient:
                     fault.Message = ModuleResources.WrongClientException;
                     break;
                 case AuthenticationFailure.None:

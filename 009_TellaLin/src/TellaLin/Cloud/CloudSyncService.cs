@@ -43,9 +43,12 @@ namespace TellaLin.Cloud
         public CloudSyncService()
         {
             // The endpoint address comes from settings, overriding the one baked into the
-            // generated client configuration.
+            // generated client configuration; an http address gets the binding without transport
+            // security.
             SyncService = new TelteDor.TpSyncServiceClient(
-                TelteDor.TpSyncServiceClient.EndpointConfiguration.BasicHttpBinding_ITpSyncService1,
+                Settings.Default.SyncURL.StartsWith("http:", StringComparison.OrdinalIgnoreCase)
+                    ? TelteDor.TpSyncServiceClient.EndpointConfiguration.BasicHttpBinding_ITpSyncService
+                    : TelteDor.TpSyncServiceClient.EndpointConfiguration.BasicHttpBinding_ITpSyncService1,
                 Settings.Default.SyncURL);
         }
 
