@@ -24,7 +24,7 @@ namespace TellaLin.Common.DataAccess.AuditTrail
         public FieldModification(Field field)
         {
             // The checks are exclusive in this order, so a field flagged both new and modified is
-            // recorded only as Created.
+            // recorded only as New.
             if (field.IsNew)
             {
                 Modification |= Modification.New;
