@@ -6,6 +6,7 @@ using TellaLin.Metro.Wpf.Metro;
 using TellaLin.MVVM.EventAggregation;
 using TellaLin.Wpf.Common.UI.Configuration;
 using TellaLin.Wpf.Common.UI.Core;
+using TellaLin.Wpf.Common.UI.Events;
 
 
 namespace TellaLin.Wpf.Extensions.Core

@@ -1,0 +1,9 @@
+namespace TellaLin.Metro.Wpf.Events
+{
+    /// <summary>
+    /// Message with no data: open menus are to be closed.
+    /// </summary>
+    public class HideMenuItemsRequest
+    {
+    }
+}
