@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using TellaLin.Enums.Modules;
-using TellaLin.Module.Infrastructure.Installation;
 
 namespace TellaLin.Web.Infrastructure
 {

@@ -17,6 +17,7 @@ namespace TellaLin.Enums.Users
 		IncludeTechnicalUser,
 		MemberOfAll,
 		NoDeletedUsers,
-		UsersWithUserProfileButNoTpUserOnly
+		UsersWithUserProfileButNoTpUserOnly,
+		AlwaysBelowCurrentlyLoggedOnUser
 	}
 }

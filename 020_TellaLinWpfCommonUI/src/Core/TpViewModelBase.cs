@@ -26,7 +26,6 @@ using PrilaVia.Utils.IoC;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.Core;
 using TellaLin.Enums.Core;
-using TellaLin.Enums.Core.ViewModels;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.LicensingService;
 using TellaLin.Wcf.Api;
@@ -45,6 +44,18 @@ namespace TellaLin.Wpf.Common.UI.Core
     {
         private int preventSearchCounter = 0;
         protected const int SELECTION_WAIT_TIME = 400;
+
+        /// <summary>
+        /// Without a tech log service the process-wide one is used; without an event aggregator
+        /// the kernel's.
+        /// </summary>
+        protected TpViewModelBase(IClientRegistry clientRegistry = null, ITechLogService techLogService = null, TellaLin.MVVM.EventAggregation.IEventAggregator eventAggregator = null)
+            : base(eventAggregator)
+        {
+            ClientRegistry = clientRegistry;
+            TechLogService = techLogService ?? IoC.TechLogService;
+            PersistedColumns = new Dictionary<string, List<PersistedColumn>>();
+        }
 
         public Action LastReportingAction;
         public Action LastPivotAction;
@@ -127,8 +138,8 @@ namespace TellaLin.Wpf.Common.UI.Core
         protected virtual bool EvaluateFault(
           bool webServiceSuccess,
           TpFault fault,
-          ICommand callingCommand,
-          TpAuthentication authentication,
+          ICommand callingCommand = null,
+          TpAuthentication authentication = null,
           bool preventErrorText = false)
         {
             // The UI culture is set before any CoreStrings lookup, so the messages come out in the
@@ -195,19 +206,19 @@ namespace TellaLin.Wpf.Common.UI.Core
         {
             switch (fault.Failure)
             {
-                // A fault reported as Success still yields its server message and not an empty
+                // A fault reported as None (no failure) still yields its server message and not an empty
                 // string.
-                case AuthenticationFailure.Success:
+                case AuthenticationFailure.None:
                     return fault.Message;
-                case AuthenticationFailure.DatabaseConnection:
+                case AuthenticationFailure.NoDatabaseConnection:
                     return CoreStrings.NoDatabaseConnection;
-                case AuthenticationFailure.RemoteConnection:
+                case AuthenticationFailure.NoRemoteConnection:
                     return CoreStrings.NoRemoteConnection;
-                case AuthenticationFailure.ProfileNotFound:
+                case AuthenticationFailure.UserProfileNotFound:
                     return CoreStrings.UserProfileNotFound;
                 case AuthenticationFailure.IncorrectPassword:
                     return CoreStrings.IncorrectPassword;
-                case AuthenticationFailure.IdentityNotFound:
+                case AuthenticationFailure.IdentityProfileNotFound:
                     return CoreStrings.IdentityProfileNotFound;
                 case AuthenticationFailure.PasswordRequired:
                     // The command is wrapped only when both a command and an authentication are
@@ -220,11 +231,11 @@ namespace TellaLin.Wpf.Common.UI.Core
                     return CoreStrings.PasswordRequired;
                 case AuthenticationFailure.OldDatabaseVersion:
                     return CoreStrings.OldDatabaseVersion;
-                case AuthenticationFailure.TellaLinNotUpToDate:
+                case AuthenticationFailure.TellaLinOutdated:
                     return CoreStrings.TellaLinOutdated;
                 case AuthenticationFailure.NoLogonName:
                     return CoreStrings.NoLogonName;
-                case AuthenticationFailure.DatabaseAccessLevel:
+                case AuthenticationFailure.InsufficientRightsToMigrateDatabase:
                     return CoreStrings.InsufficientRightsToMigrateDatabase;
                 case AuthenticationFailure.NotInCoverage:
                     return CoreStrings.NotInCoverage;

@@ -186,8 +186,8 @@ namespace TellaLin.Wpf.Common.UI.Entities
             {
                 double duration = entry.Duration.ToTimeSpan().TotalHoursRounded();
                 Duration = duration;
-                LogonTime = entry.LogonTime = logon.Round();
-                LogoffTime = entry.LogoffTime = logon.AddHours(duration).Round();
+                LogonTime = entry.LogonTime = logon.Round(1);
+                LogoffTime = entry.LogoffTime = logon.AddHours(duration).Round(1);
             }
         }
 
@@ -200,7 +200,7 @@ namespace TellaLin.Wpf.Common.UI.Entities
             var entry = Entity as TimeEntryDto;
             if (entry != null)
             {
-                Duration += notAccountedSlice.RoundDown().TotalHours;
+                Duration += notAccountedSlice.RoundDown(1).TotalHours;
                 WorkingTime = Duration;
                 LogoffTime = entry.LogonTime.AddHours(Duration);
             }

@@ -12,6 +12,7 @@ using TellaLin.Module.Infrastructure.Core;
 using TellaLin.Wpf.Common.UI.Core;
 using TellaLin.Wpf.Common.UI.NavigationEvents;
 using TellaLin.Wpf.Common.UI.Resources;
+using CoreStrings = TellaLin.Wpf.Common.UI.Resources.CoreStrings;
 
 namespace TellaLin.Wpf.Common.UI.ViewModels
 {

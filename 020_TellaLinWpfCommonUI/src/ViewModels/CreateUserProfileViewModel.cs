@@ -125,7 +125,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 			}
 		}
 
-		public AutoCompleteTextBox.AutoCompleteFilterDelegate FilterUserProfile
+		public Controls.AutoCompleteTextBox.AutoCompleteFilterDelegate FilterUserProfile
 		{
 			get
 			{
@@ -165,13 +165,13 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
 			var request = new TpUserProfileService.CreateNewUserProfileRequest(
 				authentication: clientAuthentication,
-				name: this.NewUserName,
-				sourceUserProfileId: this.SelectedUserProfile?.Id,
-				userTeamId: this.SelectedTeam?.Id,
-				userDepartmentId: this.SelectedDepartment?.Id,
-				userBranchId: this.SelectedBranch?.Id,
+				userName: this.NewUserName,
+				copyFromUserId: this.SelectedUserProfile?.Id,
+				teamId: this.SelectedTeam?.Id,
+				departmentId: this.SelectedDepartment?.Id,
+				branchId: this.SelectedBranch?.Id,
 				applicationKeys: ApplicationKeys,
-				copyRights: false);
+				directLogon: false);
 
 			TpUserProfileService.CreateNewUserProfileResponse userProfileResponse = null;
 

@@ -11,7 +11,6 @@ using System.Windows.Data;
 using System.Security.Cryptography;
 using Ninject;
 using TellaLin.Enums.Core;
-using MVVMFramework.ViewModel;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.Core.Dto;
 using TellaLin.Module.Infrastructure.Authentication;
@@ -19,10 +18,8 @@ using TellaLin.Wpf.Common.UI.Configuration;
 using TellaLin.Wpf.Common.UI.Core;
 using TellaLin.Wpf.Common.UI.Events;
 using TellaLin.Wpf.Common.UI.Resources;
-using TellaLin.Wpf.Common.UI.Variable;
 using TellaLin.Enums.Users;
 using TellaLin.Wpf.Common.UI.Entities;
-using TellaLinTpAuthenticationServiceWcf;
 
 namespace TellaLin.Wpf.Common.UI.ViewModels
 {

@@ -211,7 +211,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             {
                 // Assigned inside the SecuredWebCall delegate. It stays default when the call does
                 // not run to completion.
-                var fault = default(Core.Services.AuthenticationService.Dto.TpFault);
+                var fault = default(TellaLin.Core.Services.AuthenticationService.Dto.TpFault);
 
                 var success = SecuredWebCall(service, () =>
                 {

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
-using TellaLin.Core.Services.BaseRepository;
 using TellaLin.Core.Services.ProfileService.Dto;
 using TellaLin.Core.Wcf.Client;
 using TellaLin.Enums.Users;

@@ -24,8 +24,6 @@ using TellaLin.Enums.Users;
 using TellaLin.Module.Infrastructure.Authentication;
 using TellaLin.MVVM.EventAggregation;
 using TellaLin.MVVM.Events;
-using TellaLin.Wpf.Common.UI.Authentication;
-using TellaLin.Wpf.Common.UI.Conf;
 using TellaLin.Wpf.Common.UI.Configuration;
 using TellaLin.Wpf.Common.UI.Controls.AutoCompleteTextBox;
 using TellaLin.Wpf.Common.UI.Core;

@@ -14,7 +14,6 @@ using TellaLin.Core.Services.CustomFieldService;
 using TellaLin.Enums.Core;
 using TellaLin.Enums.CustomFields;
 using TellaLin.Wpf.Common.UI.Configuration;
-using TellaLin.Wpf.Common.UI.Helpers;
 using DataGrid = System.Windows.Controls.DataGrid;
 using DataTrigger = System.Windows.DataTrigger;
 using Setter = System.Windows.Setter;

@@ -1,0 +1,9 @@
+namespace TellaLin.MVVM.Events
+{
+    /// <summary>
+    /// Asks the controller to go back one page.
+    /// </summary>
+    public class GoBackNavigationRequest
+    {
+    }
+}
