@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Input;
 using System.Windows.Navigation;
 using TellaLin.MVVM.EventAggregation;
 using TellaLin.MVVM.Events;
@@ -14,9 +13,7 @@ namespace TellaLin.MVVM.Controller
     /// messages with NavigateToPage; a page's view model (its DataContext) gets the message as
     /// InitializePage's data once a new navigation has completed.
     /// </summary>
-    public class BaseController : IBaseController,
-        IHandleMessage<GoBackNavigationRequest>,
-        IHandleMessage<ForceBindingUpdateEvent>
+    public class BaseController : IBaseController, IHandleMessage<GoBackNavigationRequest>
     {
         private NavigationMode navigationMode;
 
@@ -83,15 +80,6 @@ namespace TellaLin.MVVM.Controller
             {
                 ContentFrame.Dispatcher.Invoke(() => ContentFrame.GoBack());
             }
-        }
-
-        /// <summary>
-        /// Writes the text of the focused text box to its binding source.
-        /// </summary>
-        public virtual void Handle(ForceBindingUpdateEvent message)
-        {
-            Application.Current?.Dispatcher.Invoke(() =>
-                (Keyboard.FocusedElement as TextBox)?.GetBindingExpression(TextBox.TextProperty)?.UpdateSource());
         }
     }
 }
