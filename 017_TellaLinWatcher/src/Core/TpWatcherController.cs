@@ -129,7 +129,7 @@ namespace TellaLin.Watcher.Core
             // with 100 ms per window keeps a hung window from blocking this thread, and the result
             // is discarded.
             NativeMethods.SendMessageTimeout(
-                HWND.HWND_BROADCAST,
+                (IntPtr)NativeMethods.HWND_BROADCAST,
                 NativeTpMessages.WM_UPDATE_CLIENT_CONTEXT,
                 IntPtr.Zero,
                 IntPtr.Zero,

@@ -7,14 +7,10 @@ using System.Windows.Input;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
 using PrilaVia.Utils.Logging;
-using PrilaVia.Utils.MaybeMonad;
-using TellaLin.Core.Localization;
 using TellaLin.Core.Services.AuthenticationService.Dto;
-using TellaLin.Core.Services.CoreService.Faults;
 using TellaLin.Core.Wcf.Client.WinAuthenticationService;
 using TellaLin.Enums.Core;
 using TellaLin.Module.Infrastructure.Core;
-using TellaLin.Wpf.Extensions.Resources;
 using TellaLin.Wpf.Extensions.ViewModels;
 using TellaLin.Wpf.Common.UI.Configuration;
 using TellaLin.Watcher.Core;
@@ -91,7 +87,7 @@ namespace TellaLin.Watcher.ViewModels
 			set
 			{
 				base.UserProfiles = value == null ? null :
-					value.Select(up => new ExtendedUserProfileDto(up)).ToObservableCollection();
+					value.Select(up => new ExtendedUserProfileDto(up)).ToObservableCollection<UserProfileDto>();
 			}
 		}
 

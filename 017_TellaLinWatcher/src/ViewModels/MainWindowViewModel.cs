@@ -18,13 +18,7 @@ using TellaLin.Watcher.Entities;
 using TellaLin.Watcher.Core;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Wpf.Common.UI.Core;
-using TellaLin.Wpf.Common.UI.OldStuffToInvestigate;
-using TellaLin.Wpf.Common.UI.OldStuffToInvestigate.ConfigLogging;
-using TellaLin.Wpf.Common.UI.OldStuffToInvestigate.Localization;
-using TellaLin.Wpf.Extensions.Pages;
-using TellaLin.Wpf.Extensions.Resources;
 using RecordingMode = TellaLin.Enums.Settings.RecordingMode;
-using TellaLin.MVVM.Core;
 
 namespace TellaLin.Watcher.ViewModels
 {

@@ -119,7 +119,7 @@ public class OpenProjectAssignmentViewModel : TpViewModelBase, IHandleMessage<Up
         {
             UsePaging = false,
             TimeFrame = TimeFrameFiltering.LastLogonData,
-            LogonTime = TimeHelper.Today.AddDays(-RetroactiveProjectAssignment.DaysForRetroactiveAssignment),
+            LogonTime = TimeHelper.Today.AddDays(-RetroactiveProjectAssignment.DaysForRetroactiveAccounting),
             LogoffTime = TimeHelper.Now(),
             FilteredProjects = new List<Guid>
             {

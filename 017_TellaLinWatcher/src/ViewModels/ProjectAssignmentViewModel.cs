@@ -19,7 +19,6 @@ namespace TellaLin.Watcher.ViewModels {
 	using TellaLin.Enums;
 	using TellaLin.Enums.Projects;
 	using TellaLin.MVVM.EventAggregation;
-	using TellaLin.MVVM.Regions;
 	using TellaLin.Wpf.Common.UI.CheckedList;
 	using TellaLin.Wpf.Common.UI.Configuration;
 	using TellaLin.Wpf.Common.UI.Core;
@@ -27,7 +26,6 @@ namespace TellaLin.Watcher.ViewModels {
 	using TellaLin.Wpf.Common.UI.Mappings;
 	using TellaLin.Wpf.Common.UI.NavigationEvents;
 	using TellaLin.Wpf.Common.UI.Resources;
-	using TellaLin.Wpf.Common.UI.Services;
 	using TellaLin.Watcher.Core;
 	using TellaLin.Watcher.Events;
 	using TellaLin.Watcher.NavigationEvents;

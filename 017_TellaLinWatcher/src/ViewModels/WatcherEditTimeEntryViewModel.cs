@@ -10,7 +10,6 @@ using TellaLin.Metro.Wpf.Controls.Picker;
 using TellaLin.MVVM.EventAggregation;
 using TellaLin.Watcher.Entities;
 using TellaLin.Watcher.Events;
-using TellaLin.Wpf.Common.UI.Commands;
 using TellaLin.Wpf.Common.UI.Configuration;
 using TellaLin.Wpf.Common.UI.Entities;
 using TellaLin.Wpf.Common.UI.ViewModels;
@@ -22,11 +21,11 @@ namespace TellaLin.Watcher.ViewModels
     {
         public ListPickerFilterDelegate FilterDelegate { get; } = FilterStatic;
 
-        public WatcherEditTimeEntryViewModel(IClientRegistry clientRegistry) : base(clientRegistry)
+        public WatcherEditTimeEntryViewModel(IClientRegistry clientRegistry) : base(clientRegistry, false)
         {
         }
 
-        protected internal WatcherEditTimeEntryViewModel(IClientRegistry clientRegistry, ITechLogService techLogService, IEventAggregator eventAggregator) : base(clientRegistry, techLogService, eventAggregator)
+        protected internal WatcherEditTimeEntryViewModel(IClientRegistry clientRegistry, ITechLogService techLogService, IEventAggregator eventAggregator) : base(clientRegistry, techLogService, eventAggregator, false)
         {
         }
 

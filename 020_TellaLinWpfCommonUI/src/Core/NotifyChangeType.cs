@@ -9,6 +9,11 @@ namespace TellaLin.Wpf.Common.UI.Core
 
         Force,
 
-        Prevent
+        Prevent,
+
+        /// <summary>
+        /// The name of Auto in an older version (017 uses it): notifies as Auto does.
+        /// </summary>
+        CommandActionStatus = Auto
     }
 }

@@ -11,7 +11,7 @@ using TellaLin.Wpf.Common.UI.Configuration;
 
 namespace TellaLin.Utils
 {
-    public class TellaLinHelper
+    public static class TellaLinHelper
     {
         public static string StartUpPath => 
             new Uri(Path.GetDirectoryName(typeof(TellaLinHelper).Assembly.CodeBase.Replace("file:///", "").Replace("/", @"\"))).LocalPath;
@@ -102,7 +102,7 @@ namespace TellaLin.Utils
         /// <summary>
         /// Limits the passed text to the first single line only.
         /// </summary>
-        public static string LimitOneLine(string text, int size)
+        public static string LimitOneLine(this string text, int size)
         {
             int eolPos = text.IndexOfAny(new[] { '\n', '\r' });
             // A break at position 0 is not cut, so text starting with a line break passes to Limit
@@ -115,6 +115,14 @@ namespace TellaLin.Utils
             }
 
             return Limit(text, size);
+        }
+
+        /// <summary>
+        /// A number of hours as a time of day on DateTime.MinValue, e.g. 4.5 as 04:30:00.
+        /// </summary>
+        public static DateTime ToDateTime(this double hours)
+        {
+            return DateTime.MinValue.AddHours(hours);
         }
 
         /// <summary>
