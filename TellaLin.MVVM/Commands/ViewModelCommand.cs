@@ -8,7 +8,7 @@ namespace TellaLin.MVVM.Commands
     /// The command ViewModelBase.RegisterCommand returns: a routed command bound to the view
     /// model's handlers on an element of its own, so it runs the same from a binding and from
     /// code. CanExecuteChanged fires when RaiseCanExecuteChanged is called and whenever WPF
-    /// re-queries commands.
+    /// re-queries commands. Handlers get the command parameter as sender.
     /// </summary>
     public class ViewModelCommand : ICommand
     {
@@ -17,7 +17,10 @@ namespace TellaLin.MVVM.Commands
 
         public ViewModelCommand(ExecutedRoutedEventHandler execute, CanExecuteRoutedEventHandler canExecute)
         {
-            target.CommandBindings.Add(new CommandBinding(command, execute, canExecute));
+            // The view models' handlers take the command parameter as sender.
+            target.CommandBindings.Add(new CommandBinding(command,
+                (sender, e) => execute(e.Parameter, e),
+                canExecute == null ? null : (sender, e) => canExecute(e.Parameter, e)));
         }
 
         private event EventHandler canExecuteChanged;
