@@ -108,13 +108,6 @@ namespace PrilaVia.Data.Internal
             Run(sql, query);
         }
 
-        public virtual void Delete(string tableName, PersistentProperties fields, Dictionary<string, FieldDescription> fieldTemplates)
-        {
-            var key = KeyField(fields, fieldTemplates);
-            var query = new SqlQuery();
-            Run("DELETE FROM " + SqlQuery.Quote(tableName) + " WHERE " + SqlQuery.Quote(key.FieldDescription.Name) + " = " + query.Bind(key.Value), query);
-        }
-
         public int Execute(string sql)
         {
             using (var command = CreateCommand(sql, new List<object>()))

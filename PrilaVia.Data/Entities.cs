@@ -77,11 +77,6 @@ namespace PrilaVia.Data
         /// </summary>
         void Update(string tableName, PersistentProperties fields, Dictionary<string, FieldDescription> fieldTemplates);
 
-        /// <summary>
-        /// Deletes a row, found by its key.
-        /// </summary>
-        void Delete(string tableName, PersistentProperties fields, Dictionary<string, FieldDescription> fieldTemplates);
-
         void BeginTransaction();
         void CommitTransaction();
         void RollbackTransaction();

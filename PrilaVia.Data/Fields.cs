@@ -42,7 +42,10 @@ namespace PrilaVia.Data.Fields
 
         public bool IsNew { get; internal set; }
 
-        public bool IsDeleted { get; internal set; }
+        /// <summary>
+        /// Always false: the mapper deletes no rows.
+        /// </summary>
+        public bool IsDeleted => false;
     }
 }
 
@@ -57,23 +60,25 @@ namespace PrilaVia.Data.Internal
     }
 
     /// <summary>
-    /// A value object as the mapper writes it: its fields and whether it is new, deleted or
-    /// modified.
+    /// A value object as the mapper writes it: its fields and whether it is new or modified.
     /// </summary>
     public class PersistentObject
     {
-        public PersistentObject(IValueObject valueObject, PersistentProperties properties, bool isNew, bool isDeleted)
+        public PersistentObject(IValueObject valueObject, PersistentProperties properties, bool isNew)
         {
             ValueObject = valueObject;
             Properties = properties;
             IsNew = isNew;
-            IsDeleted = isDeleted;
         }
 
         public IValueObject ValueObject { get; }
         public PersistentProperties Properties { get; }
         public bool IsNew { get; }
-        public bool IsDeleted { get; }
+
+        /// <summary>
+        /// Always false: the mapper deletes no objects.
+        /// </summary>
+        public bool IsDeleted => false;
 
         /// <summary>
         /// True when any field's value differs from the value read.

@@ -9,8 +9,8 @@ using PrilaVia.Data.Queries;
 namespace PrilaVia.Data
 {
     /// <summary>
-    /// How a mapper's changes reach the database. Manual: saved and deleted objects are written
-    /// when a <see cref="Transaction"/> on the mapper is flushed or committed.
+    /// How a mapper's changes reach the database. Manual: saved objects are written when a
+    /// <see cref="Transaction"/> on the mapper is flushed or committed.
     /// </summary>
     public enum Transactions
     {
@@ -39,9 +39,22 @@ namespace PrilaVia.Data
         public IPersister Persister { get; }
         public bool IsValid { get; private set; } = true;
 
-        internal void Loaded(IValueObject valueObject, PersistentProperties properties) => loaded[valueObject] = properties;
+        /// <summary>
+        /// Sets the object's properties to the values of <paramref name="row"/> (nulls only on
+        /// reference types) and tracks them as the values read.
+        /// </summary>
+        internal void Fill(IValueObject valueObject, PersistentProperties row)
+        {
+            foreach (Field field in row.FieldProperties.Values)
+            {
+                if (field.Value != null || !field.Type.IsValueType)
+                    field.FieldDescription.CustomProperty.PropertyInfo.SetValue(valueObject, field.Value);
+            }
+            if (valueObject is Entity entity) entity.IsNew = false;
+            loaded[valueObject] = row;
+        }
 
-        internal void Register(IValueObject valueObject, bool delete)
+        internal void Register(IValueObject valueObject)
         {
             var projection = ReflectionHelper.GetProjection(valueObject.GetType());
             loaded.TryGetValue(valueObject, out var read);
@@ -51,10 +64,10 @@ namespace PrilaVia.Data
             {
                 var value = template.CustomProperty.PropertyInfo.GetValue(valueObject);
                 var oldValue = read != null ? ((Field)read.FieldProperties[template.Name]).Value : null;
-                properties.FieldProperties.Add(template.Name, new Field(template, oldValue, value) { IsNew = isNew, IsDeleted = delete });
+                properties.FieldProperties.Add(template.Name, new Field(template, oldValue, value) { IsNew = isNew });
             }
             pending.RemoveAll(p => ReferenceEquals(p.ValueObject, valueObject));
-            pending.Add(new PersistentObject(valueObject, properties, isNew, delete));
+            pending.Add(new PersistentObject(valueObject, properties, isNew));
         }
 
         /// <summary>
@@ -78,28 +91,15 @@ namespace PrilaVia.Data
             {
                 var projection = ReflectionHelper.GetProjection(po.ValueObject.GetType());
                 var templates = projection.GetFieldTemplates(true);
-                if (po.IsDeleted)
-                {
-                    Persister.Delete(projection.TableName, po.Properties, templates);
-                    loaded.Remove(po.ValueObject);
-                }
-                else
-                {
-                    if (po.IsNew)
-                        Persister.Insert(projection.TableName, po.Properties, templates);
-                    else if (po.IsModified)
-                        Persister.Update(projection.TableName, po.Properties, templates);
+                if (po.IsNew)
+                    Persister.Insert(projection.TableName, po.Properties, templates);
+                else if (po.IsModified)
+                    Persister.Update(projection.TableName, po.Properties, templates);
 
-                    var stored = new PersistentProperties();
-                    foreach (Field field in po.Properties.FieldProperties.Values)
-                    {
-                        if (field.Value != null || !field.Type.IsValueType)
-                            field.FieldDescription.CustomProperty.PropertyInfo.SetValue(po.ValueObject, field.Value);
-                        stored.FieldProperties.Add(field.FieldDescription.Name, new Field(field.FieldDescription, field.Value, field.Value));
-                    }
-                    if (po.ValueObject is Entity entity) entity.IsNew = false;
-                    loaded[po.ValueObject] = stored;
-                }
+                var stored = new PersistentProperties();
+                foreach (Field field in po.Properties.FieldProperties.Values)
+                    stored.FieldProperties.Add(field.FieldDescription.Name, new Field(field.FieldDescription, field.Value, field.Value));
+                Fill(po.ValueObject, stored);
                 pending.Remove(po);
                 written.Add(po);
             }
@@ -110,11 +110,6 @@ namespace PrilaVia.Data
             Flush();
             Persister.CommitTransaction();
             inTransaction = false;
-            return TakeWritten();
-        }
-
-        internal List<PersistentObject> TakeWritten()
-        {
             var result = written.ToList();
             written.Clear();
             return result;
@@ -187,13 +182,7 @@ namespace PrilaVia.Data
             foreach (PersistentProperties row in rows)
             {
                 var valueObject = objectFactory.Create(type);
-                foreach (Field field in row.FieldProperties.Values)
-                {
-                    if (field.Value != null || !field.Type.IsValueType)
-                        field.FieldDescription.CustomProperty.PropertyInfo.SetValue(valueObject, field.Value);
-                }
-                if (valueObject is Entity entity) entity.IsNew = false;
-                TransactionContext.Loaded(valueObject, row);
+                TransactionContext.Fill(valueObject, row);
                 result.Add(valueObject);
             }
             return result;
@@ -202,12 +191,7 @@ namespace PrilaVia.Data
         /// <summary>
         /// Marks the object to be inserted (new) or updated (its changed fields) on the next flush.
         /// </summary>
-        public void Save(IValueObject valueObject) => TransactionContext.Register(valueObject, false);
-
-        /// <summary>
-        /// Marks the object to be deleted on the next flush.
-        /// </summary>
-        public void Delete(IValueObject valueObject) => TransactionContext.Register(valueObject, true);
+        public void Save(IValueObject valueObject) => TransactionContext.Register(valueObject);
 
         public void Dispose()
         {

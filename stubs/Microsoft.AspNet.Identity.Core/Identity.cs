@@ -13,10 +13,6 @@ namespace Microsoft.AspNet.Identity
         string UserName { get; set; }
     }
 
-    public interface IUser : IUser<string>
-    {
-    }
-
     public interface IUserStore<TUser, in TKey> : IDisposable where TUser : class, IUser<TKey>
     {
         Task CreateAsync(TUser user);

@@ -177,9 +177,4 @@ namespace System.Web
             return new OwinContext(environment);
         }
     }
-
-    public static class HttpContextExtensions
-    {
-        public static IOwinContext GetOwinContext(this HttpContext context) => new HttpContextWrapper(context).GetOwinContext();
-    }
 }

@@ -12,16 +12,7 @@ namespace Microsoft.Owin.Builder
     {
         private readonly List<Tuple<Type, object[]>> middleware = new List<Tuple<Type, object[]>>();
 
-        public AppBuilder() : this(new Dictionary<string, object>(StringComparer.Ordinal))
-        {
-        }
-
-        private AppBuilder(IDictionary<string, object> properties)
-        {
-            Properties = properties;
-        }
-
-        public IDictionary<string, object> Properties { get; }
+        public IDictionary<string, object> Properties { get; } = new Dictionary<string, object>(StringComparer.Ordinal);
 
         /// <summary>Takes a type derived from OwinMiddleware; its constructor gets the next middleware, then args.</summary>
         public global::Owin.IAppBuilder Use(object middleware, params object[] args)
@@ -34,8 +25,6 @@ namespace Microsoft.Owin.Builder
             this.middleware.Add(Tuple.Create(type, args ?? new object[0]));
             return this;
         }
-
-        public global::Owin.IAppBuilder New() => new AppBuilder(Properties);
 
         /// <summary>
         /// Returns the pipeline as an OWIN application function. Past the last middleware the

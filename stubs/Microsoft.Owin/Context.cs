@@ -14,7 +14,6 @@ namespace Microsoft.Owin
 {
     public interface IOwinContext
     {
-        IDictionary<string, object> Environment { get; }
         IOwinRequest Request { get; }
         IOwinResponse Response { get; }
         IAuthenticationManager Authentication { get; }
@@ -24,10 +23,6 @@ namespace Microsoft.Owin
 
     public class OwinContext : IOwinContext
     {
-        public OwinContext() : this(new Dictionary<string, object>(StringComparer.Ordinal))
-        {
-        }
-
         public OwinContext(IDictionary<string, object> environment)
         {
             Environment = environment;
@@ -52,9 +47,6 @@ namespace Microsoft.Owin
 
     public interface IOwinRequest
     {
-        IDictionary<string, object> Environment { get; }
-        string Scheme { get; }
-        string Method { get; }
         bool IsSecure { get; }
         PathString PathBase { get; }
         PathString Path { get; }
@@ -75,7 +67,6 @@ namespace Microsoft.Owin
 
         public IDictionary<string, object> Environment { get; }
         public string Scheme => Get<string>("owin.RequestScheme") ?? "http";
-        public string Method => Get<string>("owin.RequestMethod");
         public bool IsSecure => string.Equals(Scheme, "https", StringComparison.OrdinalIgnoreCase);
         public PathString PathBase => new PathString(Get<string>("owin.RequestPathBase") ?? string.Empty);
         public PathString Path => new PathString(Get<string>("owin.RequestPath") ?? string.Empty);
@@ -119,11 +110,9 @@ namespace Microsoft.Owin
 
     public interface IOwinResponse
     {
-        IDictionary<string, object> Environment { get; }
         int StatusCode { get; set; }
         IDictionary<string, string[]> Headers { get; }
         string ContentType { get; set; }
-        Stream Body { get; set; }
         ResponseCookieCollection Cookies { get; }
         void Redirect(string location);
         Task WriteAsync(string text);
@@ -196,11 +185,10 @@ namespace Microsoft.Owin
         }
     }
 
-    public interface IReadableStringCollection : IEnumerable<KeyValuePair<string, string[]>>
+    public interface IReadableStringCollection
     {
         string this[string key] { get; }
         string Get(string key);
-        IList<string> GetValues(string key);
     }
 
     public class ReadableStringCollection : IReadableStringCollection
@@ -216,12 +204,6 @@ namespace Microsoft.Owin
 
         /// <summary>Several values for one key come back joined with commas; a missing key gives null.</summary>
         public string Get(string key) => store.TryGetValue(key, out var values) ? string.Join(",", values) : null;
-
-        public IList<string> GetValues(string key) => store.TryGetValue(key, out var values) ? values : null;
-
-        public IEnumerator<KeyValuePair<string, string[]>> GetEnumerator() => store.GetEnumerator();
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class RequestCookieCollection : ReadableStringCollection
@@ -233,7 +215,6 @@ namespace Microsoft.Owin
 
     public class CookieOptions
     {
-        public string Domain { get; set; }
         public string Path { get; set; } = "/";
         public DateTime? Expires { get; set; }
         public bool Secure { get; set; }
@@ -250,12 +231,9 @@ namespace Microsoft.Owin
             this.headers = headers;
         }
 
-        public void Append(string key, string value) => Append(key, value, new CookieOptions());
-
         public void Append(string key, string value, CookieOptions options)
         {
             var cookie = new StringBuilder(Uri.EscapeDataString(key) + "=" + Uri.EscapeDataString(value ?? string.Empty));
-            if (!string.IsNullOrEmpty(options.Domain)) cookie.Append("; domain=" + options.Domain);
             if (!string.IsNullOrEmpty(options.Path)) cookie.Append("; path=" + options.Path);
             if (options.Expires.HasValue) cookie.Append("; expires=" + options.Expires.Value.ToUniversalTime().ToString("ddd, dd-MMM-yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + " GMT");
             if (options.Secure) cookie.Append("; secure");
@@ -265,7 +243,7 @@ namespace Microsoft.Owin
 
         public void Delete(string key, CookieOptions options)
         {
-            Append(key, string.Empty, new CookieOptions { Domain = options.Domain, Path = options.Path, Expires = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc) });
+            Append(key, string.Empty, new CookieOptions { Path = options.Path, Expires = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc) });
         }
     }
 
@@ -279,8 +257,6 @@ namespace Microsoft.Owin
         public string Value { get; }
 
         public bool HasValue => !string.IsNullOrEmpty(Value);
-
-        public override string ToString() => Value ?? string.Empty;
     }
 
     public abstract class OwinMiddleware

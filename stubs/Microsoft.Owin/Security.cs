@@ -16,11 +16,9 @@ namespace Microsoft.Owin.Security
         AuthenticationResponseRevoke AuthenticationResponseRevoke { get; set; }
         AuthenticationResponseChallenge AuthenticationResponseChallenge { get; set; }
         void SignIn(AuthenticationProperties properties, params ClaimsIdentity[] identities);
-        void SignIn(params ClaimsIdentity[] identities);
         void SignOut(AuthenticationProperties properties, params string[] authenticationTypes);
         void SignOut(params string[] authenticationTypes);
         void Challenge(AuthenticationProperties properties, params string[] authenticationTypes);
-        void Challenge(params string[] authenticationTypes);
     }
 
     internal class AuthenticationManager : IAuthenticationManager
@@ -61,8 +59,6 @@ namespace Microsoft.Owin.Security
             AuthenticationResponseGrant = new AuthenticationResponseGrant(new ClaimsPrincipal(identities), properties ?? new AuthenticationProperties());
         }
 
-        public void SignIn(params ClaimsIdentity[] identities) => SignIn(null, identities);
-
         /// <summary>Sign-outs add up: a later call adds its types to the earlier ones.</summary>
         public void SignOut(AuthenticationProperties properties, params string[] authenticationTypes)
         {
@@ -78,8 +74,6 @@ namespace Microsoft.Owin.Security
             var prior = AuthenticationResponseChallenge?.AuthenticationTypes ?? new string[0];
             AuthenticationResponseChallenge = new AuthenticationResponseChallenge(prior.Concat(authenticationTypes).ToArray(), properties ?? new AuthenticationProperties());
         }
-
-        public void Challenge(params string[] authenticationTypes) => Challenge(null, authenticationTypes);
     }
 
     public class AuthenticationProperties
@@ -136,11 +130,6 @@ namespace Microsoft.Owin.Security
 
     public class AuthenticationResponseGrant
     {
-        public AuthenticationResponseGrant(ClaimsIdentity identity, AuthenticationProperties properties)
-            : this(new ClaimsPrincipal(identity), properties)
-        {
-        }
-
         public AuthenticationResponseGrant(ClaimsPrincipal principal, AuthenticationProperties properties)
         {
             Principal = principal;

@@ -11,7 +11,5 @@ namespace Owin
         IAppBuilder Use(object middleware, params object[] args);
 
         object Build(System.Type returnType);
-
-        IAppBuilder New();
     }
 }

@@ -10,20 +10,14 @@ namespace TellaLin.Core.Wcf.Client.WCF
     /// Creates the duplex WCF client T; the callback object comes from the request's
     /// "callbackInstance" constructor argument.
     /// </summary>
-    public class WcfCallbackServiceProvider<T, TCallback> : IProvider
+    public class WcfCallbackServiceProvider<T, TCallback> : WcfServiceProvider<T>
     {
-        private readonly string endpointConfigurationName;
-        private readonly Func<string> urlFactory;
-
         public WcfCallbackServiceProvider(string endpointConfigurationName, Func<string> urlFactory)
+            : base(endpointConfigurationName, urlFactory)
         {
-            this.endpointConfigurationName = endpointConfigurationName;
-            this.urlFactory = urlFactory;
         }
 
-        public Type Type => typeof(T);
-
-        public object Create(IContext context)
+        public override object Create(IContext context)
         {
             var callback = (TCallback)context.Parameters.OfType<ConstructorArgument>().First(p => p.Name == "callbackInstance").GetValue(context);
             return typeof(T).GetConstructor(new[] { typeof(InstanceContext), typeof(string), typeof(string) })

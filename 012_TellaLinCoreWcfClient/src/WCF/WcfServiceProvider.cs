@@ -9,8 +9,8 @@ namespace TellaLin.Core.Wcf.Client.WCF
     /// </summary>
     public class WcfServiceProvider<T> : IProvider
     {
-        private readonly string endpointConfigurationName;
-        private readonly Func<string> urlFactory;
+        protected readonly string endpointConfigurationName;
+        protected readonly Func<string> urlFactory;
 
         public WcfServiceProvider(string endpointConfigurationName, Func<string> urlFactory)
         {
@@ -20,7 +20,7 @@ namespace TellaLin.Core.Wcf.Client.WCF
 
         public Type Type => typeof(T);
 
-        public object Create(IContext context)
+        public virtual object Create(IContext context)
         {
             return typeof(T).GetConstructor(new[] { typeof(string), typeof(string) })
                 .Invoke(new object[] { endpointConfigurationName, urlFactory() });

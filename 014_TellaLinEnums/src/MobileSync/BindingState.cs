@@ -13,11 +13,10 @@ namespace TellaLin.Enums.MobileSync
         WaitingForConfirmation = 2,
         //Everything is in place, the mobile can be used to export time entries.
         BoundToDevice = 3,
-        // The cloud sync names: a registered device is free to bind, and Bound and
-        // ActivationIsFinalized are the bound state the cloud reports as BoundToDevice.
+        // The cloud sync names: a registered device is free to bind, and Bound is the bound
+        // state the cloud reports as BoundToDevice.
         Bindable = Registered,
         Unbindable = 5,
-        Bound = BoundToDevice,
-        ActivationIsFinalized = BoundToDevice
+        Bound = BoundToDevice
     }
 }

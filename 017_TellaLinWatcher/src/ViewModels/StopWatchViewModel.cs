@@ -85,14 +85,13 @@ namespace TellaLin.Watcher.ViewModels
 		/// </summary>
 		protected override Task UpdateContext()
 		{
-			var done = new TaskCompletionSource<bool>();
 			contextTimer.Stop();
 			if (IsDisposed || Authentication == null)
 			{
-				done.SetResult(false);
-				return done.Task;
+				return Task.CompletedTask;
 			}
 
+			var done = new TaskCompletionSource<bool>();
 			IsLoading = true;
 			try
 			{
@@ -110,7 +109,7 @@ namespace TellaLin.Watcher.ViewModels
 					IsLoading = false;
 					RestartContextTimer(success);
 					done.TrySetResult(success);
-				}, null));
+				}, null), throwException: true);
 			}
 			catch (Exception exception)
 			{

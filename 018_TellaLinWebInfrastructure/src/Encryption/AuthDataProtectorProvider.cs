@@ -61,10 +61,18 @@ namespace TellaLin.Web.Infrastructure.Encryption
             {
                 var payload = protectedData.Take(Math.Max(0, protectedData.Length - MacLength)).ToArray();
                 var mac = Mac(payload);
-                var difference = protectedData.Length < IvLength + 16 + MacLength ? 1 : 0;
-                for (var i = 0; i < MacLength && difference == 0; i++)
+                var difference = 0;
+                if (protectedData.Length < IvLength + 16 + MacLength)
                 {
-                    difference |= mac[i] ^ protectedData[payload.Length + i];
+                    difference = 1;
+                }
+                else
+                {
+                    // Every byte is compared, so the time taken does not tell where a forged MAC goes wrong.
+                    for (var i = 0; i < MacLength; i++)
+                    {
+                        difference |= mac[i] ^ protectedData[payload.Length + i];
+                    }
                 }
 
                 if (difference != 0)

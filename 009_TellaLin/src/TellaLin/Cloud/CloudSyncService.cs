@@ -273,8 +273,8 @@ namespace TellaLin.Cloud
                 {
                     // A null client Uid on a matched pair means the service knows the device but
                     // nothing is bound, so it is reported as unsynced rather than bound.
-                    connectedDevice.SyncState = clientBinding.ClientConnectionUid == null ? SyncState.NotSynced : SyncState.Synced;
-                    connectedDevice.BindingState = clientBinding.ClientConnectionUid == null ? BindingState.Unbindable : BindingState.BoundToDevice;
+                    connectedDevice.SyncState = clientBinding.ClientConnectionUid == null ? SyncState.Unsynced : SyncState.Synced;
+                    connectedDevice.BindingState = clientBinding.ClientConnectionUid == null ? BindingState.Unbindable : BindingState.Bound;
                     continue;
                 }
 
@@ -293,7 +293,7 @@ namespace TellaLin.Cloud
                 }
                 else
                 {
-                    connectedDevice.SyncState = SyncState.NotSynced;
+                    connectedDevice.SyncState = SyncState.Unsynced;
                     connectedDevice.BindingState = BindingState.Bindable;
                 }
             }
@@ -301,7 +301,7 @@ namespace TellaLin.Cloud
             // Unsynced devices are left out of the returned list, yet their states were still
             // updated in place on the caller's objects; an empty or null input comes back
             // unchanged.
-            return connectedDevices.Where(cd => cd.SyncState != SyncState.NotSynced).ToList();
+            return connectedDevices.Where(cd => cd.SyncState != SyncState.Unsynced).ToList();
         }
 
         private void UpdateConnectedDeviceBindingState(ConnectedDeviceDto connectedDevice)

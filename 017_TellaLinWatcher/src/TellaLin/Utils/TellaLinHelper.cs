@@ -118,11 +118,12 @@ namespace TellaLin.Utils
         }
 
         /// <summary>
-        /// A number of hours as a time of day on DateTime.MinValue, e.g. 4.5 as 04:30:00.
+        /// A number of hours as today's time of day, rounded to the minute (TimeHelper.ToDateTime),
+        /// e.g. 4.5 as 04:30:00.
         /// </summary>
         public static DateTime ToDateTime(this double hours)
         {
-            return DateTime.MinValue.AddHours(hours);
+            return TimeHelper.ToDateTime(hours);
         }
 
         /// <summary>
