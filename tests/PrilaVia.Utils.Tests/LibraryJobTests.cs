@@ -57,6 +57,21 @@ namespace PrilaVia.Utils.Tests
         }
 
         [Theory]
+        [InlineData("report.csv", "zoe", "report.csv", "/user=zoe")]
+        [InlineData("notes.txt", null, "notes.txt")]
+        public void CommandLineHandsUnknownValuesToTheAnonymousArgument(string expectedAnonym, string expectedUser, params string[] args)
+        {
+            string anonym = null, user = null;
+            var commandLine = new CommandLine { AnonymArgument = new Argument(value => anonym = value, "") };
+            commandLine.AddArgument("user", value => user = value, "/user=<name>");
+
+            commandLine.ParseParameters(args);
+
+            Assert.Equal(expectedAnonym, anonym);
+            Assert.Equal(expectedUser, user);
+        }
+
+        [Theory]
         [InlineData("/unknown", typeof(ArgumentNotKnownException))]
         [InlineData("console", typeof(ArgumentFirstCharException))]
         [InlineData("/fail", typeof(ArgException))]

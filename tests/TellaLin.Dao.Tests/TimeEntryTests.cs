@@ -124,6 +124,15 @@ namespace TellaLin.Dao.Tests
         }
 
         [Theory]
+        [InlineData(1.5)]
+        [InlineData(-1.5)]
+        [InlineData(-0.5)]
+        public void System60TimesReadBackAsWritten(double hours)
+        {
+            Assert.Equal(hours, TimeEntryHelper.ToValue(TimeEntryHelper.ToString(hours, ViewingSystem.System60), ViewingSystem.System60));
+        }
+
+        [Theory]
         [InlineData(2.2, 2)]
         [InlineData(2.3, 2.5)]
         [InlineData(2.8, 3)]

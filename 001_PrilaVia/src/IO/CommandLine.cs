@@ -59,7 +59,7 @@ namespace PrilaVia.IO
         /// <param name="content">Value of the argument</param>
         private void ProcessArgument(string arg, string content)
         {
-            var argument = KnownParameters[arg] as Argument;
+            var argument = arg == null ? null : KnownParameters[arg] as Argument;
             argument?.Invoke(arg, content);
         }
 
@@ -70,7 +70,7 @@ namespace PrilaVia.IO
         /// <param name="content">Optional content of a command</param>
         private void ProcessCommand(string arg, string content)
         {
-            var command = KnownParameters[arg] as Command;
+            var command = arg == null ? null : KnownParameters[arg] as Command;
             command?.Invoke(arg);
         }
 

@@ -202,10 +202,10 @@ namespace TellaLin.Dao.TimeEntries
                     {
                         var parts = time.Split(new[] { ':' });
                         // "h:mm" and "h" are read; any other number of colons gives 0. Minutes
-                        // above 59 carry into hours through the TimeSpan.
+                        // above 59 carry into hours through the TimeSpan; a leading "-" applies to them too.
                         result = new TimeSpan(
                             parts.Length == 2 ? int.Parse(parts[0]) : parts.Length == 1 ? int.Parse(parts[0]) : 0,
-                            parts.Length == 2 ? int.Parse(parts[1]) : parts.Length == 1 ? 0 : 0,
+                            parts.Length == 2 ? (parts[0].StartsWith("-") ? -int.Parse(parts[1]) : int.Parse(parts[1])) : parts.Length == 1 ? 0 : 0,
                             0).TotalHours;
                     }
 
