@@ -19,7 +19,7 @@ namespace TellaLin.Update
       this.appSettings = appSettings;
     }
 
-    public void DownloadFileWithException(string downloadUrl, string targetFile, string statusFile)
+    public void DownloadFileWithException(string downloadUrl, string targetFile, string statusFile = null)
     {
       techLogService.LogMethodInvocation(GetType(), "DownloadFile", downloadUrl, targetFile);
 

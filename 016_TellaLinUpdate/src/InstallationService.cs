@@ -29,7 +29,7 @@ namespace TellaLin.Update
       var _ = StartInstall(setupfile, parameter, statusFile);
     }
 
-    public Task StartInstall(string setupfile, string parameter, string statusFile)
+    public Task StartInstall(string setupfile, string parameter, string statusFile = null)
     {
       var task = new Task(() =>
       {
@@ -99,7 +99,7 @@ namespace TellaLin.Update
       var _ = StartUninstall(productCode, statusFile);
     }
 
-    public Task StartUninstall(string productCode, string statusFile)
+    public Task StartUninstall(string productCode, string statusFile = null)
     {
       var task = new Task(() =>
       {

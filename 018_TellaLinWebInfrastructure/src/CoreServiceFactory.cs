@@ -49,6 +49,14 @@ namespace TellaLin.Web.Infrastructure
         /// </summary>
         protected Binding BinaryHttpsBinding => new CustomBinding("httpsBinaryCompressionBindingConfig");
 
+        /// <summary>
+        /// Resolves the .svc's service type by name; Mono's base class leaves this unimplemented.
+        /// </summary>
+        public override ServiceHostBase CreateServiceHost(string constructorString, Uri[] baseAddresses)
+        {
+            return CreateServiceHost(System.Web.Compilation.BuildManager.GetType(constructorString, true), baseAddresses);
+        }
+
         /// <inheritdoc />
         protected override ServiceHost CreateServiceHost(Type serviceType, Uri[] listenAddresses)
         {

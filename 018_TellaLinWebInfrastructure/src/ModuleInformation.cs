@@ -141,5 +141,15 @@ namespace TellaLin.Web.Infrastructure
         Inform,
         Download,
         Install,
+
+        // The names the update provider's timers (016) give the same three settings: server and
+        // module checks inform, download, or download and install on the update day.
+        CheckForUpdate = Inform,
+        Notify = Inform,
+        DownloadUpdate = Download,
+        Silent = Download,
+        DownloadAndPrepare = Install,
+        DownloadSilent = Install,
+        Automatic = Install,
     }
 }

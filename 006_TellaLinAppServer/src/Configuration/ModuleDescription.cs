@@ -71,7 +71,7 @@ namespace TellaLin.AppServer.Configuration
 			{
 				// For modules not installed the catalogue version is shown; a catalogue-only entry
 				// is looked up in the Windows uninstall registry.
-				if (ModuleState == ModuleState.Available && OnlineModuleInformation != null)
+				if (ModuleState == ModuleState.Uninstalled && OnlineModuleInformation != null)
 				{
 					return OnlineModuleInformation.Version;
 				}
@@ -122,7 +122,7 @@ namespace TellaLin.AppServer.Configuration
 
 		/// <summary>
 		/// Order matters: update pending, configuration required, newer online version, faulty,
-		/// deactivated are checked in turn and the first match wins. Any exception gives Faulty
+		/// deactivated are checked in turn and the first match wins. Any exception gives Error
 		/// with its message in Error.
 		/// </summary>
 		private ModuleState EvaluateModuleState()
@@ -130,19 +130,19 @@ namespace TellaLin.AppServer.Configuration
 			try
 			{
 				// Known only from the catalogue: installed per registry means it needs an update,
-				// Invalid if there is no download URL.
+				// NeedApplicationUninstall if there is no download URL.
 				if (UiModuleInformation == null && TechModuleInformation == null)
 				{
 					return CheckIfAppWithProductCodeIsInstalled(OnlineModuleInformation.ProductCode)
-						? (string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.Invalid : ModuleState.NeedsUpdate)
-						: ModuleState.Available;
+						? (string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.NeedApplicationUninstall : ModuleState.NeedApplicationUpdate)
+						: ModuleState.Uninstalled;
 				}
 
 				// A technical part without its UI part needs reinstallation.
 				if (TechModuleInformation != null && UiModuleInformation == null)
 				{
 					Error = Resources.Module.State_NeedReinstallation;
-					return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.Invalid : ModuleState.NeedsUpdate;
+					return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.NeedApplicationUninstall : ModuleState.NeedApplicationUpdate;
 				}
 
 				if (TechModuleInformation != null)
@@ -150,20 +150,20 @@ namespace TellaLin.AppServer.Configuration
 					var mandantenConfigHandler = IoC.Kernel.Get<IMandantenConfigHandler>();
 
 					// Any customer database whose schema needs an update makes the module
-					// UpdatePending; customers without a connection string are skipped.
+					// NeedDatabaseUpdate; customers without a connection string are skipped.
 					foreach (var config in mandantenConfigHandler.GetAllMandantenConfigs())
 					{
 						try
 						{
 							if (!string.IsNullOrEmpty(config.ConnectionString) && TechModuleInformation.GetUpdateServices().Any(s => s.CheckUpdateVersion(config.ConnectionString)))
 							{
-								return ModuleState.UpdatePending;
+								return ModuleState.NeedDatabaseUpdate;
 							}
 						}
 						catch (System.IO.FileLoadException ex)
 						{
 							Error = ex.Message;
-							return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.Invalid : ModuleState.NeedsUpdate;
+							return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.NeedApplicationUninstall : ModuleState.NeedApplicationUpdate;
 						}
 					}
 				}
@@ -172,20 +172,20 @@ namespace TellaLin.AppServer.Configuration
 				{
 					if (UiModuleInformation.IsConfigurationRequired)
 					{
-						return ModuleState.ConfigurationRequired;
+						return ModuleState.NeedConfiguration;
 					}
 
 					// A positive comparison means the catalogue version is newer than the
 					// installed one.
 					if (OnlineModuleInformation != null && new VersionInfo(OnlineModuleInformation.Version).CompareVersion(UiModuleInformation.ModuleVersion) > 0)
 					{
-						return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.Invalid : ModuleState.NeedsUpdate;
+						return string.IsNullOrEmpty(OnlineModuleInformation.DownloadUrl) ? ModuleState.NeedApplicationUninstall : ModuleState.NeedApplicationUpdate;
 					}
 
 					if (UiModuleInformation.IsFaulty(out string error))
 					{
 						Error = error;
-						return ModuleState.Faulty;
+						return ModuleState.Error;
 					}
 
 					if (UiModuleInformation.IsDeactivated)
@@ -194,13 +194,13 @@ namespace TellaLin.AppServer.Configuration
 					}
 				}
 
-				return ModuleState.Installed;
+				return ModuleState.Activated;
 			}
 			catch (Exception ex)
 			{
 				IoC.TechLogService.LogException(GetType(), ex);
 				Error = ex.Message;
-				return ModuleState.Faulty;
+				return ModuleState.Error;
 			}
 		}
 

@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using PrilaVia.Utils.IoC;
-using TellaLin.Attributes.Globalization;
 using TellaLin.Dao.Documents;
 using TellaLin.Interfaces.ConfigurationProvider;
 using TellaLin.Interfaces.DocumentService;
 using TellaLin.Module.Infrastructure.DatabaseProvider;
 using TellaLin.Module.Infrastructure.Mandant;
-using TellaLin.Module.Services.Exceptions;
 using TellaLin.Web.Infrastructure.Controller;
 
 namespace TellaLin.AppServer.Controllers;

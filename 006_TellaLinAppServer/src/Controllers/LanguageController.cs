@@ -17,7 +17,7 @@ namespace TellaLin.AppServer.Controllers
         public LanguageController()
         {
             languageStore = new CurrentLanguageStore();
-            context = new HttpContextWrapper(HttpContext.Current);
+            context = new HttpContextWrapper(System.Web.HttpContext.Current);
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace TellaLin.AppServer.Controllers
         /// </summary>
         public ActionResult German()
         {
-            languageStore.SetPreferredLanguage(LanguageKey.German);
+            languageStore.SetPreferredLanguage(LanguageKey.De);
 
             // With no Referer header there is no page to return to, so the start page is used.
             if (context.Request.UrlReferrer != null)
@@ -45,7 +45,7 @@ namespace TellaLin.AppServer.Controllers
         /// </summary>
         public ActionResult English()
         {
-            languageStore.SetPreferredLanguage(LanguageKey.English);
+            languageStore.SetPreferredLanguage(LanguageKey.En);
 
             if (context.Request.UrlReferrer != null)
             {
@@ -63,7 +63,7 @@ namespace TellaLin.AppServer.Controllers
         /// </summary>
         public ActionResult French()
         {
-            languageStore.SetPreferredLanguage(LanguageKey.French);
+            languageStore.SetPreferredLanguage(LanguageKey.Fr);
 
             if (context.Request.UrlReferrer != null)
             {

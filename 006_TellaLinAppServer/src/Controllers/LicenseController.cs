@@ -9,21 +9,16 @@ using TellaLin.AppServer.Configuration;
 using TellaLin.AppServer.Core;
 using TellaLin.AppServer.Models;
 using TellaLin.AppServer.Validators;
-using TellaLin.Attributes.Globalization;
 using TellaLin.Core.Services.Core.Dto;
 using TellaLin.Core.Services.LicensingService.Dto;
 using TellaLin.Enums.Core;
-using TellaLin.Enums.Validation;
-using TellaLin.Exceptions;
 using TellaLin.Module.Infrastructure;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Mandant;
-using TellaLin.Module.Services.Contexts;
 using TellaLin.Web.Infrastructure.Controller;
 using TellaLin.Web.Infrastructure.Models;
 using TellaLin.Wcf.Api;
 using TpLicensingService;
-using ValidationException = TellaLin.Module.Services.Exceptions.ValidationException;
 
 namespace TellaLin.AppServer.Controllers
 {

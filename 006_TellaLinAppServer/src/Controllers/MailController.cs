@@ -111,7 +111,7 @@ namespace TellaLin.AppServer.Controllers
                     var mailService = PrilaVia.Utils.IoC.IoC.Kernel.Get<IMailingService>();
                     string message;
                     var connectionString = PrilaVia.Utils.IoC.IoC.Kernel.Get<IMandantenConfigHandler>().
-                        GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out message);
+                        GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out message);
                     // An empty connection string means no tenant matches this URL. The user is
                     // asked to finish configuration instead of sending.
                     if (!string.IsNullOrEmpty(connectionString))

@@ -3,7 +3,6 @@ using System;
 using System.Web.Mvc;
 using TellaLin.AppServer.Core;
 using TellaLin.AppServer.Models;
-using TellaLin.Attributes.Globalization;
 using TellaLin.Module.Infrastructure.Mandant;
 using TellaLin.Web.Infrastructure.Controller;
 

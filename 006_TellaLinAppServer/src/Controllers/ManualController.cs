@@ -32,9 +32,8 @@ namespace TellaLin.AppServer.Controllers
 		[HttpPost]
 		public ActionResult EvalModules()
 		{
-			// HasFlag with the combined value keeps only modules that have both the Server and the
-			// Active flag.
-			var model = new ModulesModel(moduleHelper.GetModules().Where(m => m.ModuleState.HasFlag(ModuleState.Server | ModuleState.Active)));
+			// Only activated (installed and working) modules are listed.
+			var model = new ModulesModel(moduleHelper.GetModules().Where(m => m.ModuleState == ModuleState.Activated));
 
 			// Nur für authentifizierte Benutzer anzeigen
 			if (this.Request.IsAuthenticated)

@@ -206,10 +206,9 @@ namespace TellaLin.AppServer.Controllers
         [Authorize]
         public ActionResult UpdateAllModules()
         {
-            // Both found updates and modules needing a restart are reinstalled through
-            // InstallModules as one comma-separated list.
-            var moduleKeys = moduleHelper.GetModules().Where(m => m.ModuleState == ModuleState.ModuleUpdateFound
-                || m.ModuleState == ModuleState.RestartRequired).Select(mi => mi.ModuleKey).ToList();
+            // Modules with an application update are reinstalled through InstallModules as one
+            // comma-separated list.
+            var moduleKeys = moduleHelper.GetModules().Where(m => m.ModuleState == ModuleState.NeedApplicationUpdate).Select(mi => mi.ModuleKey).ToList();
             if (!moduleKeys.Any())
             {
                 return RedirectToAction("Index");

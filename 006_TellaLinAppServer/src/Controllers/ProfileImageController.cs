@@ -79,10 +79,10 @@ namespace TellaLin.AppServer.Controllers
 			// The database is chosen from the request URL, so the same user id resolves against
 			// the customer that owns this host.
 			var mandantenConfig = IoC.Kernel.Get<IMandantenConfigHandler>();
-			var connection = new TellaLinConnection(mandantenConfig.GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out customerToken));
+			var connection = new TellaLinConnection(mandantenConfig.GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out customerToken));
 
 			var service = IoC.Kernel.Get<IUserService>();
-			var image = service.LoadProfileImages(connection, imageFormat, userId).FirstOrDefault();
+			var image = service.LoadProfileImages(connection, imageFormat, new[] { userId }).FirstOrDefault();
 
 			// No stored picture for this format yields the default image, never a 404.
 			if (image == null)

@@ -23,7 +23,7 @@ namespace TellaLin.AppServer.Controllers
 	public class SystemSettingsController : BaseController
 	{
 		public SystemSettingsController()
-			: base(null, null)
+			: base(null)
 		{
 		}
 

@@ -1,13 +1,6 @@
 namespace TellaLin.AppServer.Download {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Download.IDownloadService")]
-    public interface IDownloadService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IDownloadService/DownloadFile", ReplyAction="http://tempuri.org/IDownloadService/DownloadFileResponse")]
-        void DownloadFile(string downloadUrl, string targetFile, string statusFile);
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IDownloadServiceChannel : TellaLin.AppServer.Download.IDownloadService, System.ServiceModel.IClientChannel {

@@ -1,34 +1,6 @@
 namespace TellaLin.AppServer.Install {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="Install.IInstallationService")]
-    public interface IInstallationService {
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/Install", ReplyAction="http://tempuri.org/IInstallationService/InstallResponse")]
-        void Install(string setupfile, string parameter, string statusFile);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/Uninstall", ReplyAction="http://tempuri.org/IInstallationService/UninstallResponse")]
-        void Uninstall(string productCode, string statusFile);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/DeleteStatusFile", ReplyAction="http://tempuri.org/IInstallationService/DeleteStatusFileResponse")]
-        void DeleteStatusFile(string statusFile);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/WriteStatusFile", ReplyAction="http://tempuri.org/IInstallationService/WriteStatusFileResponse")]
-        void WriteStatusFile(string statusFile, string content);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/ApplyNewSslCertificate", ReplyAction="http://tempuri.org/IInstallationService/ApplyNewSslCertificateResponse")]
-        bool ApplyNewSslCertificate(out string errorMsg, int oldAuthenticationPort, int newAuthenticationPort, string oldSslCertificate, string newSslCertificate);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/ApplyNewAuthenticationPort", ReplyAction="http://tempuri.org/IInstallationService/ApplyNewAuthenticationPortResponse")]
-        bool ApplyNewAuthenticationPort(out string errorMsg, int newAuthenticationPort);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/RestartTellaLinUpdateProvider", ReplyAction="http://tempuri.org/IInstallationService/RestartTellaLinUpdateProviderResponse")]
-        void RestartTellaLinUpdateProvider();
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IInstallationService/ResetIIS", ReplyAction="http://tempuri.org/IInstallationService/ResetIISResponse")]
-        void ResetIIS();
-    }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IInstallationServiceChannel : TellaLin.AppServer.Install.IInstallationService, System.ServiceModel.IClientChannel {

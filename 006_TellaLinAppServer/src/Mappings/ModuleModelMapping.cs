@@ -36,14 +36,14 @@ namespace TellaLin.AppServer.Mappings
                     // an empty state text instead of throwing.
                     switch (src.ModuleState)
                     {
-                        case ModuleState.NotInstalled: return Resources.Module.State_Uninstalled;
+                        case ModuleState.Uninstalled: return Resources.Module.State_Uninstalled;
                         case ModuleState.NeedConfiguration: return Resources.Module.State_NeedConfiguration;
                         case ModuleState.NeedDatabaseUpdate: return Resources.Module.State_NeedDatabaseUpdate;
                         case ModuleState.NeedApplicationUpdate: return Resources.Module.State_NeedApplicationUpdate;
                         case ModuleState.NeedApplicationUninstall: return Resources.Module.State_NeedApplicationUninstall;
                         case ModuleState.Error: return Resources.Module.State_Error;
                         case ModuleState.Activated: return Resources.Module.State_Activated;
-                        case ModuleState.DeActivated: return Resources.Module.State_Deactivated;
+                        case ModuleState.Deactivated: return Resources.Module.State_Deactivated;
                         default: return string.Empty;
                     }
                 }))
@@ -119,7 +119,7 @@ namespace TellaLin.AppServer.Mappings
                 {
                     switch (src.ModuleState)
                     {
-                        case ModuleState.NotInstalled:
+                        case ModuleState.Uninstalled:
                             return UrlHelper.GenerateContentUrl("~/Images/notinstalled.png", httpContext);
 
                         case ModuleState.NeedConfiguration:
@@ -140,7 +140,7 @@ namespace TellaLin.AppServer.Mappings
                         case ModuleState.Activated:
                             return UrlHelper.GenerateContentUrl("~/Images/activated.png", httpContext);
 
-                        case ModuleState.DeActivated:
+                        case ModuleState.Deactivated:
                             return UrlHelper.GenerateContentUrl("~/Images/deactivated.png", httpContext);
 
                         default:
@@ -158,21 +158,21 @@ namespace TellaLin.AppServer.Mappings
                     {
                         // Activate is offered only for a deactivated module and Deactivate only
                         // for a module in any other state, so both never appear together.
-                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Activation) && (src.ModuleState == ModuleState.DeActivated))
+                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Activate) && (src.ModuleState == ModuleState.Deactivated))
                             commands.Add(new Tuple<string, string>(Resources.Module.Command_Activate, UrlHelper.GenerateContentUrl("~/Module/Activate/" + src.ModuleKey, httpContext)));
 
-                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Deactivation) && (src.ModuleState != ModuleState.DeActivated))
+                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Deactivate) && (src.ModuleState != ModuleState.Deactivated))
                             commands.Add(new Tuple<string, string>(Resources.Module.Command_DeActivate, UrlHelper.GenerateContentUrl("~/Module/DeActivate/" + src.ModuleKey, httpContext)));
 
                         // Uninstall from setup flags is offered regardless of state, which is why
                         // the NeedApplicationUninstall case below checks for it first.
-                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Uninstallation))
+                        if (src.UiModuleInformation.ModuleSetup.SetupFlags.HasFlag(ModuleSetupFlags.Uninstall))
                             commands.Add(new Tuple<string, string>(Resources.Module.Command_Uninstall, UrlHelper.GenerateContentUrl("~/Module/Uninstall/" + src.ModuleKey, httpContext)));
                     }
 
                     switch (src.ModuleState)
                     {
-                        case ModuleState.NotInstalled:
+                        case ModuleState.Uninstalled:
                         case ModuleState.Error:
                             // A module in error can be reinstalled the same way as a new one, but
                             // only when a download URL is known.

@@ -39,7 +39,7 @@ namespace TellaLin.AppServer.Mappings
 			      .ForMember(dest => dest.Name, opt => opt.Ignore())
 			      .ForMember(dest => dest.Version, opt => opt.MapFrom(src => src.ModuleVersion != null ? src.ModuleVersion.Version : null))
 			      .ForMember(dest => dest.ModuleType, opt => opt.MapFrom(src => src.ModuleType))
-			      .ForMember(dest => dest.ModuleState, opt => opt.UseValue(ModuleState.NotInstalled))
+			      .ForMember(dest => dest.ModuleState, opt => opt.UseValue(ModuleState.Uninstalled))
 			      .ForMember(dest => dest.OnlineVersion, opt => opt.Ignore())
 			      .ForMember(dest => dest.DirectLoginUri, opt => opt.MapFrom(src => (src.DirectLoginUri != null) ? src.DirectLoginUri.AbsoluteUri : null))
 			      .ForMember(dest => dest.InformationUri, opt => opt.Ignore())

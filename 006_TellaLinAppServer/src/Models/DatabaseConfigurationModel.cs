@@ -15,19 +15,19 @@ namespace TellaLin.AppServer.Models
 
     #endregion
 
-    [Required(ErrorMessageResourceType = typeof(Common), ErrorMessageResourceName = "Required")]
+    [Required(ErrorMessageResourceType = typeof(Resources.Common), ErrorMessageResourceName = "Required")]
     [Display(ResourceType = typeof(Database), Name = "SqlServer")]
     public string SqlServer { get; set; }
 
-    [Required(ErrorMessageResourceType = typeof(Common), ErrorMessageResourceName = "Required")]
+    [Required(ErrorMessageResourceType = typeof(Resources.Common), ErrorMessageResourceName = "Required")]
     [Display(ResourceType = typeof(Database), Name = "DatabaseName")]
     public string Database { get; set; }
 
-    [Required(ErrorMessageResourceType = typeof(Common), ErrorMessageResourceName = "Required")]
+    [Required(ErrorMessageResourceType = typeof(Resources.Common), ErrorMessageResourceName = "Required")]
     [Display(ResourceType = typeof(Database), Name = "Login")]
     public string UserName { get; set; }
 
-    [Required(ErrorMessageResourceType = typeof(Common), ErrorMessageResourceName = "Required")]
+    [Required(ErrorMessageResourceType = typeof(Resources.Common), ErrorMessageResourceName = "Required")]
     [DataType(DataType.Password)]
     [Display(ResourceType = typeof(Database), Name = "Password")]
     public string Password { get; set; }

@@ -16,7 +16,7 @@ namespace TellaLin.AppServer.Models
 
         public bool IsNew { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof (Common), ErrorMessageResourceName = "Required")]
+        [Required(ErrorMessageResourceType = typeof (Resources.Common), ErrorMessageResourceName = "Required")]
         [Display(ResourceType = typeof (Licenses), Name = "LicenseType")]
         public string LicenseType
         {
@@ -73,11 +73,11 @@ namespace TellaLin.AppServer.Models
 
         public string AppKey { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof (Common), ErrorMessageResourceName = "Required")]
+        [Required(ErrorMessageResourceType = typeof (Resources.Common), ErrorMessageResourceName = "Required")]
         [Display(ResourceType = typeof (Licenses), Name = "LicensedFor")]
         public string LicensedFor { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof (Common), ErrorMessageResourceName = "Required")]
+        [Required(ErrorMessageResourceType = typeof (Resources.Common), ErrorMessageResourceName = "Required")]
         [Display(ResourceType = typeof (Licenses), Name = "LicenseCode")]
         public string LicenseCode { get; set; }
 

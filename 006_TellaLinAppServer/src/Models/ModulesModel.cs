@@ -43,12 +43,12 @@ namespace TellaLin.AppServer.Models
       // Shows a module only when it has technical information, a download URL, or a local update.
       // Rows are sorted by name.
       Modules = (from mi in moduleInformations
-                 where mi.TechModuleInformation != null || string.IsNullOrEmpty(mi.OnlineModuleInformation?.DownloadUrl) == false || mi.ModuleState == ModuleState.UpdateAvailable
+                 where mi.TechModuleInformation != null || string.IsNullOrEmpty(mi.OnlineModuleInformation?.DownloadUrl) == false || mi.ModuleState == ModuleState.NeedApplicationUpdate
                  select mi.ToModuleModel()).OrderBy(mi => mi.Name).ToList();
 
       // Set from every module, including those filtered out above, so an online update for a
       // module not shown still raises the flag.
-      AreUpdatesAvailable = moduleInformations.Any(mi => mi.ModuleState == ModuleState.OnlineUpdateAvailable || mi.ModuleState == ModuleState.UpdateAvailable);
+      AreUpdatesAvailable = moduleInformations.Any(mi => mi.ModuleState == ModuleState.NeedApplicationUpdate);
     }
 
     #endregion

@@ -25,7 +25,7 @@ namespace TellaLin.AppServer.Models
     /// The only field here marked as required; the other settings may be posted empty.
     /// </summary>
     [Required]
-    [Display(ResourceType = typeof(UpdateSettings), Name = "UpdateAddress")]
+    [Display(ResourceType = typeof(Resources.UpdateSettings), Name = "UpdateAddress")]
     public string UpdateEmailAddress { get; set; }
 
     public string SelectedUpdateBehaviour { get; set; }
@@ -54,7 +54,7 @@ namespace TellaLin.AppServer.Models
 
     public List<SelectListItem> ValidWeekOfMonths { get; set; }
 
-    [Display(ResourceType = typeof(UpdateSettings), Name = "UpdateBackupFolder")]
+    [Display(ResourceType = typeof(Resources.UpdateSettings), Name = "UpdateBackupFolder")]
     public string UpdateBackupFolder { get; set; }
   }
 }

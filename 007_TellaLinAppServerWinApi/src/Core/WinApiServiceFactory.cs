@@ -27,6 +27,14 @@ namespace TellaLin.AppServer.WinApi.Core
             get { return new BasicHttpBinding("winAuthHttpsBindingConfig"); }
         }
 
+        /// <summary>
+        /// Resolves the .svc's service type by name; Mono's base class leaves this unimplemented.
+        /// </summary>
+        public override ServiceHostBase CreateServiceHost(string constructorString, Uri[] baseAddresses)
+        {
+            return CreateServiceHost(System.Web.Compilation.BuildManager.GetType(constructorString, true), baseAddresses);
+        }
+
         protected override ServiceHost CreateServiceHost(Type serviceType, Uri[] listenAddresses)
         {
             IoC.TechLogService.LogMethodInvocation(typeof(WinApiServiceFactory), "CreateServiceHost", serviceType.Name);

@@ -132,7 +132,7 @@ namespace TellaLin.Module.Infrastructure.Configuration
             return changed;
         }
 
-        public System.Globalization.CultureInfo GetCultureInfo(string customerToken)
+        public System.Globalization.CultureInfo GetCultureInfo(string customerToken = null)
         {
             return new System.Globalization.CultureInfo(
                 string.IsNullOrEmpty(customerToken) ? 

@@ -135,7 +135,7 @@ namespace TellaLin.Update.Authentication
             if (user == null)
             {
                 TechLogService.LogMethodResult(typeof(UpdateProviderWinAuth),"User could not be found",logonName);
-                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.UserNotFound);
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.UserProfileNotFound);
                 return null;
             }
 
@@ -143,7 +143,7 @@ namespace TellaLin.Update.Authentication
             if (string.IsNullOrEmpty(user.Md5PassHash))
             {
                 TechLogService.LogMethodResult(typeof(UpdateProviderWinAuth),"No Password has been set",logonName);
-                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.NoPasswordSet);
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.PasswordRequired);
                 return null;
             }
 

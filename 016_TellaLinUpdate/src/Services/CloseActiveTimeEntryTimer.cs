@@ -22,12 +22,6 @@ using TellaLin.Module.Infrastructure.Mandant;
 using TellaLin.Wcf.Api;
 using TellaLin.Update.Resources;
 using static TellaLin.Module.Infrastructure.StaticServiceCallHelper;
-using TpMailingService = TellaLin.Wcf.Api.TpMailingService;
-using TpLoggingService = TellaLin.Wcf.Api.TpLoggingService;
-using TpAuthService = TellaLin.Wcf.Api.TpAuthService;
-using TpTimeEntryService = TellaLin.Wcf.Api.TpTimeEntryService;
-using TpConfigurationService = TellaLin.Wcf.Api.TpConfigurationService;
-using TpWorkModelService = TellaLin.Wcf.Api.TpWorkModelService;
 using static MoreLinq.Extensions.DistinctByExtension;
 using System.ServiceModel;
 
@@ -231,7 +225,7 @@ namespace TellaLin.Update.Services
 		    var response = TellaLinInstance.ExecuteWithCleanup(instance.CreateMailingService(),
 				    mailingService => SecuredApiCall(
 					    () => mailingService.SendMail(sendMailRequest), out errorMsg));
-		    if (!EvaluateFault(response?.fault, response!=null, ref errorMsg))
+		    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response!=null, ref errorMsg))
 		    {
 			    IoC.TechLogService.LogError(GetType(), errorMsg);
 		    }
@@ -277,7 +271,7 @@ namespace TellaLin.Update.Services
 			    var response = TellaLinInstance.ExecuteWithCleanup(instance.CreateMailingService(),
 					    mailingService => SecuredApiCall(
 						    () => mailingService.SendMail(sendMailRequest), out errorMsg));
-			    if (!EvaluateFault(response?.fault, response != null, ref errorMsg))
+			    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMsg))
 			    {
 				    IoC.TechLogService.LogError(GetType(), errorMsg);
 			    }
@@ -324,7 +318,7 @@ namespace TellaLin.Update.Services
 				    mailAdresses, new List<PlainMailAddressDto>());
 			    string errorMsg = string.Empty;
 			    var response = TellaLinInstance.ExecuteWithCleanup(instance.CreateMailingService(), mailingService => SecuredApiCall(() => mailingService.SendMail(sendMailRequest), out errorMsg));
-			    if (!EvaluateFault(response?.fault, response != null, ref errorMsg))
+			    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMsg))
 			    {
 				    IoC.TechLogService.LogError(GetType(), errorMsg);
 			    }
@@ -372,7 +366,7 @@ namespace TellaLin.Update.Services
                     var endLoggingRequest = new TpLoggingService.EndLoggingRequest(technicalUser, null, logOffTo);
                     var endLoggingResponse = loggingService.EndLogging(endLoggingRequest);
                     var endLoggingFault = endLoggingResponse?.fault;
-                    if (!EvaluateFault(endLoggingFault, endLoggingResponse != null, ref error))
+                    if (!StaticServiceCallHelper.EvaluateFault(endLoggingFault, endLoggingResponse != null, ref error))
                     {
                         ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error closing time entry for {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
                         CancelTimeEntry(technicalUser, loggingService);
@@ -388,7 +382,7 @@ namespace TellaLin.Update.Services
                 // First() throws when the result list is empty; that exception leaves through the
                 // finally below and is caught by the per-mandant handler in DoWork.
                 var workDayModel = workModelResponse?.GetWorkDayModelsResult.First();
-                if (!EvaluateFault(workModelFault, workModelResponse != null, ref error) || workDayModel == null)
+                if (!StaticServiceCallHelper.EvaluateFault(workModelFault, workModelResponse != null, ref error) || workDayModel == null)
                 {
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error loading workday model {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
                     return null;
@@ -398,7 +392,7 @@ namespace TellaLin.Update.Services
                 double? breakDuration = breakResponse?.GetDefaultBreakForIdentityResult;
                 // This checks workModelFault again, not a fault of breakResponse; only a null
                 // response or a null break duration stops here.
-                if (!EvaluateFault(workModelFault, breakResponse != null, ref error) || !breakDuration.HasValue)
+                if (!StaticServiceCallHelper.EvaluateFault(workModelFault, breakResponse != null, ref error) || !breakDuration.HasValue)
                 {
 
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error loading workday model {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
@@ -439,7 +433,7 @@ namespace TellaLin.Update.Services
                 var validateAndSaveFault = validateAndSaveResponse?.fault;
                 // The description is saved before logging off; if saving fails, the running entry
                 // is cancelled instead of ended.
-                if (!EvaluateFault(validateAndSaveFault, validateAndSaveResponse != null, ref error))
+                if (!StaticServiceCallHelper.EvaluateFault(validateAndSaveFault, validateAndSaveResponse != null, ref error))
                 {
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error saving the description for time entry for {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
                     CancelTimeEntry(technicalUser, loggingService);
@@ -451,7 +445,7 @@ namespace TellaLin.Update.Services
                 var endLoggingRequest2 = new TpLoggingService.EndLoggingRequest(technicalUser, null, logOffTime);
                 var endLoggingResponse2 = loggingService.EndLogging(endLoggingRequest2);
                 var endLoggingFault2 = endLoggingResponse2?.fault;
-                if (!EvaluateFault(endLoggingFault2, endLoggingResponse2 != null, ref error))
+                if (!StaticServiceCallHelper.EvaluateFault(endLoggingFault2, endLoggingResponse2 != null, ref error))
                 {
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error closing time entry for {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
                     CancelTimeEntry(technicalUser, loggingService);
@@ -472,7 +466,7 @@ namespace TellaLin.Update.Services
             var cancelLoggingResponse = loggingService.CancelLogging(cancelLoggingRequest);
             var cancelLoggingFault = cancelLoggingResponse?.fault;
             string error = string.Empty;
-            if (!EvaluateFault(cancelLoggingFault, cancelLoggingResponse != null, ref error))
+            if (!StaticServiceCallHelper.EvaluateFault(cancelLoggingFault, cancelLoggingResponse != null, ref error))
             {
                 ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error canceling time entry for {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
             }
@@ -545,7 +539,7 @@ namespace TellaLin.Update.Services
             // Only time-frame entries that are not virtual count as prior work; when the response
             // is null the list is empty.
             yesterdayEntries = timeEntriesResponse?.SearchTimeEntriesResult.Where(t => TimeEntryDtoHelper.IsTimeFrameEntry(t) && !t.IsVirtual).ToList() ?? new List<TimeEntryDto>();
-            if (!EvaluateFault(timeEntriesFault, timeEntriesResponse != null, ref error))
+            if (!StaticServiceCallHelper.EvaluateFault(timeEntriesFault, timeEntriesResponse != null, ref error))
             {
                 ReportError(technicalUser, "CloseActiveTimeEntryTimer.GetYesterdayEntries", new Exception($"Error finding time entries for active closing at {config.CustomerToken}: {error}"));
                 return false;
@@ -566,7 +560,7 @@ namespace TellaLin.Update.Services
             // On a null response the dictionary is null, and the fault check below then returns
             // false, so the caller never uses it.
             users = response?.SearchAuthorizedUsersResult.ToDictionary(u => u.Id, u => u);
-            if (!EvaluateFault(response?.fault, response != null, ref errorMsg))
+            if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMsg))
             {
                 ReportError(technicalUser, "CloseActiveTimeEntryTimer.GetUsers", new Exception(errorMsg));
                 return false;
@@ -589,7 +583,7 @@ namespace TellaLin.Update.Services
                     return at.LogonTime <= userLocalTime && userLocalTime - at.LogonTime >= closeOverdueStartTime;
                 })
                 .ToList();
-            if (!EvaluateFault(searchActiveFault, searchActiveResponse != null, ref error))
+            if (!StaticServiceCallHelper.EvaluateFault(searchActiveFault, searchActiveResponse != null, ref error))
             {
                 ReportError(technicalUser, "CloseActiveTimeEntryTimer.GetActiveTimeEntries", new Exception($"Error finding active time entries for active closing at {config.CustomerToken}: {error}"));
                 return false;

@@ -8,13 +8,11 @@ namespace TellaLin.Update.Services
     using PrilaVia.Utils.IoC;
     using Core.Services.AuthenticationService.Dto;
     using Core.Services.ConfigurationService.Dto;
-    using Core.Services.LoggingService.Dto;
     using Core.Services.MailingService.Dto;
     using Core.Services.ReportingService.Dto;
     using Core.Services.UserGroupService.Dto;
     using Dao.Users;
     using Enums.Mails;
-    using Enums.Mandant;
     using Enums.Reporting;
     using Enums.Users;
     using Module.Infrastructure;
@@ -317,7 +315,7 @@ namespace TellaLin.Update.Services
                         // the technical user with the employee's logon name as Identity.
                         var technicalUserCostCenter = new TpAuthentication(technicalUser)
                         { Identity = violation.LogonName };
-                        var setAttendanceStateRequest = new SetAttendanceStateRequest(technicalUserCostCenter, AttendanceState.Divergent);
+                        var setAttendanceStateRequest = new SetAttendanceStateRequest(technicalUserCostCenter, AttendanceState.Divergent, null);
                         SetAttendanceStateResponse response;
                         response =
                             StaticServiceCallHelper.SecuredApiCall(

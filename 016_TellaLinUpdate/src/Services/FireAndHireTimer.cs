@@ -12,11 +12,9 @@ using TellaLin.Core.Services.ConfigurationService.Dto;
 using TellaLin.Core.Services.MailingService.Dto;
 using TellaLin.Core.Services.ProfileService.Dto;
 using TellaLin.Core.Services.UserGroupService.Dto;
-using TellaLin.Enums.Languages;
 using TellaLin.Enums.Mails;
 using TellaLin.Enums.Users;
 using TellaLin.Module.Infrastructure;
-using TellaLin.Module.Infrastructure.Caching;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Mandant;
 using TellaLin.Web.Infrastructure;
@@ -257,7 +255,7 @@ namespace TellaLin.Update.Services
 
         var subject = Resources.FireHire.FireHireTitle;
         // The employee table is inserted into the content resource as format argument {0}.
-        var content = string.Format(Resources.FireHire.FireAndHireContent, BuildEmployeeListFireAndHire(articleChecks.Select(check => check.violation.User)));
+        var content = string.Format(Resources.FireHire.FireAndHireContent, BuildEmployeeListFireAndHire(articleChecks.Select(check => check.check.User)));
         var userMailAddresses = new List<UserMailAddressDto>
       {
         new UserMailAddressDto { MailAddressType = MailAddressType.UserMail, UserId = manager.Key }

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Threading;
 using MoreLinq;
-using TellaLin.Business.Interfaces.Services;
-using TellaLin.Business.Interfaces.Services.AuthenticationService;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Module.Infrastructure;
 using TellaLin.Module.Infrastructure.Configuration;
@@ -78,7 +76,7 @@ namespace TellaLin.Update.Services
                                                         var request = new GetUseableConnectedDevicesForSyncRequest(technicalUser);
                                                         // Communication errors are not thrown here; they
                                                         // come back through errorMsg and a null response.
-                                                        var response = StaticServiceCallHelper.SecuredApiCall(() => syncService.GetUseableConnectedDevicesForSync(request), out var errorMsg, throwCommuncationExceptions:false);
+                                                        var response = StaticServiceCallHelper.SecuredApiCall(() => syncService.GetUseableConnectedDevicesForSync(request), out var errorMsg, preventErrorText:false);
                                                         var connectedDevices = response?.GetUseableConnectedDevicesForSyncResult;
                                                         // A lookup failure is only logged; a null device
                                                         // list then ends this tenant below, so one failing
@@ -109,7 +107,7 @@ namespace TellaLin.Update.Services
                                                             }
 
                                                             var pullAndSyncRequest = new PullAndSyncConnectedDevicesRequest(technicalUser, userProfileDevices.Key);
-                                                            var pullAndSyncResponse = StaticServiceCallHelper.SecuredApiCall(() => syncService.PullAndSyncConnectedDevices(pullAndSyncRequest), out errorMsg, throwCommuncationExceptions:false);
+                                                            var pullAndSyncResponse = StaticServiceCallHelper.SecuredApiCall(() => syncService.PullAndSyncConnectedDevices(pullAndSyncRequest), out errorMsg, preventErrorText:false);
                                                             // Sync failures are reported but do not stop the
                                                             // remaining profiles.
                                                             if (!StaticServiceCallHelper.EvaluateFault(pullAndSyncResponse?.fault, pullAndSyncResponse != null, ref errorMsg))

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using Ninject;
 using TellaLin.Business.Config;
-using TellaLin.Business.Interfaces.Services;
 using TellaLin.Module.Infrastructure;
 using TellaLin.Web.Infrastructure;
 using TellaLin.Wcf.Api;
@@ -60,7 +59,7 @@ namespace TellaLin.Update.Services
                 
                 // On communication failure the result is null and errorMsg holds the reason, which
                 // the else branch turns into an exception.
-                var modules = TellaLinInstance.ExecuteWithCleanup(instance.CreateModuleService(), moduleService => StaticServiceCallHelper.SecuredApiCall(() => moduleService.GetModuleUpdates(request), out errorMsg, throwCommuncationExceptions:false))?.GetModuleUpdatesResult;
+                var modules = TellaLinInstance.ExecuteWithCleanup(instance.CreateModuleService(), moduleService => StaticServiceCallHelper.SecuredApiCall(() => moduleService.GetModuleUpdates(request), out errorMsg, preventErrorText:false))?.GetModuleUpdatesResult;
                 var success = modules != null;
 
                 if (success && modules != null && modules.Any())
@@ -168,7 +167,7 @@ namespace TellaLin.Update.Services
                     var errorMsg2 = string.Empty;
 
                     var response = TellaLinInstance.ExecuteWithCleanup(instance.CreateMailingService(),
-                                                               mailingService => StaticServiceCallHelper.SecuredApiCall(() => mailingService.SendMail(sendMailRequest), out errorMsg2, throwCommuncationExceptions:false));
+                                                               mailingService => StaticServiceCallHelper.SecuredApiCall(() => mailingService.SendMail(sendMailRequest), out errorMsg2, preventErrorText:false));
                     // The out parameter cannot be assigned inside the lambda, so a local collects
                     // the message and is copied out afterwards.
                     errorMsg = errorMsg2;
@@ -218,7 +217,7 @@ namespace TellaLin.Update.Services
                         var errorMsg2 = string.Empty;
 
                         var response = TellaLinInstance.ExecuteWithCleanup(instance.CreateMailingService(),
-                                                                   mailingService => StaticServiceCallHelper.SecuredApiCall(() => mailingService.SendMail(sendMailRequest), out errorMsg2, throwCommuncationExceptions:false));
+                                                                   mailingService => StaticServiceCallHelper.SecuredApiCall(() => mailingService.SendMail(sendMailRequest), out errorMsg2, preventErrorText:false));
                         errorMsg = errorMsg2;
                         if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMsg))
                         {

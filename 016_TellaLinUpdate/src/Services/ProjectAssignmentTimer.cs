@@ -13,11 +13,11 @@ using TellaLin.Enums.Groups;
 using TellaLin.Module.Infrastructure;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Mandant;
-using TellaLin.Update.TpAuthService;
-using TellaLin.Update.TpConfigurationService;
-using TellaLin.Update.TpMailingService;
-using TellaLin.Update.TpTimeEntryService;
-using TellaLin.Update.TpUserGroupService;
+using TpAuthService;
+using TpConfigurationService;
+using TpMailingService;
+using TpTimeEntryService;
+using TpUserGroupService;
 using TellaLin.Wcf.Api;
 using TellaLin.Web.Infrastructure;
 
@@ -252,7 +252,7 @@ public class ProjectAssignmentTimer : ServiceTimerBase
                 FilteredUsers = users.SearchAuthorizedUsersResult.Select(u => u.Id).ToList(),
                 FilteredProjects = new List<Guid> { settings.DefaultAccountingProjectId },
                 TimeFrame = TellaLin.Enums.Users.TimeFrameFiltering.IncludeTimeFrame,
-                LogonTime = TimeHelper.Today.AddDays(-settings.DaysForRetroactiveAssignment),
+                LogonTime = TimeHelper.Today.AddDays(-settings.DaysForRetroactiveAccounting),
                 LogoffTime = TimeHelper.Now(),
             };
             var request = new SearchTimeEntriesRequest(technicalUser, searchTimeEntriesRequest);

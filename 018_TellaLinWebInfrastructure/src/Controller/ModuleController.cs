@@ -64,5 +64,12 @@ namespace TellaLin.Web.Infrastructure.Controller
             TechLogService.LogException(GetType(), ex);
             return Json(new { error = ex.Message }, JsonRequestBehavior.AllowGet);
         }
+
+        /// <summary>The error of an AJAX (data table editor) call as JSON: { data: [], error: message }.</summary>
+        protected ActionResult GetEditorResultForAjaxCall(Exception ex)
+        {
+            TechLogService.LogException(GetType(), ex);
+            return Json(new { data = new object[0], error = ex.Message }, JsonRequestBehavior.AllowGet);
+        }
     }
 }

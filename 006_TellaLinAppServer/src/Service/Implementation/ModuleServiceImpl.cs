@@ -19,7 +19,7 @@ using TellaLin.AppServer.Infrastructure;
 using TellaLin.AppServer.Mappings;
 using TellaLin.AppServer.Resources;
 using TellaLin.AppServer.Services;
-using TellaLin.Business.Factory;
+using static TellaLin.Business.Factory;
 using TellaLin.Common.DataAccess;
 using TellaLin.Dao.Settings;
 using TellaLin.Dao.Users;
@@ -95,7 +95,7 @@ namespace TellaLin.AppServer.Service.Implementation
         culture = "en";
       var ci = new CultureInfo(culture);
       return
-        IoC.Kernel.Get<ModuleHelper>().GetModules().Where(m => m.ModuleState == ModuleState.UpdateAvailable || m.ModuleState == ModuleState.UpdateAvailableInGallery).Select(m => m.ToTellaLinModule(ci))
+        IoC.Kernel.Get<ModuleHelper>().GetModules().Where(m => m.ModuleState == ModuleState.NeedApplicationUpdate).Select(m => m.ToTellaLinModule(ci))
           .ToArray();
     }
 
@@ -165,7 +165,7 @@ namespace TellaLin.AppServer.Service.Implementation
       lock (UpdateLock)
       {
         if (currentUpdates != null)
-          return new TpFault(Database.UpdateAlreadyRunning);
+          return new TpFault(Resources.Database.UpdateAlreadyRunning);
 
         try
         {
@@ -175,7 +175,7 @@ namespace TellaLin.AppServer.Service.Implementation
 
           if (mandantenConfiguration == null)
           {
-            return TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.InvalidCredentials);
+            return TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.NoDatabaseConnection);
           }
 
           currentUpdates = GetUpdateServices(mandantenConfiguration.ConnectionString);
@@ -220,7 +220,7 @@ namespace TellaLin.AppServer.Service.Implementation
       {
         if (currentUpdates != null)
         {
-          fault = new TpFault(Database.UpdateAlreadyRunning);
+          fault = new TpFault(Resources.Database.UpdateAlreadyRunning);
           return null;
         }
 
@@ -232,7 +232,7 @@ namespace TellaLin.AppServer.Service.Implementation
 
           if (mandantenConfiguration == null)
           {
-            fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.InvalidCredentials);
+            fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.NoDatabaseConnection);
             return null;
           }
 
@@ -375,7 +375,7 @@ namespace TellaLin.AppServer.Service.Implementation
         {
           if (mandant == null)
           {
-            fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.InvalidCredentials);
+            fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.NoDatabaseConnection);
             return false;
           }
 
@@ -397,7 +397,7 @@ namespace TellaLin.AppServer.Service.Implementation
     {
       didRunUpdates = false;
       if (currentUpdates != null)
-        return new TpFault(Database.UpdateAlreadyRunning);
+        return new TpFault(Resources.Database.UpdateAlreadyRunning);
 
       lock (UpdateLock)
       {

@@ -1,0 +1,1 @@
+<%@ Application Inherits="TellaLin.AppServer.WinApi.MvcApplication" Language="C#" %>

@@ -1,0 +1,203 @@
+// Stand-in for the product's core server (not in these files): the in-process authentication
+// that the app server's own WCF services and the update provider use. It signs in against the
+// users in the stand-in's data file (CoreAuth) and maps the tenant's database connection.
+namespace TellaLin.Core.Services.AuthenticationService
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using PrilaVia.Utils.IoC;
+    using TellaLin.Business.StandIn;
+    using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.Core;
+    using TellaLin.Enums.Core;
+    using TellaLin.Enums.Users;
+    using TellaLin.Interfaces;
+    using TellaLin.Module.Infrastructure.Configuration;
+    using TellaLin.Module.Infrastructure.Core;
+    using TellaLin.Module.Infrastructure.DatabaseProvider;
+    using TellaLin.Module.Infrastructure.LicensingService;
+    using TellaLin.Module.Infrastructure.Mandant;
+
+    public class InternalAuthentication : IInternalAuthentication
+    {
+        /// <summary>Id of the built-in IT support profile.</summary>
+        public static readonly Guid IT_SUPPORT_ID = new Guid(TpConst.IT_SUPPORT_ID);
+
+        /// <summary>Right every signed-in user has.</summary>
+        public const string LogonRight = "core@logon";
+
+        /// <summary>Right of administrators and the technical account.</summary>
+        public const string AdministrateRight = "core@administrate";
+
+        // The last authentication on this thread; one instance serves every caller.
+        [ThreadStatic] private static Guid identityId;
+        [ThreadStatic] private static Guid principalId;
+        [ThreadStatic] private static bool isTechnicalAccount;
+
+        public Guid IdentityId => identityId;
+
+        public Guid PrincipalId => principalId;
+
+        public bool IsTechnicalAccount => isTechnicalAccount;
+
+        /// <summary>
+        /// Maps the tenant's connection for a user named in the authentication; the password is
+        /// not checked (in-process callers only).
+        /// </summary>
+        public ITellaLinConnection MapTellaLinConnection(TpAuthentication authentication, out TpFault fault)
+        {
+            return MapTellaLinConnection(authentication, out fault, out _);
+        }
+
+        public ITellaLinConnection MapTellaLinConnection(TpAuthentication authentication, out TpFault fault, out ICoreUser user)
+        {
+            user = null;
+            var principal = CoreStore.Read(d => string.IsNullOrEmpty(authentication?.TpUser) ? null : CoreAuth.FindByLogonName(d, authentication.TpUser));
+            if (principal == null)
+            {
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(
+                    string.IsNullOrEmpty(authentication?.TpUser) ? AuthenticationFailure.NoLogonName : AuthenticationFailure.UserProfileNotFound);
+                return null;
+            }
+
+            var connection = Connect(authentication, principal, principal, out fault);
+            if (connection != null)
+            {
+                user = new CoreUserStub { UserId = principal.Id, LogonName = principal.LogonName, UserName = principal.UserName, Email = principal.Email, UserCode = principal.UserCode };
+            }
+
+            return connection;
+        }
+
+        public ITellaLinConnection Evaluate(TpAuthentication authentication, out TpFault fault, string neededRight = LogonRight, string[] applicationKeys = null)
+        {
+            var users = CoreStore.Read(d =>
+            {
+                var signedIn = CoreAuth.Check(d, authentication, out var checkFault);
+                var acting = signedIn == null ? null : CoreAuth.Identity(d, authentication, signedIn, out checkFault);
+                return (signedIn, acting, checkFault);
+            });
+
+            fault = users.checkFault;
+            if (fault != null)
+            {
+                return null;
+            }
+
+            if (neededRight == AdministrateRight && !CoreAuth.IsAdministrator(users.signedIn))
+            {
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.InsufficientRights);
+                return null;
+            }
+
+            var connection = Connect(authentication, users.signedIn, users.acting, out fault);
+            if (connection == null || applicationKeys == null || applicationKeys.Length == 0)
+            {
+                return connection;
+            }
+
+            if (!CheckLicenseForIdentity(connection, applicationKeys, out var licenseFault, out _))
+            {
+                fault = licenseFault;
+                return null;
+            }
+
+            return connection;
+        }
+
+        /// <summary>The stand-in serves no licence: every check is refused.</summary>
+        public bool CheckLicenseForIdentity(ITellaLinConnection connection, string[] applicationKeys, out TpLicenseFault licenseFault, out string applicationKey)
+        {
+            applicationKey = null;
+            licenseFault = new TpLicenseFault { LicensingState = LicensingState.NoLicense, Message = ExceptionResources.UserNotLicensedException };
+            return false;
+        }
+
+        public IEnumerable<ICoreUser> ApplyCoverage(ITellaLinConnection connection, out TpFault fault, IEnumerable<Guid> userIds)
+        {
+            throw new NotSupportedException();
+        }
+
+        public IEnumerable<IEntity> ApplyCoverage(ITellaLinConnection connection, out TpFault fault, TellaLin.Enums.CustomFields.SourceData source, IEnumerable<Guid> staticIds, bool sensitiveData = false)
+        {
+            throw new NotSupportedException();
+        }
+
+        public ValidatedAuthenticationDto ValidateAuthentication(out TpFault fault, TpAuthentication authentication, string[] applicationKeys)
+        {
+            return ValidateAuthenticationWithProductLine(out fault, authentication, applicationKeys, out _);
+        }
+
+        /// <summary>
+        /// Signs in and checks the licence of the given applications; as no licence is ever valid,
+        /// a sign-in that names applications is refused with a licence fault.
+        /// </summary>
+        public ValidatedAuthenticationDto ValidateAuthenticationWithProductLine(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, out ProductLine licensedProductLine)
+        {
+            licensedProductLine = ProductLine.Undefined;
+            var connection = Evaluate(authentication, out fault, LogonRight, applicationKeys);
+            if (connection == null)
+            {
+                return null;
+            }
+
+            var user = CoreStore.Read(d => d.Users.First(u => u.Id == identityId));
+            return new ValidatedAuthenticationDto(authentication)
+            {
+                TpUser = user.LogonName,
+                UserId = user.Id,
+                OpenIdProvider = user.OAuth2Provider,
+                ValidatedPermissions = new List<string> { LogonRight }.Concat(CoreAuth.IsAdministrator(user) ? new[] { AdministrateRight } : new string[0]).ToList(),
+            };
+        }
+
+        public bool ValidateIdentitySwitch(ITellaLinConnection connection, out TpFault fault)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool ValidateIdentitySwitch(ITellaLinConnection connection, Guid identityId, out TpFault fault)
+        {
+            throw new NotSupportedException();
+        }
+
+        public bool ValidateIdentitySwitch(ITellaLinConnection connection, ICoreUser identity, out TpFault fault)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void InvalidateAuthentication(TpAuthentication authentication)
+        {
+            throw new NotSupportedException();
+        }
+
+        /// <summary>The tenant's database connection, acting for the given user.</summary>
+        private static ITellaLinConnection Connect(TpAuthentication authentication, UserRecord principal, UserRecord identity, out TpFault fault)
+        {
+            fault = null;
+            IMandantenConfiguration config = null;
+            try
+            {
+                if (!string.IsNullOrWhiteSpace(authentication.CustomerToken))
+                {
+                    config = IoC.Kernel.Get<IMandantenConfigHandler>().GetConfigurationByCustomerToken(authentication.CustomerToken);
+                }
+            }
+            catch (MandantNotFoundException)
+            {
+            }
+
+            if (config == null)
+            {
+                fault = TpAuthenticationFaultFactory.CreateAuthenticationFault(AuthenticationFailure.NoDatabaseConnection);
+                return null;
+            }
+
+            principalId = principal.Id;
+            identityId = identity.Id;
+            isTechnicalAccount = principal.UserAccountType == UserAccountType.TechincalAccount;
+            return new TellaLinConnection(config.ConnectionString) { CurrentUserId = identity.Id, UserName = identity.LogonName };
+        }
+    }
+}

@@ -1,0 +1,142 @@
+// Stand-in for the product's core server (not in these files): the mobile sync service behind
+// /Api/TpSync.svc. The devices bound to the users' profiles are kept in CoreServer.json; their
+// binding state, pull and push go through 009's CloudSyncService. Operations no job of this
+// project calls throw NotSupportedException.
+namespace TellaLin.Core.Services.SyncService
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using PrilaVia.Utils;
+    using PrilaVia.Utils.IoC;
+    using TellaLin.Business.StandIn;
+    using TellaLin.Cloud;
+    using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.CustomerService.Dto;
+    using TellaLin.Core.Services.ProjectService.Dto;
+    using TellaLin.Core.Services.SyncService.Dto;
+    using TellaLin.Core.Services.TimeEntryService.Dto;
+    using TellaLin.Enums.MobileSync;
+    using TellaLin.Enums.Projects;
+    using TellaLin.Interfaces.UserService;
+
+    public class TpSyncService : ITpSyncService
+    {
+        /// <summary>
+        /// The stored devices (the caller's own; all of them for an administrator or the technical
+        /// account) whose binding the cloud sync service reports in both directions: those can be
+        /// synced.
+        /// </summary>
+        public List<ConnectedDeviceDto> GetUseableConnectedDevicesForSync(out TpFault fault, TpAuthentication authentication) =>
+            TimeRecording.Serve(out fault, authentication, user =>
+            {
+                var devices = CoreStore.Read(data => data.ConnectedDevices.Where(d => d.UserProfile.Id == user.Id || CoreAuth.IsAdministrator(user)).ToList());
+                Refresh(devices);
+                return devices.Where(d => d.SyncState == SyncState.Syncable).ToList();
+            });
+
+        /// <summary>
+        /// Syncs the user's bound devices through the cloud sync service: pulls what the devices
+        /// recorded (time entries and the projects, tasks and customers they refer to) into the
+        /// stored data, then pushes the user's entries changed since the last sync and the data
+        /// the user books on.
+        /// </summary>
+        public void PullAndSyncConnectedDevices(out TpFault fault, TpAuthentication authentication, Guid userProfileId) =>
+            TimeRecording.Serve(out fault, authentication, user =>
+            {
+                TimeRecording.CheckOwner(user, userProfileId);
+                var devices = CoreStore.Read(data => data.ConnectedDevices.Where(d => d.UserProfile.Id == userProfileId).ToList());
+                Refresh(devices);
+                devices = devices.Where(d => d.SyncState == SyncState.Syncable).ToList();
+                if (!devices.Any())
+                {
+                    return;
+                }
+
+                var pulled = devices.Select(d => Cloud.PullDataFromCloud(d)).Where(d => d != null).ToList();
+                var syncTime = TimeHelper.Now();
+                var lastSync = devices.Select(d => d.UserProfile.LastSyncTime).Min();
+                var push = CoreStore.Write(data =>
+                {
+                    var owner = TimeRecording.User(data, userProfileId) ?? throw new UserNotFoundException(userProfileId.ToString());
+                    foreach (var cloudData in pulled)
+                    {
+                        data.Projects.AddRange((cloudData.Projects ?? new List<ProjectDto>()).Where(p => data.Projects.All(s => s.Id != p.Id)));
+                        data.CommonTasks.AddRange((cloudData.Tasks ?? new List<TaskDto>()).Where(t => data.CommonTasks.All(s => s.Id != t.Id)));
+                        data.Customers.AddRange((cloudData.Customers ?? new List<CustomerDto>()).Where(c => data.Customers.All(s => s.Id != c.Id)));
+                        foreach (var entry in cloudData.TimeEntries ?? new List<TimeEntrySaveDto>())
+                        {
+                            entry.LogonName = owner.LogonName;
+                            TimeRecording.Store(data, user, entry);
+                        }
+                    }
+
+                    return new SyncedCloudDataDto
+                    {
+                        TimeEntries = data.TimeEntries.Where(t => t.UserId == owner.Id && (!lastSync.HasValue || t.LastUpdate >= lastSync.Value))
+                            .Cast<TimeEntrySaveDto>().ToList(),
+                        Projects = TimeRecording.BookableProjects(data, owner),
+                        Tasks = data.CommonTasks.Where(t => t.TaskLifeCycle == TaskLifeCycle.Active).ToList(),
+                        Customers = data.Customers.Where(c => !c.IsCustomerDeleted).ToList(),
+                    };
+                });
+                Cloud.PushDataToCloud(devices, push);
+                CoreStore.Write(data =>
+                {
+                    foreach (var device in data.ConnectedDevices.Where(d => devices.Any(s => s.Id == d.Id)))
+                    {
+                        device.UserProfile.LastSyncTime = syncTime;
+                    }
+                });
+            });
+
+        public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
+
+        private static ICloudSyncService Cloud
+        {
+            get
+            {
+                CloudSyncService.InitBinding();
+                return IoC.Kernel.Get<ICloudSyncService>();
+            }
+        }
+
+        /// <summary>Takes the devices' binding states from the cloud sync service; a device bound both ways is syncable.</summary>
+        private static void Refresh(List<ConnectedDeviceDto> devices)
+        {
+            Cloud.UpdateConnectedDeviceState(devices);
+            foreach (var device in devices.Where(d => d.SyncState == SyncState.Synced && d.BindingState == BindingState.Bound))
+            {
+                device.SyncState = SyncState.Syncable;
+            }
+
+            CoreStore.Write(data =>
+            {
+                foreach (var device in devices)
+                {
+                    var stored = data.ConnectedDevices.FirstOrDefault(d => d.Id == device.Id);
+                    if (stored != null)
+                    {
+                        stored.SyncState = device.SyncState;
+                        stored.BindingState = device.BindingState;
+                    }
+                }
+            });
+        }
+
+        #region Not called by any job of this project
+
+        public List<SyncUserProfileDto> GetUseableSyncUserProfiles(out TpFault fault, TpAuthentication authentication) => throw new NotSupportedException();
+        public void BindClientToDevice(out TpFault fault, TpAuthentication authentication, ConnectedDeviceDto connectedDevice) => throw new NotSupportedException();
+        public void ReleaseClientFromDevice(out TpFault fault, TpAuthentication authentication, ConnectedDeviceDto connectedDevice) => throw new NotSupportedException();
+        public ConnectedDeviceDto GetDeviceInfo(out TpFault fault, TpAuthentication authentication, Guid deviceConnectionId) => throw new NotSupportedException();
+        public ConnectedDeviceDto GetClientInfo(out TpFault fault, TpAuthentication authentication, Guid deviceConnectionId, Guid clientConnectionId) => throw new NotSupportedException();
+        public void SearchTimeEntriesForSynchronisation(out TpFault fault, TpAuthentication authentication, DateTime? lastSyncTime, out IEnumerable<TimeEntryDto> timeEntries, out IEnumerable<ProjectDto> projects, out IEnumerable<TaskDto> commonTasks, out IEnumerable<CustomerDto> customers) => throw new NotSupportedException();
+        public IEnumerable<ProjectDto> SearchProjectsForSynchronisation(out TpFault fault, TpAuthentication authentication) => throw new NotSupportedException();
+        public void UpdateLastSyncDate(out TpFault fault, DateTime? syncDate, TpAuthentication authentication) => throw new NotSupportedException();
+        public void ApplyStaticData(out TpFault fault, TpAuthentication authentication, IEnumerable<ProjectDto> projects, IEnumerable<TaskDto> commonTasks, IEnumerable<CustomerDto> customers) => throw new NotSupportedException();
+        public void ApplyTimeEntries(out TpFault fault, TpAuthentication authentication, IEnumerable<TimeEntrySaveDto> timeEntries, IEnumerable<ProjectDto> projects, IEnumerable<TaskDto> commonTasks, IEnumerable<CustomerDto> customers) => throw new NotSupportedException();
+
+        #endregion
+    }
+}
