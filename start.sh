@@ -15,8 +15,12 @@ data=/usr/share/TellaLin
 export MONO_IOMAP=all
 
 stop() {
-  [ -f "$run/nginx.pid" ] && nginx -p "$run" -c "$run/nginx.conf" -s stop 2>/dev/null
-  [ -f "$run/fastcgi.pid" ] && kill "$(cat "$run/fastcgi.pid")" 2>/dev/null
+  for f in nginx fastcgi; do
+    [ -f "$run/$f.pid" ] || continue
+    pid=$(cat "$run/$f.pid")
+    kill "$pid" 2>/dev/null
+    for _ in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.2; done
+  done
   rm -f "$run/nginx.pid" "$run/fastcgi.pid"
 }
 

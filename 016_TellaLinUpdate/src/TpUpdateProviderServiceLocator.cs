@@ -22,7 +22,7 @@ namespace TellaLin.Update
 
       IoC.Kernel.Bind<DownloadService>().ToSelf().InSingletonScope();
       IoC.Kernel.Bind<InstallationService>().ToSelf().InSingletonScope();
-      IoC.Kernel.Bind<IInternalAuthentication>().To<AuthenticationService.InternalAuthentication>().InSingletonScope();
+      IoC.Kernel.Bind<IInternalAuthentication>().To<Core.Services.AuthenticationService.InternalAuthentication>().InSingletonScope();
 
       MappingDefinitions.Init();
       Business.Factory.Init();

@@ -4,8 +4,6 @@ using PrilaVia.Utils;
 using TellaLin.AppServer.Infrastructure;
 using TellaLin.AppServer.Models;
 using TellaLin.AppServer.Resources;
-using TellaLin.Core.Services.AuthenticationService.Dto;
-using TellaLin.Dao.Users;
 using TellaLin.Module.Infrastructure.DatabaseProvider;
 using TellaLin.Module.Infrastructure.Mandant;
 
@@ -59,21 +57,6 @@ namespace TellaLin.AppServer.Mappings
                             };
 
             return model;
-        }
-
-        /// <summary>
-        /// The profile of a user as the authentication service passes it on.
-        /// </summary>
-        public static UserProfileDto ToUserProfileDto(this IUser user)
-        {
-            return new UserProfileDto
-                       {
-                           Id = user.Id,
-                           SaveAsName = user.SaveAsName,
-                           LogonName = user.LogonName,
-                           UserName = user.UserName,
-                           Email = user.Email
-                       };
         }
     }
 }

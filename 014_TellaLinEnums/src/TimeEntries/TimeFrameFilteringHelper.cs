@@ -76,6 +76,9 @@ namespace TellaLin.Enums.TimeEntries {
           logoffTime = currentDate.AddDays(-1);
           break;
         case TimeFrameFiltering.UserDefined:
+        case TimeFrameFiltering.IncludeTimeFrame:
+        case TimeFrameFiltering.LastLogonData:
+        case TimeFrameFiltering.Past:
           break;
         default:
           throw new ArgumentOutOfRangeException();

@@ -9,7 +9,7 @@ namespace TellaLin.Business.Services
     using TellaLin.Interfaces.DatabaseProvider;
     using TellaLin.Module.Infrastructure.DatabaseProvider;
 
-    public class DatabaseProvider : BusinessServiceBase, IDatabaseProvider
+    public class DatabaseProvider : BusinessServiceBase, TellaLin.Interfaces.DatabaseProvider.IDatabaseProvider
     {
         /// <summary>Module key of the core database's version rows.</summary>
         public const string CoreModuleKey = "TpCoreDb";

@@ -4,6 +4,7 @@ namespace TellaLin.Business.StandIn
 {
     using System;
     using System.Collections.Generic;
+    using Newtonsoft.Json;
     using TellaLin.Enums.Users;
 
     public partial class CoreData
@@ -62,6 +63,7 @@ namespace TellaLin.Business.StandIn
         /// <summary>Profile picture as PNG; null when the user has none.</summary>
         public byte[] ProfileImage { get; set; }
 
+        [JsonIgnore]
         public string SaveAsName => string.IsNullOrEmpty(UserName) ? LogonName : UserName;
 
         /// <summary>Active: not deleted, flagged active and not past the leaving date.</summary>

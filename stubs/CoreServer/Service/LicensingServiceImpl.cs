@@ -11,19 +11,17 @@ namespace TellaLin.Business.Service.Implementation
     using TellaLin.Core.Services.LicensingService.Dto;
     using TellaLin.Enums.Licenses;
     using TellaLin.Interfaces;
-    using TellaLin.Interfaces.LicensingService;
-    using TellaLin.Module.Infrastructure.LicensingService;
 
     public class LicensingServiceImpl : ILicensingService
     {
         public ApplicationLicenseDto AddLicense(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, string licensedFor, string licenseCode)
         {
-            return Refuse(authentication, out fault, new ApplicationLicenseException(licensedFor, licenseCode).Message);
+            return Refuse(authentication, out fault, new TellaLin.Interfaces.LicensingService.ApplicationLicenseException(licensedFor, licenseCode).Message);
         }
 
         public ApplicationLicenseDto ExchangeLicense(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, Guid applicationLicenseId, string licensedFor, string licenseCode)
         {
-            return Refuse(authentication, out fault, new ApplicationLicenseException(licensedFor, licenseCode).Message);
+            return Refuse(authentication, out fault, new TellaLin.Interfaces.LicensingService.ApplicationLicenseException(licensedFor, licenseCode).Message);
         }
 
         public void RemoveLicenses(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, Guid[] applicationLicenseIds)
@@ -56,7 +54,7 @@ namespace TellaLin.Business.Service.Implementation
 
         public void UnregisterUsers(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, List<Guid> userIds) => throw new NotSupportedException();
 
-        public LicensingState GetLicensingState(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, out int daysLeft, out string applicationKey) => throw new NotSupportedException();
+        public TellaLin.Module.Infrastructure.LicensingService.LicensingState GetLicensingState(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, out int daysLeft, out string applicationKey) => throw new NotSupportedException();
 
         public bool IsLicenseUpgradeNeeded(out TpFault fault, TpAuthentication authentication, string[] applicationKeys, string version) => throw new NotSupportedException();
 
@@ -64,7 +62,7 @@ namespace TellaLin.Business.Service.Implementation
         private ApplicationLicenseDto Refuse(TpAuthentication authentication, out TpFault fault, string message)
         {
             ServiceCall.Run(GetType(), authentication, out fault, (d, principal, identity) => { });
-            fault = fault ?? new TpLicenseFault { LicensingState = LicensingState.NoLicense, Message = message };
+            fault = fault ?? new TpLicenseFault { LicensingState = TellaLin.Module.Infrastructure.LicensingService.LicensingState.NoLicense, Message = message };
             return null;
         }
     }

@@ -18,7 +18,7 @@ namespace TellaLin.Business.Service.Implementation
 
     public class TpAuthenticationServiceImpl : ITpAuthenticationService
     {
-        private static IInternalAuthentication Authentication => IoC.Kernel.Get<IInternalAuthentication>();
+        private static readonly IInternalAuthentication Authentication = new InternalAuthentication();
 
         public ValidatedAuthenticationDto ValidateAuthentication(out TpFault fault, TpAuthentication authentication, string[] applicationKeys)
         {

@@ -31,7 +31,10 @@ namespace TellaLin.Business.StandIn
         /// </summary>
         public static UserRecord Check(TpAuthentication authentication, out TpFault fault)
         {
-            return CoreStore.Read(d => Check(d, authentication, out fault));
+            TpFault refusal = null;
+            var user = CoreStore.Read(d => Check(d, authentication, out refusal));
+            fault = refusal;
+            return user;
         }
 
         /// <summary>The same check on data already read.</summary>

@@ -6,6 +6,8 @@ namespace TellaLin.Core.Services.AuthenticationService
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.ServiceModel;
+    using System.Web;
     using PrilaVia.Utils.IoC;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
@@ -34,6 +36,7 @@ namespace TellaLin.Core.Services.AuthenticationService
         [ThreadStatic] private static Guid identityId;
         [ThreadStatic] private static Guid principalId;
         [ThreadStatic] private static bool isTechnicalAccount;
+        [ThreadStatic] private static string customerToken;
 
         public Guid IdentityId => identityId;
 
@@ -143,9 +146,15 @@ namespace TellaLin.Core.Services.AuthenticationService
             }
 
             var user = CoreStore.Read(d => d.Users.First(u => u.Id == identityId));
+            var signedIn = CoreStore.Read(d => d.Users.First(u => u.Id == principalId));
+
+            // An OAuth2 sign-in ("*" and the provider's user id) gets the user's own credentials.
+            var isOAuth2 = authentication.TpUser == CoreAuth.OAuth2User;
             return new ValidatedAuthenticationDto(authentication)
             {
-                TpUser = user.LogonName,
+                TpUser = signedIn.LogonName,
+                TpHashedPwd = isOAuth2 ? signedIn.Md5PassHash : authentication.TpHashedPwd,
+                CustomerToken = customerToken,
                 UserId = user.Id,
                 OpenIdProvider = user.OAuth2Provider,
                 ValidatedPermissions = new List<string> { LogonRight }.Concat(CoreAuth.IsAdministrator(user) ? new[] { AdministrateRight } : new string[0]).ToList(),
@@ -172,17 +181,21 @@ namespace TellaLin.Core.Services.AuthenticationService
             throw new NotSupportedException();
         }
 
-        /// <summary>The tenant's database connection, acting for the given user.</summary>
+        /// <summary>
+        /// The tenant's database connection, acting for the given user. The tenant is the one of
+        /// the customer token, or without a token the one of the address the call came to.
+        /// </summary>
         private static ITellaLinConnection Connect(TpAuthentication authentication, UserRecord principal, UserRecord identity, out TpFault fault)
         {
             fault = null;
             IMandantenConfiguration config = null;
+            var configHandler = IoC.Kernel.Get<IMandantenConfigHandler>();
             try
             {
-                if (!string.IsNullOrWhiteSpace(authentication.CustomerToken))
-                {
-                    config = IoC.Kernel.Get<IMandantenConfigHandler>().GetConfigurationByCustomerToken(authentication.CustomerToken);
-                }
+                var address = OperationContext.Current?.IncomingMessageHeaders?.To ?? HttpContext.Current?.Request.Url;
+                config = !string.IsNullOrWhiteSpace(authentication.CustomerToken)
+                    ? configHandler.GetConfigurationByCustomerToken(authentication.CustomerToken)
+                    : address == null ? null : configHandler.GetMandantenConfigByUrl(address);
             }
             catch (MandantNotFoundException)
             {
@@ -197,6 +210,7 @@ namespace TellaLin.Core.Services.AuthenticationService
             principalId = principal.Id;
             identityId = identity.Id;
             isTechnicalAccount = principal.UserAccountType == UserAccountType.TechincalAccount;
+            customerToken = config.CustomerToken;
             return new TellaLinConnection(config.ConnectionString) { CurrentUserId = identity.Id, UserName = identity.LogonName };
         }
     }

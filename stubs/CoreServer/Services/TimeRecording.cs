@@ -1,14 +1,16 @@
 // Stand-in for the product's core server (not in these files): what its time-recording services
-// share. Every operation authenticates through CoreAuth first, then works on the data in
-// CoreServer.json; an error becomes the operation's TpFault, as 015's ServiceHelper makes it.
+// (time entries, logging, projects, custom fields, summaries, work models, reporting, sync) share
+// when they work on the data in CoreServer.json. The services sign the caller in through
+// ServiceCall.
 namespace TellaLin.Business.StandIn
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using PrilaVia.Utils;
-    using PrilaVia.Utils.IoC;
+    using PrilaVia.Utils.Mapping;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.ConfigurationService.Dto;
     using TellaLin.Core.Services.CustomFieldService.Dto;
     using TellaLin.Core.Services.ProjectService.Dto;
     using TellaLin.Core.Services.SummaryService.Dto;
@@ -16,6 +18,7 @@ namespace TellaLin.Business.StandIn
     using TellaLin.Core.Services.TimeEntryService;
     using TellaLin.Core.Services.TimeEntryService.Dto;
     using TellaLin.Core.Services.WorkModelService.Dto;
+    using TellaLin.Dao.Settings;
     using TellaLin.Dao.Users;
     using TellaLin.Enums.CustomFields;
     using TellaLin.Enums.Projects;
@@ -27,36 +30,7 @@ namespace TellaLin.Business.StandIn
 
     internal static class TimeRecording
     {
-        #region Calls
-
-        /// <summary>Runs an operation for the authenticated user, or for the identity it acts for.</summary>
-        public static T Serve<T>(out TpFault fault, TpAuthentication authentication, Func<UserRecord, T> operation)
-        {
-            TpFault refused = null;
-            var user = CoreStore.Read(data =>
-            {
-                var principal = CoreAuth.Check(data, authentication, out refused);
-                return principal == null ? null : CoreAuth.Identity(data, authentication, principal, out refused);
-            });
-            fault = refused;
-            if (user == null)
-            {
-                return default(T);
-            }
-
-            var result = default(T);
-            fault = ServiceHelper.ExecuteSafeCall(e => IoC.TechLogService.LogException(typeof(TimeRecording), e), () => result = operation(user));
-            return result;
-        }
-
-        public static void Serve(out TpFault fault, TpAuthentication authentication, Action<UserRecord> operation)
-        {
-            Serve(out fault, authentication, user =>
-            {
-                operation(user);
-                return true;
-            });
-        }
+        #region Sanity
 
         /// <summary>The server time, as every Sanity operation returns it.</summary>
         public static DateTime Sanity(out TpFault fault)
@@ -69,87 +43,48 @@ namespace TellaLin.Business.StandIn
 
         #region Users
 
-        public static UserProfileDto Profile(UserRecord user) => new UserProfileDto
-        {
-            Id = user.Id,
-            SaveAsName = user.SaveAsName,
-            LogonName = user.LogonName,
-            UserName = user.UserName,
-            Email = user.Email,
-        };
+        public static UserProfileDto Profile(UserRecord user) => Mapper.Map(user, new UserProfileDto());
 
         /// <summary>The current time in the user's time zone, to the second.</summary>
-        public static DateTime Now(UserRecord user) =>
-            TimeHelper.Now().ConvertToTargetTimeZone(UserStub.GetTimeZoneInfo(user.TimeZone)).CutMilliseconds();
-
-        public static UserRecord User(CoreData data, Guid userId) => data.Users.FirstOrDefault(u => u.Id == userId);
-
-        /// <summary>The users a search names: its filter, narrowed to UserIds or LogonName where given, of those the caller may see.</summary>
-        public static List<UserRecord> Users(CoreData data, UserRecord caller, UserSearchDto search)
+        public static DateTime Now(UserRecord user)
         {
-            if (search == null)
-            {
-                return new List<UserRecord> { caller };
-            }
-
-            IEnumerable<UserRecord> users = data.Users;
-            switch (search.UserFiltering)
-            {
-                case UserFiltering.CurrentUser:
-                    users = users.Where(u => u.Id == caller.Id);
-                    break;
-                case UserFiltering.Active:
-                    users = users.Where(u => u.IsActiveOn(TimeHelper.Today) && u.UserAccountType != UserAccountType.TechincalAccount);
-                    break;
-                case UserFiltering.Inactive:
-                    users = users.Where(u => !u.IsActiveOn(TimeHelper.Today));
-                    break;
-                case UserFiltering.ExceptSystemUsers:
-                case UserFiltering.AllUser:
-                    users = users.Where(u => u.UserAccountType != UserAccountType.TechincalAccount);
-                    break;
-                case UserFiltering.NoDeletedUsers:
-                    users = users.Where(u => !u.IsDeleted && u.UserAccountType != UserAccountType.TechincalAccount);
-                    break;
-            }
-
-            if (search.UserFiltering == UserFiltering.SelfDefined || search.UserIds?.Length > 0)
-            {
-                users = users.Where(u => search.UserIds?.Contains(u.Id) == true);
-            }
-
-            if (search.UserId != Guid.Empty)
-            {
-                users = users.Where(u => u.Id == search.UserId);
-            }
-
-            if (!string.IsNullOrEmpty(search.LogonName))
-            {
-                users = users.Where(u => string.Equals(u.LogonName, search.LogonName, StringComparison.OrdinalIgnoreCase));
-            }
-
-            // Only administrators and the technical account see other users.
-            return users.Where(u => u.Id == caller.Id || CoreAuth.IsAdministrator(caller)).ToList();
+            var now = TimeHelper.Now().ConvertToTargetTimeZone(UserStub.GetTimeZoneInfo(user.TimeZone));
+            return new DateTime(now.Ticks - now.Ticks % TimeSpan.TicksPerSecond, now.Kind);
         }
 
-        /// <summary>A user's own data; other users' data only for administrators and the technical account.</summary>
-        public static void CheckOwner(UserRecord caller, Guid ownerId)
+        /// <summary>The data of the user acted for; other users' data only for administrators and the technical account.</summary>
+        public static void CheckOwner(UserRecord principal, UserRecord user, Guid ownerId)
         {
-            if (ownerId != caller.Id && !CoreAuth.IsAdministrator(caller))
+            if (ownerId != user.Id && !CoreAuth.IsAdministrator(principal))
             {
                 throw new DataBelongsToDifferentProfileException();
             }
         }
 
-        /// <summary>The users named by ids; none named means the caller.</summary>
-        public static List<Guid> UserIds(UserRecord caller, IEnumerable<Guid> filtered) =>
-            filtered != null && filtered.Any() ? filtered.Distinct().ToList() : new List<Guid> { caller.Id };
+        /// <summary>The users named by ids (none named: the user acted for), each checked with CheckOwner.</summary>
+        public static List<Guid> UserIds(UserRecord principal, UserRecord user, IEnumerable<Guid> filtered)
+        {
+            var userIds = filtered != null && filtered.Any() ? filtered.Distinct().ToList() : new List<Guid> { user.Id };
+            foreach (var userId in userIds)
+            {
+                CheckOwner(principal, user, userId);
+            }
 
-        /// <summary>The logging settings the user saved, else the defaults; with the user's profile.</summary>
+            return userIds;
+        }
+
+        /// <summary>
+        /// The logging settings the user saved, else the defaults; with the user's profile and the
+        /// tenant's retroactive project assignment when one is set up (a default accounting project).
+        /// </summary>
         public static LoggingSettingsDto LoggingSettings(CoreData data, UserRecord user)
         {
             var settings = data.LoggingSettings.FirstOrDefault(s => s.UserId == user.Id)?.Settings ?? new LoggingSettingsDto();
             settings.UserProfile = Profile(user);
+            var assignment = data.Setting<IRetroactiveProjectAssignment, RetroactiveProjectAssignmentStub>();
+            settings.RetroactiveProjectAssignment = assignment.DefaultAccountingProjectId == Guid.Empty
+                ? null
+                : Mapper.Map(assignment, new RetroactiveProjectAssignmentDto());
             return settings;
         }
 
@@ -164,7 +99,7 @@ namespace TellaLin.Business.StandIn
         /// <summary>Fills an entry's names and times from the stored projects, tasks, customers and work model.</summary>
         public static TimeEntryDto Complete(CoreData data, TimeEntryDto entry)
         {
-            var user = User(data, entry.UserId) ?? data.Users.FirstOrDefault(u => string.Equals(u.LogonName, entry.LogonName, StringComparison.OrdinalIgnoreCase));
+            var user = data.Find(entry.UserId) ?? CoreAuth.FindByLogonName(data, entry.LogonName);
             if (user != null)
             {
                 entry.UserId = user.Id;
@@ -235,9 +170,9 @@ namespace TellaLin.Business.StandIn
         /// <summary>
         /// Stores a new or changed entry and marks its user's summaries from then on for
         /// recalculation. The entry belongs to the user it was stored for, else to the user its
-        /// LogonName names, else to the editor.
+        /// LogonName names, else to the editor (the user acted for).
         /// </summary>
-        public static TimeEntryDto Store(CoreData data, UserRecord editor, TimeEntrySaveDto saved)
+        public static TimeEntryDto Store(CoreData data, UserRecord principal, UserRecord editor, TimeEntrySaveDto saved)
         {
             if (saved.ProjectId == Guid.Empty)
             {
@@ -255,10 +190,10 @@ namespace TellaLin.Business.StandIn
             }
 
             var stored = data.TimeEntries.FirstOrDefault(t => t.Id == saved.Id);
-            var user = stored != null ? User(data, stored.UserId)
+            var user = stored != null ? data.Find(stored.UserId)
                 : string.IsNullOrEmpty(saved.LogonName) ? editor
-                : data.Users.FirstOrDefault(u => string.Equals(u.LogonName, saved.LogonName, StringComparison.OrdinalIgnoreCase)) ?? throw new UserNotFoundException(saved.LogonName);
-            CheckOwner(editor, user.Id);
+                : CoreAuth.FindByLogonName(data, saved.LogonName) ?? throw new UserNotFoundException(saved.LogonName);
+            CheckOwner(principal, editor, user.Id);
 
             var entry = Copy(saved);
             var now = TimeHelper.Now();
@@ -533,7 +468,7 @@ namespace TellaLin.Business.StandIn
         public static void SummaryChanged(CoreData data, Guid userId, DateTime date)
         {
             var month = TimeHelper.FirstDateInMonth(date);
-            var user = User(data, userId);
+            var user = data.Find(userId);
             if (user == null)
             {
                 return;

@@ -1,16 +1,18 @@
 // Stand-in for the product's core server (not in these files): the change request service behind
 // /Api/TpChangeRequestTimeEntry.svc. No job of this project calls it; every operation throws
 // NotSupportedException.
-namespace TellaLin.Core.Services.ChangeRequestTimeEntryService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
+    using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.ChangeRequestTimeEntryService;
     using TellaLin.Core.Services.ChangeRequestTimeEntryService.Dto;
     using TellaLin.Core.Services.CustomFieldService.Dto;
     using TellaLin.Core.Services.TimeEntryService.Dto;
 
-    public class TpChangeRequestTimeEntryService : IChangeRequestTimeEntryService
+    public class ChangeRequestTimeEntryServiceImpl : IChangeRequestTimeEntryService
     {
         #region Not called by any job of this project
 

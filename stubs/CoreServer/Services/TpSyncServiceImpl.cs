@@ -2,7 +2,7 @@
 // /Api/TpSync.svc. The devices bound to the users' profiles are kept in CoreServer.json; their
 // binding state, pull and push go through 009's CloudSyncService. Operations no job of this
 // project calls throw NotSupportedException.
-namespace TellaLin.Core.Services.SyncService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
@@ -14,13 +14,15 @@ namespace TellaLin.Core.Services.SyncService
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Core.Services.CustomerService.Dto;
     using TellaLin.Core.Services.ProjectService.Dto;
+    using TellaLin.Core.Services.SyncService;
     using TellaLin.Core.Services.SyncService.Dto;
     using TellaLin.Core.Services.TimeEntryService.Dto;
     using TellaLin.Enums.MobileSync;
     using TellaLin.Enums.Projects;
-    using TellaLin.Interfaces.UserService;
+    using TellaLin.Module.Infrastructure.Core;
+    using UserNotFoundException = TellaLin.Interfaces.UserService.UserNotFoundException;
 
-    public class TpSyncService : ITpSyncService
+    public class TpSyncServiceImpl : ITpSyncService
     {
         /// <summary>
         /// The stored devices (the caller's own; all of them for an administrator or the technical
@@ -28,9 +30,9 @@ namespace TellaLin.Core.Services.SyncService
         /// synced.
         /// </summary>
         public List<ConnectedDeviceDto> GetUseableConnectedDevicesForSync(out TpFault fault, TpAuthentication authentication) =>
-            TimeRecording.Serve(out fault, authentication, user =>
+            OutsideTheStore(out fault, authentication, (principal, user) =>
             {
-                var devices = CoreStore.Read(data => data.ConnectedDevices.Where(d => d.UserProfile.Id == user.Id || CoreAuth.IsAdministrator(user)).ToList());
+                var devices = CoreStore.Read(data => data.ConnectedDevices.Where(d => d.UserProfile.Id == user.Id || CoreAuth.IsAdministrator(principal)).ToList());
                 Refresh(devices);
                 return devices.Where(d => d.SyncState == SyncState.Syncable).ToList();
             });
@@ -42,15 +44,15 @@ namespace TellaLin.Core.Services.SyncService
         /// the user books on.
         /// </summary>
         public void PullAndSyncConnectedDevices(out TpFault fault, TpAuthentication authentication, Guid userProfileId) =>
-            TimeRecording.Serve(out fault, authentication, user =>
+            OutsideTheStore(out fault, authentication, (principal, user) =>
             {
-                TimeRecording.CheckOwner(user, userProfileId);
+                TimeRecording.CheckOwner(principal, user, userProfileId);
                 var devices = CoreStore.Read(data => data.ConnectedDevices.Where(d => d.UserProfile.Id == userProfileId).ToList());
                 Refresh(devices);
                 devices = devices.Where(d => d.SyncState == SyncState.Syncable).ToList();
                 if (!devices.Any())
                 {
-                    return;
+                    return false;
                 }
 
                 var pulled = devices.Select(d => Cloud.PullDataFromCloud(d)).Where(d => d != null).ToList();
@@ -58,7 +60,7 @@ namespace TellaLin.Core.Services.SyncService
                 var lastSync = devices.Select(d => d.UserProfile.LastSyncTime).Min();
                 var push = CoreStore.Write(data =>
                 {
-                    var owner = TimeRecording.User(data, userProfileId) ?? throw new UserNotFoundException(userProfileId.ToString());
+                    var owner = data.Find(userProfileId) ?? throw new UserNotFoundException(userProfileId.ToString());
                     foreach (var cloudData in pulled)
                     {
                         data.Projects.AddRange((cloudData.Projects ?? new List<ProjectDto>()).Where(p => data.Projects.All(s => s.Id != p.Id)));
@@ -67,7 +69,7 @@ namespace TellaLin.Core.Services.SyncService
                         foreach (var entry in cloudData.TimeEntries ?? new List<TimeEntrySaveDto>())
                         {
                             entry.LogonName = owner.LogonName;
-                            TimeRecording.Store(data, user, entry);
+                            TimeRecording.Store(data, principal, user, entry);
                         }
                     }
 
@@ -88,9 +90,27 @@ namespace TellaLin.Core.Services.SyncService
                         device.UserProfile.LastSyncTime = syncTime;
                     }
                 });
+                return true;
             });
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
+
+        /// <summary>
+        /// Signs the caller in (ServiceCall), then runs the operation outside the store's lock, as
+        /// it waits for the cloud sync service; it reads and writes the store itself.
+        /// </summary>
+        private T OutsideTheStore<T>(out TpFault fault, TpAuthentication authentication, Func<UserRecord, UserRecord, T> operation)
+        {
+            var caller = ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) => Tuple.Create(principal, user));
+            if (caller == null)
+            {
+                return default(T);
+            }
+
+            var result = default(T);
+            fault = ServiceHelper.ExecuteSafeCall(e => IoC.TechLogService.LogException(GetType(), e), () => result = operation(caller.Item1, caller.Item2));
+            return result;
+        }
 
         private static ICloudSyncService Cloud
         {

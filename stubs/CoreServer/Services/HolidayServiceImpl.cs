@@ -1,14 +1,15 @@
 // Stand-in for the product's core server (not in these files): the public holiday service behind
 // /Api/TpHolidays.svc. Only its Sanity operation is called by a job of this project (the API
 // sanity page); the others throw NotSupportedException.
-namespace TellaLin.Core.Services.HolidayService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.HolidayService;
     using TellaLin.Core.Services.HolidayService.Dto;
 
-    public class TpHolidayService : IHolidayService
+    public class HolidayServiceImpl : IHolidayService
     {
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

@@ -2,7 +2,7 @@
 // /Api/TpReporting.svc. Daily summaries and today's attendance are computed from the stored time
 // entries, running entries, attendance states and work models in CoreServer.json; operations no
 // job of this project calls throw NotSupportedException.
-namespace TellaLin.Core.Services.ReportingService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
@@ -12,6 +12,7 @@ namespace TellaLin.Core.Services.ReportingService
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Core.Services.CustomerService.Dto;
     using TellaLin.Core.Services.ProjectService.Dto;
+    using TellaLin.Core.Services.ReportingService;
     using TellaLin.Core.Services.ReportingService.Dto;
     using TellaLin.Core.Services.TimeEntryService;
     using TellaLin.Core.Services.TimeEntryService.Dto;
@@ -19,15 +20,15 @@ namespace TellaLin.Core.Services.ReportingService
     using TellaLin.Enums.Reporting;
     using TellaLin.Enums.TimeEntries;
 
-    public class TpReportingService : IReportingService
+    public class ReportingServiceImpl : IReportingService
     {
         /// <summary>One summary per searched user and day of the range, from the stored entries and work models.</summary>
         public List<ReportDailySummaryDto> GetDailySummaries(out TpFault fault, TpAuthentication authentication, DateTime startDate, DateTime endDate, UserSearchDto userSearchDto) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
-                TimeRecording.Users(data, user, userSearchDto)
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
+                data.Authorized(principal, user, userSearchDto)
                     .SelectMany(u => Enumerable.Range(0, Math.Max(0, (endDate.Date - startDate.Date).Days + 1))
                         .Select(d => DailySummary(TimeRecording.DayOf(data, u, startDate.Date.AddDays(d)))))
-                    .ToList()));
+                    .ToList());
 
         /// <summary>
         /// Where the searched users are today: present while an entry runs, else on vacation, ill
@@ -35,8 +36,8 @@ namespace TellaLin.Core.Services.ReportingService
         /// of work.
         /// </summary>
         public List<ReportAttendanceDto> GetUserAttendance(out TpFault fault, TpAuthentication authentication, UserSearchDto searchDto) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
-                TimeRecording.Users(data, user, searchDto).Select(u =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
+                data.Authorized(principal, user, searchDto).Select(u =>
                 {
                     var today = TimeRecording.Now(u).Date;
                     var day = TimeRecording.DayOf(data, u, today);
@@ -57,7 +58,7 @@ namespace TellaLin.Core.Services.ReportingService
                         LastLogOff = day.LogoffTime,
                         DailySummary = DailySummary(day),
                     };
-                }).ToList()));
+                }).ToList());
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

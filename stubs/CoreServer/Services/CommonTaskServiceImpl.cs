@@ -1,16 +1,17 @@
 // Stand-in for the product's core server (not in these files): the common task service behind
 // /Api/TpTasks.svc. Only its Sanity operation is called by a job of this project (the API sanity
 // page); the others throw NotSupportedException.
-namespace TellaLin.Core.Services.TaskService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Core.Services.ProjectService.Dto;
+    using TellaLin.Core.Services.TaskService;
     using TellaLin.Enums.Projects;
 
-    public class TpCommonTaskService : ICommonTaskService
+    public class CommonTaskServiceImpl : ICommonTaskService
     {
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

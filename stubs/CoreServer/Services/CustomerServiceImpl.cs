@@ -1,14 +1,15 @@
 // Stand-in for the product's core server (not in these files): the customer service behind
 // /Api/TpCustomers.svc. Only its Sanity operation is called by a job of this project (the API
 // sanity page); the others throw NotSupportedException.
-namespace TellaLin.Core.Services.CustomerService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.CustomerService;
     using TellaLin.Core.Services.CustomerService.Dto;
 
-    public class TpCustomerService : ICustomerService
+    public class CustomerServiceImpl : ICustomerService
     {
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

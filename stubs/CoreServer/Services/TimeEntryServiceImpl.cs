@@ -1,24 +1,26 @@
 // Stand-in for the product's core server (not in these files): the time entry service behind
 // /Api/TpTimeEntries.svc. It creates, loads, searches, saves, splits and deletes the time entries
 // kept in CoreServer.json; operations no job of this project calls throw NotSupportedException.
-namespace TellaLin.Core.Services.TimeEntryService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using PrilaVia.Utils;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Core.Services.CustomFieldService.Dto;
+    using TellaLin.Core.Services.TimeEntryService;
     using TellaLin.Core.Services.TimeEntryService.Dto;
     using TellaLin.Enums.CustomFields;
     using TellaLin.Enums.Projects;
     using TellaLin.Enums.TimeEntries;
-    using TellaLin.Interfaces.TimeEntryService;
+    using NoTimeEntriesFoundException = TellaLin.Interfaces.TimeEntryService.NoTimeEntriesFoundException;
 
-    public class TpTimeEntryService : ITimeEntryService
+    public class TimeEntryServiceImpl : ITimeEntryService
     {
         public TimeEntryDto CreateNewTimeEntry(out TpFault fault, TpAuthentication authentication, DateTime date) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 // Not stored: the client saves it with ValidateAndSaveTimeEntry. It starts at the
                 // workday's begin of work and lasts its working time plus the default break.
@@ -36,20 +38,16 @@ namespace TellaLin.Core.Services.TimeEntryService
                     BreakTime = breakTime,
                     Usage = TimeEntryType.WorkTime,
                 });
-            }));
+            });
 
         public double GetDefaultBreakForIdentity(out TpFault fault, TpAuthentication authentication, DateTime date) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
-                TimeRecording.DefaultBreak(TimeRecording.Workday(data, user.Id, date).WorkingTime)));
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
+                TimeRecording.DefaultBreak(TimeRecording.Workday(data, user.Id, date).WorkingTime));
 
         public List<TimeEntryDto> SearchTimeEntries(out TpFault fault, TpAuthentication authentication, TimeEntrySearchDto search) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
-                var userIds = TimeRecording.UserIds(user, search.FilteredUsers);
-                foreach (var userId in userIds)
-                {
-                    TimeRecording.CheckOwner(user, userId);
-                }
+                var userIds = TimeRecording.UserIds(principal, user, search.FilteredUsers);
 
                 IEnumerable<TimeEntryDto> entries = data.TimeEntries.Where(t => userIds.Contains(t.UserId));
 
@@ -128,24 +126,24 @@ namespace TellaLin.Core.Services.TimeEntryService
                 }
 
                 return entries.OrderBy(t => t.LogonTime).ToList();
-            }));
+            });
 
         public void DeleteTimeEntries(out TpFault fault, TpAuthentication authentication, Guid[] timeEntryIds) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 // Ids of entries that are not stored (e.g. shown breaks) are passed over.
                 foreach (var entry in data.TimeEntries.Where(t => timeEntryIds.Contains(t.Id)).ToList())
                 {
-                    TimeRecording.CheckOwner(user, entry.UserId);
+                    TimeRecording.CheckOwner(principal, user, entry.UserId);
                     TimeRecording.Delete(data, entry);
                 }
-            }));
+            }, change: true);
 
         public TimeEntrySaveResultDto ValidateAndSaveTimeEntry(out TpFault fault, TpAuthentication authentication, TimeEntrySaveDto timeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data => Saved(TimeRecording.Store(data, user, timeEntry))));
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) => Saved(TimeRecording.Store(data, principal, user, timeEntry)), change: true);
 
         public TimeEntrySaveResultDto ValidateAndSaveRestrictedTimeEntry(out TpFault fault, TpAuthentication authentication, TimeEntryRestrictedSaveDto timeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 // Only project, task, customer, description and flags change; times stay.
                 var stored = data.TimeEntries.FirstOrDefault(t => t.Id == timeEntry.Id) ?? throw new NoTimeEntriesFoundException();
@@ -158,31 +156,31 @@ namespace TellaLin.Core.Services.TimeEntryService
                 changed.IsOnSite = timeEntry.IsOnSite;
                 changed.IsNotInvoiced = timeEntry.IsNotInvoiced;
                 changed.SiblingId = timeEntry.SiblingId;
-                return Saved(TimeRecording.Store(data, user, changed));
-            }));
+                return Saved(TimeRecording.Store(data, principal, user, changed));
+            }, change: true);
 
         /// <summary>A shown break (a virtual entry) is saved as a real entry.</summary>
         public TimeEntrySaveResultDto ValidateAndSaveBreakReplacement(out TpFault fault, TpAuthentication authentication, TimeEntrySaveDto timeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data => Saved(TimeRecording.Store(data, user, timeEntry))));
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) => Saved(TimeRecording.Store(data, principal, user, timeEntry)), change: true);
 
         public List<TimeEntryDto> LoadTimeEntries(out TpFault fault, TpAuthentication authentication, Guid[] timeEntryIds) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var entries = data.TimeEntries.Where(t => timeEntryIds.Contains(t.Id)).OrderBy(t => t.LogonTime).ToList();
                 foreach (var entry in entries)
                 {
-                    TimeRecording.CheckOwner(user, entry.UserId);
+                    TimeRecording.CheckOwner(principal, user, entry.UserId);
                 }
 
                 return entries;
-            }));
+            });
 
         /// <summary>
         /// Replaces an entry by the given ones. The entry may be the running one: then it ends when
         /// closeActiveTimeEntry is set, else it goes on from the end of the last new entry.
         /// </summary>
         public void SplitTimeEntry(out TpFault fault, TpAuthentication authentication, Guid timeEntryId, List<TimeEntrySaveDto> timeEntries, bool closeActiveTimeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var stored = data.TimeEntries.FirstOrDefault(t => t.Id == timeEntryId);
                 var active = data.ActiveTimeEntries.FirstOrDefault(a => a.Id == timeEntryId);
@@ -191,8 +189,8 @@ namespace TellaLin.Core.Services.TimeEntryService
                     throw new NoTimeEntriesFoundException();
                 }
 
-                var owner = TimeRecording.User(data, stored?.UserId ?? active.UserId);
-                TimeRecording.CheckOwner(user, owner.Id);
+                var owner = data.Find(stored?.UserId ?? active.UserId);
+                TimeRecording.CheckOwner(principal, user, owner.Id);
                 if (stored != null)
                 {
                     TimeRecording.Delete(data, stored);
@@ -206,7 +204,7 @@ namespace TellaLin.Core.Services.TimeEntryService
                 {
                     active.LogonTime = timeEntries.Max(t => t.IsTimeFrameEntry() ? t.LogoffTime : t.LogonTime.AddHours(t.Duration));
                     active.BreakTime = 0;
-                    active.LastUpdate = PrilaVia.Utils.TimeHelper.Now();
+                    active.LastUpdate = TimeHelper.Now();
                 }
 
                 var ids = new HashSet<Guid> { timeEntryId };
@@ -218,9 +216,9 @@ namespace TellaLin.Core.Services.TimeEntryService
                     }
 
                     entry.LogonName = owner.LogonName;
-                    TimeRecording.Store(data, user, entry);
+                    TimeRecording.Store(data, principal, user, entry);
                 }
-            }));
+            }, change: true);
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

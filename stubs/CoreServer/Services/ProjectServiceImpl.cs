@@ -1,7 +1,7 @@
 // Stand-in for the product's core server (not in these files): the project service behind
 // /Api/TpProjects.svc. It saves projects with their tasks and user relations and loads them back
 // from CoreServer.json; operations no job of this project calls throw NotSupportedException.
-namespace TellaLin.Core.Services.ProjectService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
@@ -9,15 +9,16 @@ namespace TellaLin.Core.Services.ProjectService
     using PrilaVia.Utils;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.ProjectService;
     using TellaLin.Core.Services.ProjectService.Dto;
     using TellaLin.Enums.Projects;
-    using TellaLin.Interfaces.ProjectService;
+    using ProjectNameIsRequiredException = TellaLin.Interfaces.ProjectService.ProjectNameIsRequiredException;
 
-    public class TpProjectService : IProjectService
+    public class ProjectServiceImpl : IProjectService
     {
         /// <summary>Stores the project (new or changed) with its tasks, and the given user relations (IsDeleted removes one).</summary>
         public ProjectDto SaveProject(out TpFault fault, TpAuthentication authentication, ProjectDto project, List<ProjectUserRelationSaveDto> userRelations) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 if (string.IsNullOrEmpty(project.ProjectName))
                 {
@@ -48,11 +49,11 @@ namespace TellaLin.Core.Services.ProjectService
                 }
 
                 return project;
-            }));
+            }, change: true);
 
         /// <summary>The project with those of its tasks in the given life cycle (Undefined: all).</summary>
         public ProjectDto LoadProject(out TpFault fault, TpAuthentication authentication, Guid projectId, TaskLifeCycle taskLifeCycle) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var project = data.Projects.FirstOrDefault(p => p.Id == projectId);
                 if (project != null && taskLifeCycle != TaskLifeCycle.Undefined)
@@ -61,7 +62,7 @@ namespace TellaLin.Core.Services.ProjectService
                 }
 
                 return project;
-            }));
+            });
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

@@ -3,7 +3,7 @@
 // opens it (a running one ends first), a break pauses it, ending stores it as a time entry with
 // the same id, cancelling drops it. Data in CoreServer.json; operations no job of this project
 // calls throw NotSupportedException.
-namespace TellaLin.Core.Services.TimeEntryLoggingService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
@@ -12,26 +12,25 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Core.Services.SummaryService.Dto;
+    using TellaLin.Core.Services.TimeEntryLoggingService;
     using TellaLin.Core.Services.TimeEntryLoggingService.Dto;
     using TellaLin.Core.Services.TimeEntryService.Dto;
+    using TellaLin.Core.Services.WorkModelService.Dto;
     using TellaLin.Enums.CustomFields;
     using TellaLin.Enums.Projects;
     using TellaLin.Enums.Reporting;
     using TellaLin.Enums.Settings;
     using TellaLin.Enums.TimeEntries;
-    using TellaLin.Interfaces.TimeEntryLoggingService;
-    using TellaLin.Interfaces.TimeEntryService;
+    using NoActiveTimeEntryException = TellaLin.Interfaces.TimeEntryLoggingService.NoActiveTimeEntryException;
+    using MissingProjectException = TellaLin.Interfaces.TimeEntryService.MissingProjectException;
+    using ProjectIsRequiredException = TellaLin.Interfaces.TimeEntryService.ProjectIsRequiredException;
 
-    public class TpTimeEntryLoggingService : ITimeEntryLoggingService
+    public class TimeEntryLoggingServiceImpl : ITimeEntryLoggingService
     {
         public List<ActiveTimeEntryDto> SearchActiveTimeEntries(out TpFault fault, TpAuthentication authentication, ActiveTimeEntrySearchDto search) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
-                var userIds = TimeRecording.UserIds(user, search?.FilteredUsers);
-                foreach (var userId in userIds)
-                {
-                    TimeRecording.CheckOwner(user, userId);
-                }
+                var userIds = TimeRecording.UserIds(principal, user, search?.FilteredUsers);
 
                 return data.ActiveTimeEntries
                     .Where(a => userIds.Contains(a.UserId))
@@ -40,13 +39,13 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                     .Select(a => TimeRecording.Complete(data, a))
                     .OrderBy(a => a.LogonTime)
                     .ToList();
-            }));
+            });
 
         /// <summary>Starts work on a project; a running entry ends at the start, unless it is paused on the same project, which goes on.</summary>
         public ActiveTimeEntryDto StartWorkTimeLogging(out TpFault fault, TpAuthentication authentication, Guid projectId, Guid? taskId, Guid? customerId, String description, GeoLocationDto geoLocation, Nullable<DateTime> startTime, out List<TimeEntryDto> todayEntries)
         {
             List<TimeEntryDto> today = null;
-            var result = TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            var result = ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 if (projectId == Guid.Empty)
                 {
@@ -101,13 +100,13 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
 
                 today = TimeRecording.EntriesOfDay(data, user.Id, start);
                 return TimeRecording.Complete(data, active);
-            }));
+            }, change: true);
             todayEntries = today;
             return result;
         }
 
         public ActiveTimeEntryDto StartBreakTimeLogging(out TpFault fault, TpAuthentication authentication) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var active = data.ActiveTimeEntries.FirstOrDefault(a => a.UserId == user.Id) ?? throw new NoActiveTimeEntryException(user.LogonName);
                 if (active.BreakStartTime <= active.BreakEndTime)
@@ -117,38 +116,38 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                 }
 
                 return TimeRecording.Complete(data, active);
-            }));
+            }, change: true);
 
         /// <summary>Stores the running entry as a time entry; returns the running entry afterwards, i.e. none.</summary>
         public ActiveTimeEntryDto EndLogging(out TpFault fault, TpAuthentication authentication, GeoLocationDto geoLocation, Nullable<DateTime> endTime, out Nullable<TimeSpan> committedWorkTime, out List<TimeEntryDto> todayEntries)
         {
             TimeEntryDto ended = null;
             List<TimeEntryDto> today = null;
-            var result = TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            var result = ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var active = data.ActiveTimeEntries.FirstOrDefault(a => a.UserId == user.Id) ?? throw new NoActiveTimeEntryException(user.LogonName);
                 active.LogoffLocation = geoLocation;
                 ended = TimeRecording.Finish(data, user, active, endTime ?? TimeRecording.Now(user), authentication.Origin);
                 today = TimeRecording.EntriesOfDay(data, user.Id, TimeRecording.Now(user));
                 return data.ActiveTimeEntries.FirstOrDefault(a => a.UserId == user.Id);
-            }));
+            }, change: true);
             committedWorkTime = ended == null ? (TimeSpan?)null : TimeSpan.FromHours(ended.WorkTime);
             todayEntries = today;
             return result;
         }
 
         public void CancelLogging(out TpFault fault, TpAuthentication authentication) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 foreach (var active in data.ActiveTimeEntries.Where(a => a.UserId == user.Id).ToList())
                 {
                     data.ActiveTimeEntries.Remove(active);
                     data.CustomFieldContents.RemoveAll(c => c.SourceData == SourceData.ActiveTimeEntry && c.SourceDataId == active.Id);
                 }
-            }));
+            }, change: true);
 
         public void SetAttendanceState(out TpFault fault, TpAuthentication authentication, AttendanceState attendanceState, Nullable<DateTime> informationalChangeTime) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 data.AttendanceStates.RemoveAll(s => s.UserId == user.Id);
                 data.AttendanceStates.Add(new UserAttendanceState
@@ -157,31 +156,31 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                     AttendanceState = attendanceState,
                     ChangeTime = informationalChangeTime ?? TimeRecording.Now(user),
                 });
-            }));
+            }, change: true);
 
         /// <summary>Each settings object belongs to the user its profile names, else to the caller.</summary>
         public void SaveLoggingSettings(out TpFault fault, TpAuthentication authentication, List<LoggingSettingsDto> settingsDto) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 foreach (var settings in settingsDto ?? new List<LoggingSettingsDto>())
                 {
                     var userId = settings.UserProfile?.Id ?? user.Id;
-                    TimeRecording.CheckOwner(user, userId);
+                    TimeRecording.CheckOwner(principal, user, userId);
                     settings.UserProfile = null;
                     data.LoggingSettings.RemoveAll(s => s.UserId == userId);
                     data.LoggingSettings.Add(new UserLoggingSettings { UserId = userId, Settings = settings });
                 }
-            }));
+            }, change: true);
 
         /// <summary>The settings of the searched users the caller may see (only the own ones for a user who is no administrator).</summary>
         public List<LoggingSettingsDto> SearchLoggingSettings(out TpFault fault, TpAuthentication authentication, UserSearchDto userSearchDto) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
-                TimeRecording.Users(data, user, userSearchDto)
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
+                data.Authorized(principal, user, userSearchDto)
                     .Select(u => TimeRecording.LoggingSettings(data, u))
-                    .ToList()));
+                    .ToList());
 
         public LoggingContextDto GetLoggingContext(out TpFault fault, TpAuthentication authentication) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var now = TimeRecording.Now(user);
                 var settings = TimeRecording.LoggingSettings(data, user);
@@ -207,13 +206,13 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                     TimeZone = user.TimeZone,
                     UserProfile = TimeRecording.Profile(user),
                 };
-            }));
+            });
 
         /// <summary>Changes the running entry: project, task, customer, description, flags, start and break.</summary>
         public ActiveTimeEntryDto ValidateAndSaveActiveTimeEntry(out TpFault fault, TpAuthentication authentication, ActiveTimeEntryDto activeTimeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
-                var active = Active(data, user, activeTimeEntry.Id);
+                var active = Active(data, principal, user, activeTimeEntry.Id);
                 if (activeTimeEntry.ProjectId == Guid.Empty)
                 {
                     throw new ProjectIsRequiredException();
@@ -235,12 +234,12 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                 active.BreakTime = activeTimeEntry.BreakTime;
                 active.LastUpdate = TimeHelper.Now();
                 return TimeRecording.Complete(data, active);
-            }));
+            }, change: true);
 
         public ActiveTimeEntryDto ValidateAndSaveRestrictedActiveTimeEntry(out TpFault fault, TpAuthentication authentication, TimeEntryRestrictedSaveDto activeTimeEntry) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
-                var active = Active(data, user, activeTimeEntry.Id);
+                var active = Active(data, principal, user, activeTimeEntry.Id);
                 if (data.Projects.All(p => p.Id != activeTimeEntry.ProjectId))
                 {
                     throw new MissingProjectException(activeTimeEntry.ProjectId.ToString());
@@ -255,19 +254,19 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                 active.IsNotInvoiced = activeTimeEntry.IsNotInvoiced;
                 active.LastUpdate = TimeHelper.Now();
                 return TimeRecording.Complete(data, active);
-            }));
+            }, change: true);
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 
-        private static ActiveTimeEntryDto Active(CoreData data, Business.StandIn.UserRecord user, Guid id)
+        private static ActiveTimeEntryDto Active(CoreData data, UserRecord principal, UserRecord user, Guid id)
         {
             var active = data.ActiveTimeEntries.FirstOrDefault(a => a.Id == id) ?? throw new NoActiveTimeEntryException(user.LogonName);
-            TimeRecording.CheckOwner(user, active.UserId);
+            TimeRecording.CheckOwner(principal, user, active.UserId);
             return active;
         }
 
         /// <summary>The user's account: this month's work time, this year's leave and sick days, the balance until today.</summary>
-        private static TimeAccountDto TimeAccount(CoreData data, Business.StandIn.UserRecord user, DateTime today)
+        private static TimeAccountDto TimeAccount(CoreData data, UserRecord user, DateTime today)
         {
             var firstEntry = data.TimeEntries.Where(t => t.UserId == user.Id).Select(t => t.LogonTime.Date).DefaultIfEmpty(today).Min();
             var start = user.DateOfJoining.HasValue && user.DateOfJoining.Value.Date > firstEntry ? user.DateOfJoining.Value.Date : firstEntry;
@@ -280,7 +279,7 @@ namespace TellaLin.Core.Services.TimeEntryLoggingService
                 .Select(d => TimeRecording.DayOf(data, user, yearStart.AddDays(d)))
                 .Where(d => d.Leave > 0)
                 .ToList();
-            var week = TimeRecording.WorkModel(data, user.Id, today).WorkdayModels ?? new List<WorkModelService.Dto.WorkdayDto>();
+            var week = TimeRecording.WorkModel(data, user.Id, today).WorkdayModels ?? new List<WorkdayDto>();
             return new TimeAccountDto
             {
                 User = TimeRecording.Profile(user),

@@ -2,23 +2,24 @@
 // /Api/TpWorkModels.svc. It gives the workdays of the caller's work model stored in
 // CoreServer.json (see TimeRecording.WorkModel); operations no job of this project calls throw
 // NotSupportedException.
-namespace TellaLin.Core.Services.WorkModelService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.WorkModelService;
     using TellaLin.Core.Services.WorkModelService.Dto;
 
-    public class TpWorkModelService : IWorkModelService
+    public class WorkModelServiceImpl : IWorkModelService
     {
         /// <summary>The caller's workday on each date of the range, from the work model valid then.</summary>
         public List<WorkdayDto> GetWorkDayModels(out TpFault fault, TpAuthentication authentication, DateTime startDate, DateTime endDate) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
                 Enumerable.Range(0, Math.Max(0, (endDate.Date - startDate.Date).Days + 1))
                     .Select(d => TimeRecording.Workday(data, user.Id, startDate.Date.AddDays(d)))
-                    .ToList()));
+                    .ToList());
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

@@ -1,16 +1,17 @@
 // Stand-in for the product's core server (not in these files): the approval service behind
 // /Api/TpApproval.svc. Only its Sanity operation is called by a job of this project (the API
 // sanity page); the others throw NotSupportedException.
-namespace TellaLin.Core.Services.ApprovalService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
     using TellaLin.Business.StandIn;
+    using TellaLin.Core.Services.ApprovalService;
     using TellaLin.Core.Services.ApprovalService.Dto;
     using TellaLin.Core.Services.AuthenticationService.Dto;
     using TellaLin.Enums.Approval;
 
-    public class TpApprovalService : IApprovalService
+    public class ApprovalServiceImpl : IApprovalService
     {
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 

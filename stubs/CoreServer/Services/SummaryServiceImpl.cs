@@ -2,7 +2,7 @@
 // /Api/TpSummary.svc. Monthly summaries are calculated from the stored time entries and work
 // models and kept in CoreServer.json; a changed entry marks its month and the later ones for
 // recalculation. Operations no job of this project calls throw NotSupportedException.
-namespace TellaLin.Core.Services.SummaryService
+namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
@@ -10,20 +10,21 @@ namespace TellaLin.Core.Services.SummaryService
     using PrilaVia.Utils;
     using TellaLin.Business.StandIn;
     using TellaLin.Core.Services.AuthenticationService.Dto;
+    using TellaLin.Core.Services.SummaryService;
     using TellaLin.Core.Services.SummaryService.Dto;
     using TellaLin.Enums.TimeEntries;
     using TellaLin.Enums.Users;
 
-    public class TpSummaryService : ISummaryService
+    public class SummaryServiceImpl : ISummaryService
     {
         /// <summary>
         /// The monthly summaries of the searched users: in the time frame (Past: months begun by
         /// today) and, where LastCalculationTime is given, last calculated before it.
         /// </summary>
         public List<MonthlySummaryDto> SearchMonthlySummaries(out TpFault fault, TpAuthentication authentication, MonthlySummarySearchDto searchDto) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Read(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
-                var userIds = TimeRecording.Users(data, user, new UserSearchDto { UserFiltering = searchDto.UserFiltering, UserIds = searchDto.UserIds })
+                var userIds = data.Authorized(principal, user, new UserSearchDto { UserFiltering = searchDto.UserFiltering, UserIds = searchDto.UserIds })
                     .Select(u => u.Id).ToList();
                 IEnumerable<MonthlySummaryDto> summaries = data.MonthlySummaries.Where(s => userIds.Contains(s.User.Id));
                 var today = TimeRecording.Now(user).Date;
@@ -50,7 +51,7 @@ namespace TellaLin.Core.Services.SummaryService
                 }
 
                 return summaries.OrderBy(s => s.User.SaveAsName).ThenBy(s => s.Date).ToList();
-            }));
+            });
 
         /// <summary>
         /// Calculates the monthly summaries of the filtered users anew from their entries, from the
@@ -58,10 +59,10 @@ namespace TellaLin.Core.Services.SummaryService
         /// summaries stay as they are.
         /// </summary>
         public void ReCalculateAllSummaries(out TpFault fault, TpAuthentication authentication, UserSearchDto userFilter, DateTime? referenceDate = null) =>
-            TimeRecording.Serve(out fault, authentication, user => CoreStore.Write(data =>
+            ServiceCall.Run(GetType(), authentication, out fault, (data, principal, user) =>
             {
                 var until = TimeHelper.FirstDateInMonth(referenceDate ?? TimeRecording.Now(user));
-                foreach (var summaryUser in TimeRecording.Users(data, user, userFilter))
+                foreach (var summaryUser in data.Authorized(principal, user, userFilter))
                 {
                     var months = data.TimeEntries.Where(t => t.UserId == summaryUser.Id).Select(t => TimeHelper.FirstDateInMonth(t.LogonTime))
                         .Concat(data.MonthlySummaries.Where(s => s.User.Id == summaryUser.Id).Select(s => s.Date))
@@ -80,7 +81,7 @@ namespace TellaLin.Core.Services.SummaryService
                         previousOvertime = stored.TotalOvertime ?? 0;
                     }
                 }
-            }));
+            }, change: true);
 
         public DateTime Sanity(out TpFault fault) => TimeRecording.Sanity(out fault);
 
