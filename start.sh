@@ -41,7 +41,8 @@ mkdir -p "$run/logs" "$data/Database"
   ]
 }
 EOF
-[ -f "$data/TellaLin.ini" ] || printf "[ApplicationServer]\n" > "$data/TellaLin.ini"
+# Modules are looked for in the portal's bin/ (the default under Windows' Program Files).
+[ -f "$data/TellaLin.ini" ] || printf '[ApplicationServer]\nModuleFolder=%s\n' "$root/006_TellaLinAppServer/bin" > "$data/TellaLin.ini"
 [ -f "$data/Database/TellaLin.sqlite" ] || python3 -c 'import sqlite3,sys; sqlite3.connect(sys.argv[1]).executescript(open(sys.argv[2]).read())' \
   "$data/Database/TellaLin.sqlite" 010_TellaLinCommonDataAccess/SqlScripts/schema.sql
 
@@ -85,5 +86,6 @@ nohup fastcgi-mono-server4 --applications="/:$root/006_TellaLinAppServer,/WinApi
   --socket=tcp:127.0.0.1:$fcgi --logfile="$run/logs/fastcgi.log" --loglevels=Standard \
   > "$run/logs/fastcgi.out" 2>&1 &
 echo $! > "$run/fastcgi.pid"
+for _ in $(seq 100); do (exec 3<>"/dev/tcp/127.0.0.1/$fcgi") 2>/dev/null && break; sleep 0.2; done
 nginx -p "$run" -c "$run/nginx.conf" || { stop; exit 1; }
 echo "http://127.0.0.1:$port/ (portal), http://127.0.0.1:$port/WinApi/TpWinAuth.svc; logs in $run/logs"

@@ -2,10 +2,12 @@ namespace TellaLin.Web.Infrastructure
 {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.Linq;
     using System.ServiceModel;
     using System.ServiceModel.Activation;
     using System.ServiceModel.Channels;
+    using System.ServiceModel.Configuration;
     using PrilaVia.Utils.IoC;
 
     /// <summary>
@@ -22,12 +24,12 @@ namespace TellaLin.Web.Infrastructure
         /// <summary>
         /// Gets https wsHttp Binding.
         /// </summary>
-        protected Binding HttpsBinding => new WSHttpBinding("wsHttpsBindingConfig");
+        protected Binding HttpsBinding => Configured(new WSHttpBinding(), "wsHttpsBindingConfig");
 
         /// <summary>
         /// Gets http wsHttp Binding.
         /// </summary>
-        protected Binding HttpBinding => new WSHttpBinding("wsHttpBindingConfig");
+        protected Binding HttpBinding => Configured(new WSHttpBinding(), "wsHttpBindingConfig");
         
         /// <summary>
         /// Gets Binding for text based http binding for SOAP
@@ -42,12 +44,24 @@ namespace TellaLin.Web.Infrastructure
         /// <summary>
         /// Gets Binding for binary and compressed based http binding for SOAP
         /// </summary>
-        protected Binding BinaryHttpBinding => new CustomBinding("httpBinaryCompressionBindingConfig");
+        protected Binding BinaryHttpBinding => Configured(new CustomBinding(), "httpBinaryCompressionBindingConfig");
 
         /// <summary>
         /// Gets Binding for binary and compressed based https binding for SOAP
         /// </summary>
-        protected Binding BinaryHttpsBinding => new CustomBinding("httpsBinaryCompressionBindingConfig");
+        protected Binding BinaryHttpsBinding => Configured(new CustomBinding(), "httpsBinaryCompressionBindingConfig");
+
+        /// <summary>
+        /// Applies the named binding configuration, as the bindings' configName constructors do (under
+        /// Mono WSHttpBinding's throws and CustomBinding's ignores the name).
+        /// </summary>
+        private static Binding Configured(Binding binding, string configName)
+        {
+            var bindings = (BindingsSection)ConfigurationManager.GetSection("system.serviceModel/bindings");
+            bindings.BindingCollections.First(c => c.BindingType == binding.GetType())
+                .ConfiguredBindings.First(b => b.Name == configName).ApplyConfiguration(binding);
+            return binding;
+        }
 
         /// <summary>
         /// Resolves the .svc's service type by name; Mono's base class leaves this unimplemented.
