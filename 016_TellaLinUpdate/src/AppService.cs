@@ -157,14 +157,15 @@ namespace TellaLin.Update
 
     public void StopServiceHost()
     {
+      // Closed synchronously: Mono's ServiceHostBase.BeginClose throws a NullReferenceException.
       if (DownloadServiceHost is not null and { State: CommunicationState.Opened })
       {
-        DownloadServiceHost.BeginClose(DownloadServiceHost.EndClose, null);
+        DownloadServiceHost.Close();
       }
 
       if (InstallationServiceHost is not null and { State: CommunicationState.Opened })
       {
-        InstallationServiceHost.BeginClose(InstallationServiceHost.EndClose, null);
+        InstallationServiceHost.Close();
       }
 
       AuthenticationHost?.Dispose();

@@ -53,14 +53,24 @@ namespace TellaLin.Web.Infrastructure
 
         /// <summary>
         /// Applies the named binding configuration, as the bindings' configName constructors do (under
-        /// Mono WSHttpBinding's throws and CustomBinding's ignores the name).
+        /// Mono WSHttpBinding's throws and CustomBinding's ignores the name). Mono cannot apply a
+        /// wsHttpBinding element, so its security mode and message size are taken over here; a custom
+        /// binding is built again from its configured elements, which give it its scheme.
         /// </summary>
         private static Binding Configured(Binding binding, string configName)
         {
             var bindings = (BindingsSection)ConfigurationManager.GetSection("system.serviceModel/bindings");
-            bindings.BindingCollections.First(c => c.BindingType == binding.GetType())
-                .ConfiguredBindings.First(b => b.Name == configName).ApplyConfiguration(binding);
-            return binding;
+            var element = bindings.BindingCollections.Where(c => c.BindingType == binding.GetType())
+                .SelectMany(c => c.ConfiguredBindings).First(b => b.Name == configName);
+            if (element is WSHttpBindingElement wsElement && binding is WSHttpBinding wsBinding)
+            {
+                wsBinding.Security.Mode = wsElement.Security.Mode;
+                wsBinding.MaxReceivedMessageSize = wsElement.MaxReceivedMessageSize;
+                return wsBinding;
+            }
+
+            element.ApplyConfiguration(binding);
+            return binding is CustomBinding custom ? new CustomBinding(custom.Elements) : binding;
         }
 
         /// <summary>

@@ -670,13 +670,13 @@ namespace TellaLin.Web.Infrastructure.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Dear {0} {1},
+        ///   Looks up a localized string similar to Dear {0},
         ///
-        ///Your password was changed. Please login with this password: {2}
+        ///A new password for ObsaVo TellaLin was requested from the address {2}.
         ///
-        ///Please go to this link to login to ObsaVo TellaLin:
+        ///Please go to this link to reset your password; the new password is then sent to you:
         ///
-        ///{3}
+        ///{1}
         ///
         ///Best regards
         ///
