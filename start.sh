@@ -1,10 +1,11 @@
 #!/usr/bin/env bash
 # Starts the app server portal (006, at /) and the Windows-auth host (007, at /WinApi) under
 # Debian's fastcgi-mono-server4 behind nginx on http://127.0.0.1:8080 (TELLALIN_PORT).
-#   bash start.sh          start (build both projects first, see README "Starting the programs")
+#   bash start.sh          start (builds 006 and 007 first if their bin/ lacks them)
 #   bash start.sh stop     stop what start.sh started
 # Writes the tenant file and settings under /usr/share/TellaLin (Mono's %ProgramData%) if absent,
-# and the SQL Server stand-in's database (SQLite) with 010's schema.
+# and the SQL Server stand-in's database (SQLite) with 010's schema. The programs' technical logs
+# are ~/.local/share/TellaLin/Logs/SelveBex.log (006) and TpWinApi.log (007).
 set -uo pipefail
 cd "$(dirname "$0")"
 root=$PWD
@@ -26,6 +27,9 @@ stop() {
 
 if [ "${1:-}" = "stop" ]; then stop; exit 0; fi
 stop
+for p in 006_TellaLinAppServer/TellaLin.AppServer.csproj 007_TellaLinAppServerWinApi/TellaLin.AppServer.WinApi.csproj; do
+  [ -f "$(dirname $p)/bin/$(basename $p .csproj).dll" ] || dotnet build "$p" -nologo -v q || exit 1
+done
 mkdir -p "$run/logs" "$data/Database"
 
 # The tenant the services are reached under, and the SQL Server stand-in's database for it.
@@ -58,6 +62,8 @@ http {
     location / {
       root $root/006_TellaLinAppServer;
       fastcgi_pass 127.0.0.1:$fcgi;
+      # The first request of each page and service compiles and starts it.
+      fastcgi_read_timeout 300s;
       fastcgi_param QUERY_STRING \$query_string;
       fastcgi_param REQUEST_METHOD \$request_method;
       fastcgi_param CONTENT_TYPE \$content_type;

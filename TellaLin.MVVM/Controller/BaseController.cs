@@ -11,7 +11,9 @@ namespace TellaLin.MVVM.Controller
     /// <summary>
     /// Navigates the content frame. Derived controllers handle the application's navigation
     /// messages with NavigateToPage; a page's view model (its DataContext) gets the message as
-    /// InitializePage's data once a new navigation has completed.
+    /// InitializePage's data once a new navigation has completed, and null when the user comes
+    /// back to its page. The journal keeps the pages, so going back returns to the same page and
+    /// view model.
     /// </summary>
     public class BaseController : IBaseController, IHandleMessage<GoBackNavigationRequest>
     {
@@ -53,13 +55,13 @@ namespace TellaLin.MVVM.Controller
                 return;
             }
             EventAggregator.PublishMessage(new NavigationEvent());
-            ContentFrame.Navigate(new Uri(pageUri, UriKind.Relative), extraData);
+            ContentFrame.Navigate(Application.LoadComponent(new Uri(pageUri, UriKind.Relative)), extraData);
         }
 
         private void OnNavigated(object sender, NavigationEventArgs e)
         {
             var viewModel = (e.Content as FrameworkElement)?.DataContext as ViewModelBase;
-            if (viewModel != null && navigationMode == NavigationMode.New)
+            if (viewModel != null && (navigationMode == NavigationMode.New || navigationMode == NavigationMode.Back))
             {
                 viewModel.InitializePage(e.ExtraData);
             }

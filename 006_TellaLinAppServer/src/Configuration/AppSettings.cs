@@ -37,8 +37,10 @@ namespace TellaLin.AppServer.Configuration
 			IoC.Kernel.Bind<IRegistry>().To<AppServerSection>().WhenInjectedInto<AppSettings>().InSingletonScope();
 			IoC.Kernel.Bind<AppSettings>().ToSelf().InSingletonScope();
 
-			// Rebind replaces any earlier binding so the interface resolves to the same singleton.
+			// Rebind replaces any earlier binding so the interface (and the base class, which
+			// AccountControllerBase asks for) resolves to the same singleton.
 			IoC.Kernel.Rebind<IApplicationServerSettings>().ToConstant(IoC.Kernel.Get<AppSettings>());
+			IoC.Kernel.Rebind<ServerSettings>().ToConstant(IoC.Kernel.Get<AppSettings>());
 		}
 
 

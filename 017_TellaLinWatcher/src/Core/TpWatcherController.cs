@@ -45,7 +45,8 @@ namespace TellaLin.Watcher.Core
         MVVM.EventAggregation.IHandleMessage<NavigateToActiveProjectAssignment>,
         MVVM.EventAggregation.IHandleMessage<NavigateToProjectAssignment>,
         MVVM.EventAggregation.IHandleMessage<NavigateToOpenProjectAssignment>,
-        MVVM.EventAggregation.IHandleMessage<MessageBoxEvent>
+        MVVM.EventAggregation.IHandleMessage<MessageBoxEvent>,
+        MVVM.EventAggregation.IHandleMessage<CloseApplicationCommand>
     {
         // Looked up in the startup path and started by file name from that directory.
         private const string TP_TELLALINCLIENT = "TpClientGui.exe";
@@ -110,6 +111,14 @@ namespace TellaLin.Watcher.Core
         public void Handle(NavigateToEditProjectView message)
         {
             NavigateToPage("Views/EditProjectView.xaml", message);
+        }
+
+        /// <summary>
+        /// The tray menu's quit: ends the application; App.OnExit waits for an entry being stored.
+        /// </summary>
+        public void Handle(CloseApplicationCommand message)
+        {
+            Application.Current.Dispatcher.Invoke(() => Application.Current.Shutdown());
         }
 
         public void Handle(HideApplicationWindowEvent message)

@@ -80,6 +80,9 @@ namespace TellaLin.Watcher.Views
             InitializeComponent();
 
             Kernel.Instance.Controller.SetContentFrame(this.ContentFrame);
+            // Set here rather than in XAML: the view model navigates to the logon page as it is
+            // created, which needs the content frame set above. The tray menu reads its commands.
+            this.DataContext = TpWatcherViewModelLocator.MainWindowViewModel;
             Kernel.Instance.EventAggregator.Subscribe(this);
         }
 

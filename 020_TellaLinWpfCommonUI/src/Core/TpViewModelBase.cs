@@ -46,13 +46,13 @@ namespace TellaLin.Wpf.Common.UI.Core
         protected const int SELECTION_WAIT_TIME = 400;
 
         /// <summary>
-        /// Without a tech log service the process-wide one is used; without an event aggregator
-        /// the kernel's.
+        /// Without a client registry or tech log service the process-wide one is used; without an
+        /// event aggregator the kernel's.
         /// </summary>
         protected TpViewModelBase(IClientRegistry clientRegistry = null, ITechLogService techLogService = null, TellaLin.MVVM.EventAggregation.IEventAggregator eventAggregator = null)
             : base(eventAggregator)
         {
-            ClientRegistry = clientRegistry;
+            ClientRegistry = clientRegistry ?? IoC.Kernel.Get<IClientRegistry>();
             TechLogService = techLogService ?? IoC.TechLogService;
             PersistedColumns = new Dictionary<string, List<PersistedColumn>>();
         }
