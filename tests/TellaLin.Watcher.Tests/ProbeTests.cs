@@ -26,6 +26,8 @@ namespace TellaLin.Watcher.Tests
             Try("CheckHeartbeat", () => output.WriteLine("hb=" + IoC.Kernel.Get<IHeartbeatService>().CheckHeartbeat()));
             Try("mapping", () => output.WriteLine("r=" + TellaLin.Wpf.Common.UI.Mappings.TimeEntryDtoMapping.ToRestrictedTimeEntryDto(new TellaLin.Core.Services.TimeEntryService.Dto.TimeEntryDto()).Id));
             Try("WorkTimer", () => output.WriteLine("ctx=" + TpWatcherKernel.ContextTimerConfig));
+            Try("msal-empty", () => Microsoft.Identity.Client.PublicClientApplicationBuilder.Create("").WithAuthority("https://login.microsoftonline.com/common/", true).WithDefaultRedirectUri().Build());
+            Try("msal-guid", () => Microsoft.Identity.Client.PublicClientApplicationBuilder.Create("00000000-0000-0000-0000-000000000001").WithAuthority("https://login.microsoftonline.com/common/", true).WithDefaultRedirectUri().Build());
             Try("client", () => { var c = new TellaLin.Core.Wcf.Client.TimeEntryLoggingService.TimeEntryLoggingServiceClient("TimeEntryLoggingService", "http://127.0.0.1:1/Api/TpLogging.svc"); output.WriteLine("binding=" + c.Endpoint.Binding.GetType().Name + " " + c.Endpoint.Binding.MessageVersion); });
         }
     }

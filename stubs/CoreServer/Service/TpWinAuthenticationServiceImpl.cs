@@ -1,10 +1,12 @@
 // Stand-in for the product's core server (not in these files): the Windows sign-in service
 // (/WinApi/TpWinAuth.svc). A plain stand-in: it takes the caller's Windows logon name as the
-// host hands it over, finds the stored user of that logon name and signs in as that user;
+// host hands it over (Mono's hosting has no Windows authentication: the logon name then comes
+// as the user name of a Basic Authorization header), finds the stored user of that logon name and signs in as that user;
 // an unknown name is refused.
 namespace TellaLin.Business.Service.Implementation
 {
     using System.ServiceModel;
+    using System.ServiceModel.Channels;
     using System.Threading;
     using System.Web;
     using PrilaVia.Utils.IoC;
@@ -64,7 +66,21 @@ namespace TellaLin.Business.Service.Implementation
             }
 
             var threadUser = Thread.CurrentPrincipal?.Identity;
-            return threadUser != null && threadUser.IsAuthenticated ? threadUser.Name : null;
+            if (threadUser != null && threadUser.IsAuthenticated)
+            {
+                return threadUser.Name;
+            }
+
+            var properties = OperationContext.Current?.IncomingMessageProperties;
+            var request = properties != null && properties.TryGetValue(HttpRequestMessageProperty.Name, out var value) ? value as HttpRequestMessageProperty : null;
+            var header = request?.Headers[System.Net.HttpRequestHeader.Authorization];
+            if (header == null || !header.StartsWith("Basic ", System.StringComparison.OrdinalIgnoreCase))
+            {
+                return null;
+            }
+
+            var credentials = System.Text.Encoding.UTF8.GetString(System.Convert.FromBase64String(header.Substring(6).Trim()));
+            return credentials.Split(':')[0];
         }
     }
 }
