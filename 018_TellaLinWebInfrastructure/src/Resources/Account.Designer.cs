@@ -670,17 +670,12 @@ namespace TellaLin.Web.Infrastructure.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Dear {0},
-        ///
-        ///A new password for ObsaVo TellaLin was requested from the address {2}.
-        ///
-        ///Please go to this link to reset your password; the new password is then sent to you:
-        ///
-        ///{1}
-        ///
-        ///Best regards
-        ///
-        ///The ObsaVo TellaLin team.
+        ///   Looks up a localized string similar to &lt;p&gt;Dear {0},&lt;/p&gt;
+        ///&lt;p&gt;A new password for ObsaVo TellaLin was requested from the address {2}.&lt;/p&gt;
+        ///&lt;p&gt;Please go to this link to reset your password; the new password is then sent to you:&lt;/p&gt;
+        ///&lt;p&gt;&lt;a href=&quot;{1}&quot;&gt;{1}&lt;/a&gt;&lt;/p&gt;
+        ///&lt;p&gt;Best regards&lt;/p&gt;
+        ///&lt;p&gt;The ObsaVo TellaLin team&lt;/p&gt;.
         /// </summary>
         public static string PasswordResetRequestBody {
             get {

@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using PrilaVia.Utils;
+using PrilaVia.Utils.IoC;
+using TellaLin.Business.Service.Implementation;
+using TellaLin.Business.StandIn;
+using TellaLin.Core.Services;
+using TellaLin.Core.Services.AuthenticationService.Dto;
+using TellaLin.Core.Services.ProjectService.Dto;
+using TellaLin.Core.Wcf.Client;
+using TellaLin.Enums.Projects;
+using TellaLin.Module.Infrastructure.Configuration;
+using TellaLin.Module.Infrastructure.Core;
+using TellaLin.Module.Infrastructure.Mandant;
+using TellaLin.Watcher.Core;
+
+namespace TellaLin.Watcher.Tests
+{
+    /// <summary>
+    /// The core server stand-in's services in this process on 127.0.0.1, bound as the app server
+    /// (wsHttp) and the Windows-auth host (basicHttp) bind them, with their data in a temporary
+    /// folder; and the Watcher's client side as its start-up joins it: the tenant configuration,
+    /// the service locator's bindings and the server URL. TpWatcherServiceLocator.Init itself
+    /// reads the client registry, whose members name WPF types, which Mono cannot load.
+    /// </summary>
+    public sealed class StandInServer : IDisposable
+    {
+        private readonly List<ServiceHost> hosts = new List<ServiceHost>();
+
+        public StandInServer()
+        {
+            // Display settings and the heartbeat go to %AppData%\TellaLin\TellaLin.ini.
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Folder, "config"));
+            CoreStore.Folder = Folder;
+            MappingDefinitions.Init();
+
+            BaseUrl = $"http://127.0.0.1:{FreePort()}";
+            Host(typeof(TpAuthenticationServiceImpl), typeof(TellaLin.Core.Services.AuthenticationService.ITpAuthenticationService), "/Api/TpAuth.svc");
+            Host(typeof(TimeEntryLoggingServiceImpl), typeof(TellaLin.Core.Services.TimeEntryLoggingService.ITimeEntryLoggingService), "/Api/TpLogging.svc");
+            Host(typeof(TimeEntryServiceImpl), typeof(TellaLin.Core.Services.TimeEntryService.ITimeEntryService), "/Api/TpTimeEntries.svc");
+            Host(typeof(CustomFieldServiceImpl), typeof(TellaLin.Core.Services.CustomFieldService.ICustomFieldService), "/Api/TpCustomFields.svc");
+            Host(typeof(TpWinAuthenticationServiceImpl), typeof(TellaLin.Core.Services.AuthenticationService.ITpWinAuthenticationService), "/WinApi/TpWinAuth.svc",
+                new BasicHttpBinding(BasicHttpSecurityMode.None));
+            // The server finds the tenant of a call by the address it came to.
+            IoC.Kernel.Rebind<IMandantenConfigHandler>().ToConstant(new OneTenant(BaseUrl));
+
+            IoC.Kernel.Bind<IMandantenConfiguration>().To<ClickOnceClientMandantenConfiguration>().InSingletonScope();
+            new ServiceLocator().InitServiceBindings(ClientSetting.UnEncrypted);
+            TpWatcherServiceLocator.SetServiceBaseUrl(BaseUrl + "/");
+        }
+
+        public string Folder { get; } = Path.Combine(Path.GetTempPath(), "watcher-tests-" + Guid.NewGuid().ToString("N"));
+
+        public string BaseUrl { get; }
+
+        /// <summary>A stored user with the password "secret" and the authentication the Watcher sends for them.</summary>
+        public TpAuthentication NewUser(string logonName)
+        {
+            CoreStore.Write(d => d.Users.Add(new UserRecord
+            {
+                Id = Guid.NewGuid(), LogonName = logonName, UserName = logonName, Md5PassHash = Crypt.ComputeMd5Hash("secret"), IsActive = true,
+            }));
+            return new TpAuthentication("en", string.Empty, logonName, Crypt.ComputeMd5Hash("secret"), "PC");
+        }
+
+        /// <summary>A stored project every user may book on.</summary>
+        public Guid NewProject(string name)
+        {
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = name, ProjectLifeCycle = ProjectLifeCycle.Active, ProjectAvailability = ProjectAvailability.AvailableForAll };
+            CoreStore.Write(d => d.Projects.Add(project));
+            return project.Id;
+        }
+
+        public void Dispose()
+        {
+            foreach (var host in hosts)
+            {
+                host.Abort();
+            }
+        }
+
+        private void Host(Type service, Type contract, string path, Binding binding = null)
+        {
+            var host = new ServiceHost(service, new Uri(BaseUrl + path));
+            host.AddServiceEndpoint(contract, binding ?? new WSHttpBinding(SecurityMode.None), string.Empty);
+            host.Open();
+            hosts.Add(host);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        private sealed class OneTenant : MandantenConfigHandler
+        {
+            public OneTenant(string baseUrl) : base(new JsonFileHandler(), IoC.TechLogService)
+            {
+                MandantenConfigurationList = new MandantenConfigurationList
+                {
+                    Configurations = new List<MandantenConfiguration> { new MandantenConfiguration { CustomerToken = "default", ApplicationBaseUrl = baseUrl } }
+                };
+            }
+        }
+    }
+}
