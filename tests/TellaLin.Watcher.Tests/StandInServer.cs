@@ -45,9 +45,10 @@ namespace TellaLin.Watcher.Tests
             Host(typeof(TpWinAuthenticationServiceImpl), typeof(TellaLin.Core.Services.AuthenticationService.ITpWinAuthenticationService), "/WinApi/TpWinAuth.svc",
                 new BasicHttpBinding(BasicHttpSecurityMode.None));
             // The server finds the tenant of a call by the address it came to.
+            TechnicalAccounts.InitBindings();
             IoC.Kernel.Rebind<IMandantenConfigHandler>().ToConstant(new OneTenant(BaseUrl));
 
-            IoC.Kernel.Bind<IMandantenConfiguration>().To<ClickOnceClientMandantenConfiguration>().InSingletonScope();
+            IoC.Kernel.Bind<IMandantenConfiguration>().To<TellaLin.Core.Wcf.Client.ClickOnceClientMandantenConfiguration>().InSingletonScope();
             new ServiceLocator().InitServiceBindings(ClientSetting.UnEncrypted);
             TpWatcherServiceLocator.SetServiceBaseUrl(BaseUrl + "/");
         }

@@ -187,5 +187,16 @@ namespace TellaLin.Web.Infrastructure.Tests
             accounts.Key = Guid.NewGuid().ToString();
             Assert.Throws<CryptographicException>(() => new QuerystringParameterDecrypter().Decrypt(encrypted));
         }
+
+        [Fact]
+        public void PasswordResetMailTakesTheThreeValuesTheRequestPasses()
+        {
+            // AccountControllerBase.SendPasswordResetMail: user name, reset link, remote address.
+            var body = string.Format(Account.PasswordResetRequestBody, "Anna Muster", "http://srv/Account/ResetPassword?logonName=anna", "10.0.0.7");
+
+            Assert.Contains("Anna Muster", body);
+            Assert.Contains("http://srv/Account/ResetPassword?logonName=anna", body);
+            Assert.Contains("10.0.0.7", body);
+        }
     }
 }

@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Principal;
+using PrilaVia.Utils;
+using PrilaVia.Utils.IoC;
+using TellaLin.Business.StandIn;
+using TellaLin.Core.Services.AuthenticationService.Dto;
+using TellaLin.Core.Services.Core;
+using TellaLin.Core.Services.CustomFieldService.Dto;
+using TellaLin.Core.Services.TimeEntryLoggingService.Dto;
+using TellaLin.Core.Services.TimeEntryService.Dto;
+using TellaLin.Core.Wcf.Client;
+using TellaLin.Core.Wcf.Client.AuthenticationService;
+using TellaLin.Core.Wcf.Client.CustomFieldService;
+using TellaLin.Core.Wcf.Client.TimeEntryLoggingService;
+using TellaLin.Core.Wcf.Client.TimeEntryService;
+using TellaLin.Core.Wcf.Client.WinAuthenticationService;
+using TellaLin.Enums.CustomFields;
+using TellaLin.Enums.Reporting;
+using TellaLin.Enums.Settings;
+using TellaLin.Enums.Users;
+using TellaLin.Module.Infrastructure.Core;
+using TellaLin.Module.Infrastructure.LicensingService;
+using TellaLin.Wcf.Api;
+using TellaLin.Watcher.Entities;
+using TellaLin.Watcher.Services;
+using TellaLin.Wpf.Common.UI.Mappings;
+using Xunit;
+
+namespace TellaLin.Watcher.Tests
+{
+    /// <summary>
+    /// The Watcher's jobs (T01-T10) as far as they run without WPF: the server calls its view
+    /// models make, with the same arguments, through the Watcher's service bindings to the core
+    /// server stand-in; its settings and heartbeat stores.
+    /// </summary>
+    public class WatcherJobTests : IClassFixture<StandInServer>
+    {
+        private static readonly string[] WatcherApplicationKeys = { "Tp", "One", "WAT", "WAL" }; // App.WatcherApplicationKeys
+        private readonly StandInServer server;
+
+        public WatcherJobTests(StandInServer server)
+        {
+            this.server = server;
+        }
+
+        [Fact]
+        public void T01_StopwatchOpens_WithTheLoggingContextFromTheServerUrl()
+        {
+            var user = server.NewUser("anna");
+            var project = server.NewProject("Alpha");
+
+            var context = Logging(s => s.EndGetLoggingContext(out var fault, s.BeginGetLoggingContext(user, null, null)));
+
+            Assert.Contains(context.ActiveProjects, p => p.Id == project);
+            Assert.Null(context.ActiveTimeEntry);
+            Assert.Empty(context.TodayEntries);
+        }
+
+        [Fact]
+        public void T02_PasswordLogon_IsRefusedByTheLicenceCheck_AndAWrongPasswordSaysSo()
+        {
+            var user = server.NewUser("bert");
+            var authService = new TellaLinInstance(new Uri(server.BaseUrl)).CreateAuthenticationService();
+
+            var refused = authService.ValidateAuthenticationWithProductLine(new TpAuthService.ValidateAuthenticationWithProductLineRequest(user, WatcherApplicationKeys.ToList()));
+            var wrong = authService.ValidateAuthenticationWithProductLine(new TpAuthService.ValidateAuthenticationWithProductLineRequest(
+                new TpAuthentication(user) { TpHashedPwd = Crypt.ComputeMd5Hash("guess") }, WatcherApplicationKeys.ToList()));
+
+            Assert.Equal(LicensingState.NoLicense, Assert.IsType<TpLicenseFault>(refused.fault).LicensingState);
+            Assert.Null(refused.ValidateAuthenticationWithProductLineResult);
+            Assert.Equal(AuthenticationFailure.IncorrectPassword, Assert.IsType<TpAuthenticationFault>(wrong.fault).Failure);
+        }
+
+        [Fact]
+        public void T02_WindowsLogon_FindsTheUserOfTheWindowsName()
+        {
+            AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);
+            server.NewUser(Environment.UserName);
+            TpAuthenticationFault fault = null;
+            TpAuthentication signedIn = null;
+
+            IoC.Kernel.Get<WinAuthenticationServiceDelegate>()(s => signedIn = s.EndAuthenticateUser(out fault, s.BeginAuthenticateUser("en", null, null, null)), throwException: true);
+
+            Assert.Null(fault);
+            Assert.Equal(Environment.UserName, signedIn.TpUser);
+            Assert.Equal(Crypt.ComputeMd5Hash("secret"), signedIn.TpHashedPwd);
+        }
+
+        [Fact]
+        public void T03_StartPauseStop_StoresTheEntry_AndDeleteRemovesIt()
+        {
+            var user = server.NewUser("carla");
+            var project = server.NewProject("Beta");
+
+            var started = Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, "work", null, null, null, null)));
+            var paused = Logging(s => s.EndStartBreakTimeLogging(out _, s.BeginStartBreakTimeLogging(user, null, null)));
+            List<TimeEntryDto> today = null;
+            var running = Logging(s => s.EndEndLogging(out _, out _, out today, s.BeginEndLogging(user, null, null, null, null)));
+
+            Assert.Equal(project, started.ProjectId);
+            Assert.True(paused.BreakStartTime > paused.BreakEndTime);
+            Assert.Null(running);
+            var stored = Assert.Single(today);
+            Assert.Equal(started.Id, stored.Id);
+            Assert.Equal("work", stored.Description);
+
+            TpFault fault = Entries(s => s.EndDeleteTimeEntries(s.BeginDeleteTimeEntries(user, new List<Guid> { stored.Id }, null, null)));
+            Assert.Null(fault);
+            Assert.DoesNotContain(CoreStore.Read(d => d.TimeEntries), t => t.Id == stored.Id);
+        }
+
+        [Fact]
+        public void T03_Cancel_DropsTheRunningEntry_AddProposesOne_AndGoHomeSetsDeparted()
+        {
+            var user = server.NewUser("dora");
+            var project = server.NewProject("Gamma");
+
+            Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, string.Empty, null, null, null, null)));
+            var cancelFault = Logging(s => s.EndCancelLogging(s.BeginCancelLogging(user, null, null)));
+            var proposed = Entries(s => s.EndCreateNewTimeEntry(out _, s.BeginCreateNewTimeEntry(user, TimeHelper.Today, null, null)));
+            var home = new TellaLinInstance(new Uri(server.BaseUrl)).CreateLoggingService()
+                .SetAttendanceStateAsync(new TpLoggingService.SetAttendanceStateRequest(user, AttendanceState.Departed, null)).Result;
+
+            Assert.Null(cancelFault);
+            Assert.Null(Logging(s => s.EndGetLoggingContext(out _, s.BeginGetLoggingContext(user, null, null))).ActiveTimeEntry);
+            Assert.Equal(TimeHelper.Today, proposed.LogonTime.Date);
+            Assert.Null(home.fault);
+            Assert.Contains(CoreStore.Read(d => d.AttendanceStates), a => a.AttendanceState == AttendanceState.Departed);
+        }
+
+        [Fact]
+        public void T04_EditedEntry_AndItsCustomFields_AreStored()
+        {
+            TimeEntryDtoMapping.Init();
+            var user = server.NewUser("emil");
+            var project = server.NewProject("Delta");
+            var field = Guid.NewGuid();
+            CoreStore.Write(d => d.CustomFields.Add(new CustomFieldDto { Id = field, Name = "Ticket", RelatedTo = SourceData.TimeEntry }));
+            Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, "draft", null, null, null, null)));
+            List<TimeEntryDto> today = null;
+            Logging(s => s.EndEndLogging(out _, out _, out today, s.BeginEndLogging(user, null, null, null, null)));
+            var entry = today.Single();
+
+            entry.Description = "final";
+            TpFault saveFault = null;
+            Entries(s => s.EndValidateAndSaveRestrictedTimeEntry(out saveFault, s.BeginValidateAndSaveRestrictedTimeEntry(user, entry.ToRestrictedTimeEntryDto(), null, null)));
+            var contents = new List<CustomFieldContentDto> { new CustomFieldContentDto { CustomFieldId = field, TechnicalValue = "T-42" } };
+            var fieldFault = CustomFields(s => s.EndSaveCustomFields(s.BeginSaveCustomFields(user, SourceData.TimeEntry, entry.Id, contents, null, null)));
+            List<CustomFieldContentDto> loaded = null;
+            List<CustomFieldDto> definitions = null;
+            CustomFields(s => s.EndLoadCustomFields(out loaded, out definitions, s.BeginLoadCustomFields(user, SourceData.TimeEntry, entry.Id, null, null)));
+
+            Assert.Null(saveFault);
+            Assert.Null(fieldFault);
+            Assert.Equal("final", Entries(s => s.EndLoadTimeEntries(out _, s.BeginLoadTimeEntries(user, new List<Guid> { entry.Id }, null, null))).Single().Description);
+            Assert.Equal("T-42", loaded.Single(c => c.CustomFieldId == field).TechnicalValue);
+            Assert.Contains(definitions, d => d.Id == field);
+        }
+
+        [Fact]
+        public void T05_EntriesOnTheAccountingProject_AreFound_AndSplitOntoProjects()
+        {
+            var user = server.NewUser("fritz");
+            var accounting = server.NewProject("Unassigned");
+            var target = server.NewProject("Epsilon");
+            var logon = TimeHelper.Today.AddDays(-1).AddHours(8);
+            var open = new TimeEntryDto { Id = Guid.NewGuid(), UserId = CoreStore.Read(d => d.Users.Single(u => u.LogonName == "fritz").Id), ProjectId = accounting, LogonTime = logon, LogoffTime = logon.AddHours(2), WorkTime = 2, Duration = 2 };
+            CoreStore.Write(d => d.TimeEntries.Add(open));
+            var entries = new TellaLinInstance(new Uri(server.BaseUrl)).CreateTimeEntryService();
+
+            // As StopWatchViewModel.ExecuteOpenProjectAssignmentCommand searches them.
+            var found = entries.SearchTimeEntriesAsync(new TpTimeEntryService.SearchTimeEntriesRequest(user, new TimeEntrySearchDto
+            {
+                UsePaging = false, TimeFrame = TimeFrameFiltering.LastLogonData, LogonTime = TimeHelper.Today.AddDays(-7), LogoffTime = TimeHelper.Now(),
+                FilteredProjects = new List<Guid> { accounting },
+            })).Result;
+            var slices = new List<TimeEntrySaveDto>
+            {
+                new TimeEntrySaveDto { ProjectId = target, LogonTime = logon, LogoffTime = logon.AddHours(1), Duration = 1 },
+                new TimeEntrySaveDto { ProjectId = target, LogonTime = logon.AddHours(1), LogoffTime = logon.AddHours(2), Duration = 1 },
+            };
+            var split = new TellaLinInstance(new Uri(server.BaseUrl)).CreateTimeEntryService()
+                .SplitTimeEntryAsync(new TpTimeEntryService.SplitTimeEntryRequest(user, open.Id, slices, false)).Result;
+
+            Assert.Equal(open.Id, Assert.Single(found.SearchTimeEntriesResult).Id);
+            Assert.Null(split.fault);
+            var stored = CoreStore.Read(d => d.TimeEntries.Where(t => t.UserId == open.UserId).ToList());
+            Assert.Equal(2, stored.Count(t => t.ProjectId == target));
+            Assert.DoesNotContain(stored, t => t.ProjectId == accounting);
+        }
+
+        [Fact]
+        public void T06_DisplaySettings_AreSavedInTheWatcherSectionOfTheIniFile()
+        {
+            TpWatcherConfiguration();
+            var settings = IoC.Kernel.Get<IRegWatcherSettings>();
+            settings.PinStyle = "Fixed";
+            settings.DockedTo = "Left";
+
+            settings.Save();
+
+            var ini = File.ReadAllText(Path.Combine(server.Folder, "config", "TellaLin", "TellaLin.ini"));
+            Assert.Contains("[TpWatcher]", ini);
+            Assert.Contains("PinStyle=Fixed", ini);
+            Assert.Contains("DockedTo=Left", ini);
+        }
+
+        [Fact]
+        public void T07_UserDefinedDefaultProject_IsProposedByTheNextContext()
+        {
+            var user = server.NewUser("gina");
+            var project = server.NewProject("Zeta");
+            // As LoggingConfigurationViewModel.ExecuteSaveCommand sends them.
+            var settings = new LoggingSettingsDto { DefaultProjectMode = DefaultProjectMode.UserDefinedProject, DefaultProjectId = project, RecordingMode = RecordingMode.Simple, TimeRecordingPrecision = 1 };
+
+            var fault = Logging(s => s.EndSaveLoggingSettings(s.BeginSaveLoggingSettings(user, new List<LoggingSettingsDto> { settings }, null, null)));
+            var context = Logging(s => s.EndGetLoggingContext(out _, s.BeginGetLoggingContext(user, null, null)));
+
+            Assert.Null(fault);
+            Assert.Equal(project, context.ProposedProjectId);
+            Assert.Equal(DefaultProjectMode.UserDefinedProject, context.Settings.DefaultProjectMode);
+        }
+
+        [Fact]
+        public void T08_ChangedPassword_IsTheOneThatSignsIn()
+        {
+            var user = server.NewUser("hans");
+
+            // As ChangePasswordViewModel.ExecuteOkDialogCommand sends it.
+            TpFault changeFault = null;
+            IoC.Kernel.Get<AuthenticationServiceDelegate>()(s => changeFault = s.EndSetPassword(s.BeginSetPassword(user, Crypt.ComputeMd5Hash("better"), null, null)), throwException: true);
+            TpFault oldFault = null, newFault = null;
+            Logging(s => s.EndGetLoggingContext(out oldFault, s.BeginGetLoggingContext(user, null, null)));
+            Logging(s => s.EndGetLoggingContext(out newFault, s.BeginGetLoggingContext(new TpAuthentication(user) { TpHashedPwd = Crypt.ComputeMd5Hash("better") }, null, null)));
+
+            Assert.Null(changeFault);
+            Assert.Equal(AuthenticationFailure.IncorrectPassword, Assert.IsType<TpAuthenticationFault>(oldFault).Failure);
+            Assert.Null(newFault);
+        }
+
+        [Fact]
+        public void T10_Heartbeat_IsWrittenEachPulse_AndClearedOnReset()
+        {
+            TpWatcherConfiguration();
+            HeartbeatService.InitBinding();
+            var heartbeat = IoC.Kernel.Get<IHeartbeatService>();
+
+            heartbeat.Pulsebeat();
+            var beat = heartbeat.CheckHeartbeat();
+            heartbeat.Reset();
+
+            Assert.InRange(beat.Value, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
+            Assert.Null(heartbeat.CheckHeartbeat());
+        }
+
+        private static void TpWatcherConfiguration() => TellaLin.Watcher.Core.TpWatcherConfiguration.Init();
+
+        private static T Logging<T>(Func<ITimeEntryLoggingService, T> call)
+        {
+            var result = default(T);
+            IoC.Kernel.Get<TimeEntryLoggingServiceDelegate>()(s => result = call(s), throwException: true);
+            return result;
+        }
+
+        private static T Entries<T>(Func<ITimeEntryService, T> call)
+        {
+            var result = default(T);
+            IoC.Kernel.Get<TimeEntryServiceDelegate>()(s => result = call(s), throwException: true);
+            return result;
+        }
+
+        private static T CustomFields<T>(Func<ICustomFieldService, T> call)
+        {
+            var result = default(T);
+            IoC.Kernel.Get<CustomFieldServiceDelegate>()(s => result = call(s), throwException: true);
+            return result;
+        }
+    }
+}
