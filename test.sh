@@ -1,10 +1,14 @@
 #!/usr/bin/env bash
-# Builds everything and runs all tests under Mono; ends with one "N passed, N failed" line.
+# Builds everything, starts the server (start.sh) and runs all tests under Mono; ends with one
+# "N passed, N failed" line.
 set -uo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build TellaLin.slnx -nologo -v q 2>&1 | grep -E " error |Warn|Error" | grep -v "warning" ; build=${PIPESTATUS[0]}
 [ "$build" -eq 0 ] || { echo "build failed"; exit 1; }
+# The app server portal and the Windows-auth host, for the tests that call them; stopped at the end.
+trap 'bash start.sh stop' EXIT
+bash start.sh || echo "server start failed"
 out=$(mktemp)
 dotnet test TellaLin.slnx --no-build -nologo -m:1 2>&1 | tee "$out"; rc=${PIPESTATUS[0]}
 passed=$(grep -oE "Passed: +[0-9]+" "$out" | awk '{s+=$2} END {print s+0}')

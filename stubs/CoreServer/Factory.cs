@@ -7,6 +7,7 @@ namespace TellaLin.Business
     using PrilaVia.Utils.Mapping;
     using TellaLin.Business.Config;
     using TellaLin.Business.Services;
+    using TellaLin.Common.DataAccess.Mappings;
     using TellaLin.Core.Services.AuthenticationService;
     using TellaLin.Interfaces.AdminService;
     using TellaLin.Interfaces.ConfigurationProvider;
@@ -49,6 +50,7 @@ namespace TellaLin.Business
             IoC.Kernel.Bind<ITechModuleProvider>().To<TechModuleProvider>().InSingletonScope();
             IoC.Kernel.Bind<IDatabaseProvider>().To<DatabaseProvider>().InSingletonScope();
             IoC.Kernel.Bind<Module.Infrastructure.DatabaseProvider.IDatabaseProvider>().ToMethod(c => IoC.Kernel.Get<IDatabaseProvider>());
+            IntegrityInfoMapping.Init();
         }
 
         public static IUserService UserService => IoC.Kernel.Get<IUserService>();

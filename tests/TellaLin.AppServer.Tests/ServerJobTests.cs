@@ -7,6 +7,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.ProjectService.Dto;
@@ -41,7 +42,8 @@ namespace TellaLin.AppServer.Tests
             Assert.Equal(HttpStatusCode.OK, Http.GetAsync(BaseUrl + "/").Result.StatusCode);
 
             var log = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TellaLin", "Logs", "SelveBex.log");
-            var lines = File.ReadAllLines(log).Where(l => DateTime.TryParseExact(l.Length > 19 ? l.Substring(0, 19) : "", "yyyy-MM-dd HH:mm:ss",
+            // Each entry starts with its time (several processes may write the log at once).
+            var lines = Regex.Split(File.ReadAllText(log), @"(?=\d{4}-\d\d-\d\d \d\d:\d\d:\d\d,\d{3} )").Where(l => DateTime.TryParseExact(l.Length > 19 ? l.Substring(0, 19) : "", "yyyy-MM-dd HH:mm:ss",
                 CultureInfo.InvariantCulture, DateTimeStyles.None, out var at) && at >= Started.AddSeconds(-1)).ToList();
             // Tenants from dbConnections.json, then the module catalogue; the join tables are
             // truncated last, once a day (LastTruncate in TellaLin.ini holds the day).
@@ -49,7 +51,7 @@ namespace TellaLin.AppServer.Tests
             Assert.Contains(lines, l => l.Contains("WebModuleProvider.UpdateModuleCatalogue: "));
             var ini = File.ReadAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "TellaLin", "TellaLin.ini"));
             Assert.Contains("LastTruncate=" + DateTime.Today.ToString("d", CultureInfo.InvariantCulture), ini);
-            Assert.DoesNotContain(lines, l => l.Contains("MvcApplication") && (l.Contains(" ERROR ") || l.Contains(" FATAL ")));
+            Assert.DoesNotContain(lines, l => (l.Contains("MvcApplication") || l.Contains("global_asax")) && (l.Contains(" ERROR ") || l.Contains(" FATAL ")));
         }
 
         [Fact]
@@ -72,14 +74,41 @@ namespace TellaLin.AppServer.Tests
             var registered = Instance.CreateModuleService().ExecuteWithCleanup(s => s.IsMandantRegistered(new TpModuleService.IsMandantRegisteredRequest(new TpAuthentication { CustomerToken = "default" })));
             var unknown = Instance.CreateModuleService().ExecuteWithCleanup(s => s.IsMandantRegistered(new TpModuleService.IsMandantRegisteredRequest(new TpAuthentication { CustomerToken = "nobody" })));
 
-            Assert.NotNull(modules.GetUIModulesListResult);
+            // The portal's own modules are main and back-end modules: no UI module is installed.
+            Assert.Empty(modules.GetUIModulesListResult);
             // GetModuleUpdates is for local callers only (CheckLocalCall): 127.0.0.1 is let in.
-            Assert.NotNull(updates.GetModuleUpdatesResult);
+            Assert.Empty(updates.GetModuleUpdatesResult);
             Assert.Null(permissions.fault);
-            Assert.NotNull(permissions.GetPermissionsForUserResult);
+            // The core database's technical module gives the functions of the admin's rights.
+            Assert.Equal(new[] { "core@logon", "core@administrate" }, permissions.GetPermissionsForUserResult);
             Assert.Null(registered.fault);
             Assert.True(registered.IsMandantRegisteredResult);
             Assert.False(unknown.IsMandantRegisteredResult);
+        }
+
+        [Fact]
+        public void W19_DatabasePagesCheckTheCoreTablesAndUpdateTheCoreDatabase()
+        {
+            var cookies = new CookieContainer();
+            using (var http = new HttpClient(new HttpClientHandler { CookieContainer = cookies }) { Timeout = TimeSpan.FromMinutes(5) })
+            {
+                http.PostAsync(BaseUrl + "/Account/LogOn", new FormUrlEncodedContent(new Dictionary<string, string> { ["LogonName"] = "admin", ["Password"] = "TellaLin1", ["RememberMe"] = "false" })).Wait();
+
+                var integrity = http.GetStringAsync(BaseUrl + "/Database").Result;
+                Assert.Matches(@"<td>TellaLin Database</td>\s*<td>GLOBAL</td>\s*<td>\s*OK", integrity);
+                Assert.Matches(@"<td>TellaLin Database</td>\s*<td>TP_ANWENDER</td>\s*<td>\s*OK", integrity);
+
+                // The form is there while an update is due: it runs through the module service, without a backup.
+                var token = System.Text.RegularExpressions.Regex.Match(http.GetStringAsync(BaseUrl + "/Database/Sanity").Result, "name=\"customerToken\" value=\"([^\"]*)\"");
+                if (token.Success)
+                {
+                    http.PostAsync(BaseUrl + "/Database/Sanity", new FormUrlEncodedContent(new Dictionary<string, string> { ["customerToken"] = token.Groups[1].Value, ["doBackup"] = "false" })).Wait();
+                }
+
+                var sanity = http.GetStringAsync(BaseUrl + "/Database/Sanity").Result;
+                Assert.Matches(@"<td>TellaLin Database</td>\s*<td>6\.30\.0\.0</td>\s*<td>\s*OK", sanity);
+                Assert.DoesNotContain("name=\"customerToken\"", sanity);
+            }
         }
 
         [Fact]

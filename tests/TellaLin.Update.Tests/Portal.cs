@@ -102,6 +102,12 @@ namespace TellaLin.Update.Tests
                     return;
                 }
 
+                new Thread(() => Talk(client)) { IsBackground = true }.Start();
+            }
+        }
+
+        private void Talk(TcpClient client)
+        {
                 using (client)
                 {
                     var reader = new StreamReader(client.GetStream(), Encoding.ASCII);
@@ -147,7 +153,6 @@ namespace TellaLin.Update.Tests
                         }
                     }
                 }
-            }
         }
 
         public void Dispose()

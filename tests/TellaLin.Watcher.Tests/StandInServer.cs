@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using PrilaVia.Utils;
@@ -50,7 +51,7 @@ namespace TellaLin.Watcher.Tests
 
             IoC.Kernel.Bind<IMandantenConfiguration>().To<TellaLin.Core.Wcf.Client.ClickOnceClientMandantenConfiguration>().InSingletonScope();
             new ServiceLocator().InitServiceBindings(ClientSetting.UnEncrypted);
-            TpWatcherServiceLocator.SetServiceBaseUrl(BaseUrl + "/");
+            SetServerUrl(BaseUrl + "/");
         }
 
         public string Folder { get; } = Path.Combine(Path.GetTempPath(), "watcher-tests-" + Guid.NewGuid().ToString("N"));
@@ -82,6 +83,14 @@ namespace TellaLin.Watcher.Tests
                 host.Abort();
             }
         }
+
+        /// <summary>
+        /// Mono finds a client's contract by scanning the loaded assemblies in load order, and
+        /// cannot list the types of the Watcher's, which name WPF types: the client library is
+        /// loaded before the Watcher is (this method is compiled apart from the constructor).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void SetServerUrl(string url) => TpWatcherServiceLocator.SetServiceBaseUrl(url);
 
         private void Host(Type service, Type contract, string path, Binding binding = null)
         {

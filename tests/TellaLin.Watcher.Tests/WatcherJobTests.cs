@@ -34,7 +34,9 @@ namespace TellaLin.Watcher.Tests
     /// <summary>
     /// The Watcher's jobs (T01-T10) as far as they run without WPF: the server calls its view
     /// models make, with the same arguments, through the Watcher's service bindings to the core
-    /// server stand-in; its settings and heartbeat stores.
+    /// server stand-in; its settings and heartbeat stores. The view models call the Begin/End
+    /// forms; Mono's WCF client cannot send those of an operation that also has a synchronous
+    /// form, so the tests send the same operation synchronously.
     /// </summary>
     public class WatcherJobTests : IClassFixture<StandInServer>
     {
@@ -52,7 +54,7 @@ namespace TellaLin.Watcher.Tests
             var user = server.NewUser("anna");
             var project = server.NewProject("Alpha");
 
-            var context = Logging(s => s.EndGetLoggingContext(out var fault, s.BeginGetLoggingContext(user, null, null)));
+            var context = Logging(s => s.GetLoggingContext(out _, user));
 
             Assert.Contains(context.ActiveProjects, p => p.Id == project);
             Assert.Null(context.ActiveTimeEntry);
@@ -82,7 +84,7 @@ namespace TellaLin.Watcher.Tests
             TpAuthenticationFault fault = null;
             TpAuthentication signedIn = null;
 
-            IoC.Kernel.Get<WinAuthenticationServiceDelegate>()(s => signedIn = s.EndAuthenticateUser(out fault, s.BeginAuthenticateUser("en", null, null, null)), throwException: true);
+            IoC.Kernel.Get<WinAuthenticationServiceDelegate>()(s => signedIn = s.AuthenticateUser(out fault, "en", null), throwException: true);
 
             Assert.Null(fault);
             Assert.Equal(Environment.UserName, signedIn.TpUser);
@@ -95,10 +97,10 @@ namespace TellaLin.Watcher.Tests
             var user = server.NewUser("carla");
             var project = server.NewProject("Beta");
 
-            var started = Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, "work", null, null, null, null)));
-            var paused = Logging(s => s.EndStartBreakTimeLogging(out _, s.BeginStartBreakTimeLogging(user, null, null)));
+            var started = Logging(s => s.StartWorkTimeLogging(out _, out _, user, project, Guid.Empty, Guid.Empty, "work", null, null));
+            var paused = Logging(s => s.StartBreakTimeLogging(out _, user));
             List<TimeEntryDto> today = null;
-            var running = Logging(s => s.EndEndLogging(out _, out _, out today, s.BeginEndLogging(user, null, null, null, null)));
+            var running = Logging(s => s.EndLogging(out _, out _, out today, user, null, null));
 
             Assert.Equal(project, started.ProjectId);
             Assert.True(paused.BreakStartTime > paused.BreakEndTime);
@@ -107,7 +109,7 @@ namespace TellaLin.Watcher.Tests
             Assert.Equal(started.Id, stored.Id);
             Assert.Equal("work", stored.Description);
 
-            TpFault fault = Entries(s => s.EndDeleteTimeEntries(s.BeginDeleteTimeEntries(user, new List<Guid> { stored.Id }, null, null)));
+            TpFault fault = Entries(s => s.DeleteTimeEntries(user, new List<Guid> { stored.Id }));
             Assert.Null(fault);
             Assert.DoesNotContain(CoreStore.Read(d => d.TimeEntries), t => t.Id == stored.Id);
         }
@@ -118,14 +120,14 @@ namespace TellaLin.Watcher.Tests
             var user = server.NewUser("dora");
             var project = server.NewProject("Gamma");
 
-            Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, string.Empty, null, null, null, null)));
-            var cancelFault = Logging(s => s.EndCancelLogging(s.BeginCancelLogging(user, null, null)));
-            var proposed = Entries(s => s.EndCreateNewTimeEntry(out _, s.BeginCreateNewTimeEntry(user, TimeHelper.Today, null, null)));
+            Logging(s => s.StartWorkTimeLogging(out _, out _, user, project, Guid.Empty, Guid.Empty, string.Empty, null, null));
+            var cancelFault = Logging(s => s.CancelLogging(user));
+            var proposed = Entries(s => s.CreateNewTimeEntry(out _, user, TimeHelper.Today));
             var home = new TellaLinInstance(new Uri(server.BaseUrl)).CreateLoggingService()
-                .SetAttendanceStateAsync(new TpLoggingService.SetAttendanceStateRequest(user, AttendanceState.Departed, null)).Result;
+                .SetAttendanceState(new TpLoggingService.SetAttendanceStateRequest(user, AttendanceState.Departed, null));
 
             Assert.Null(cancelFault);
-            Assert.Null(Logging(s => s.EndGetLoggingContext(out _, s.BeginGetLoggingContext(user, null, null))).ActiveTimeEntry);
+            Assert.Null(Logging(s => s.GetLoggingContext(out _, user)).ActiveTimeEntry);
             Assert.Equal(TimeHelper.Today, proposed.LogonTime.Date);
             Assert.Null(home.fault);
             Assert.Contains(CoreStore.Read(d => d.AttendanceStates), a => a.AttendanceState == AttendanceState.Departed);
@@ -139,23 +141,22 @@ namespace TellaLin.Watcher.Tests
             var project = server.NewProject("Delta");
             var field = Guid.NewGuid();
             CoreStore.Write(d => d.CustomFields.Add(new CustomFieldDto { Id = field, Name = "Ticket", RelatedTo = SourceData.TimeEntry }));
-            Logging(s => s.EndStartWorkTimeLogging(out _, out _, s.BeginStartWorkTimeLogging(user, project, Guid.Empty, Guid.Empty, "draft", null, null, null, null)));
-            List<TimeEntryDto> today = null;
-            Logging(s => s.EndEndLogging(out _, out _, out today, s.BeginEndLogging(user, null, null, null, null)));
-            var entry = today.Single();
+            var logon = TimeHelper.Today.AddHours(8);
+            var entry = new TimeEntryDto { Id = Guid.NewGuid(), UserId = UserId("emil"), ProjectId = project, Description = "draft", LogonTime = logon, LogoffTime = logon.AddHours(1), WorkTime = 1, Duration = 1 };
+            CoreStore.Write(d => d.TimeEntries.Add(entry));
 
             entry.Description = "final";
             TpFault saveFault = null;
-            Entries(s => s.EndValidateAndSaveRestrictedTimeEntry(out saveFault, s.BeginValidateAndSaveRestrictedTimeEntry(user, entry.ToRestrictedTimeEntryDto(), null, null)));
+            Entries(s => s.ValidateAndSaveRestrictedTimeEntry(out saveFault, user, entry.ToRestrictedTimeEntryDto()));
             var contents = new List<CustomFieldContentDto> { new CustomFieldContentDto { CustomFieldId = field, TechnicalValue = "T-42" } };
-            var fieldFault = CustomFields(s => s.EndSaveCustomFields(s.BeginSaveCustomFields(user, SourceData.TimeEntry, entry.Id, contents, null, null)));
+            var fieldFault = CustomFields(s => s.SaveCustomFields(user, SourceData.TimeEntry, entry.Id, contents));
             List<CustomFieldContentDto> loaded = null;
             List<CustomFieldDto> definitions = null;
-            CustomFields(s => s.EndLoadCustomFields(out loaded, out definitions, s.BeginLoadCustomFields(user, SourceData.TimeEntry, entry.Id, null, null)));
+            CustomFields(s => s.LoadCustomFields(out loaded, out definitions, user, SourceData.TimeEntry, entry.Id));
 
             Assert.Null(saveFault);
             Assert.Null(fieldFault);
-            Assert.Equal("final", Entries(s => s.EndLoadTimeEntries(out _, s.BeginLoadTimeEntries(user, new List<Guid> { entry.Id }, null, null))).Single().Description);
+            Assert.Equal("final", Entries(s => s.LoadTimeEntries(out _, user, new List<Guid> { entry.Id })).Single().Description);
             Assert.Equal("T-42", loaded.Single(c => c.CustomFieldId == field).TechnicalValue);
             Assert.Contains(definitions, d => d.Id == field);
         }
@@ -167,23 +168,23 @@ namespace TellaLin.Watcher.Tests
             var accounting = server.NewProject("Unassigned");
             var target = server.NewProject("Epsilon");
             var logon = TimeHelper.Today.AddDays(-1).AddHours(8);
-            var open = new TimeEntryDto { Id = Guid.NewGuid(), UserId = CoreStore.Read(d => d.Users.Single(u => u.LogonName == "fritz").Id), ProjectId = accounting, LogonTime = logon, LogoffTime = logon.AddHours(2), WorkTime = 2, Duration = 2 };
+            var open = new TimeEntryDto { Id = Guid.NewGuid(), UserId = UserId("fritz"), ProjectId = accounting, LogonTime = logon, LogoffTime = logon.AddHours(2), WorkTime = 2, Duration = 2 };
             CoreStore.Write(d => d.TimeEntries.Add(open));
             var entries = new TellaLinInstance(new Uri(server.BaseUrl)).CreateTimeEntryService();
 
             // As StopWatchViewModel.ExecuteOpenProjectAssignmentCommand searches them.
-            var found = entries.SearchTimeEntriesAsync(new TpTimeEntryService.SearchTimeEntriesRequest(user, new TimeEntrySearchDto
+            var found = entries.SearchTimeEntries(new TpTimeEntryService.SearchTimeEntriesRequest(user, new TimeEntrySearchDto
             {
                 UsePaging = false, TimeFrame = TimeFrameFiltering.LastLogonData, LogonTime = TimeHelper.Today.AddDays(-7), LogoffTime = TimeHelper.Now(),
                 FilteredProjects = new List<Guid> { accounting },
-            })).Result;
+            }));
             var slices = new List<TimeEntrySaveDto>
             {
                 new TimeEntrySaveDto { ProjectId = target, LogonTime = logon, LogoffTime = logon.AddHours(1), Duration = 1 },
                 new TimeEntrySaveDto { ProjectId = target, LogonTime = logon.AddHours(1), LogoffTime = logon.AddHours(2), Duration = 1 },
             };
             var split = new TellaLinInstance(new Uri(server.BaseUrl)).CreateTimeEntryService()
-                .SplitTimeEntryAsync(new TpTimeEntryService.SplitTimeEntryRequest(user, open.Id, slices, false)).Result;
+                .SplitTimeEntry(new TpTimeEntryService.SplitTimeEntryRequest(user, open.Id, slices, false));
 
             Assert.Equal(open.Id, Assert.Single(found.SearchTimeEntriesResult).Id);
             Assert.Null(split.fault);
@@ -216,8 +217,8 @@ namespace TellaLin.Watcher.Tests
             // As LoggingConfigurationViewModel.ExecuteSaveCommand sends them.
             var settings = new LoggingSettingsDto { DefaultProjectMode = DefaultProjectMode.UserDefinedProject, DefaultProjectId = project, RecordingMode = RecordingMode.Simple, TimeRecordingPrecision = 1 };
 
-            var fault = Logging(s => s.EndSaveLoggingSettings(s.BeginSaveLoggingSettings(user, new List<LoggingSettingsDto> { settings }, null, null)));
-            var context = Logging(s => s.EndGetLoggingContext(out _, s.BeginGetLoggingContext(user, null, null)));
+            var fault = Logging(s => s.SaveLoggingSettings(user, new List<LoggingSettingsDto> { settings }));
+            var context = Logging(s => s.GetLoggingContext(out _, user));
 
             Assert.Null(fault);
             Assert.Equal(project, context.ProposedProjectId);
@@ -231,10 +232,10 @@ namespace TellaLin.Watcher.Tests
 
             // As ChangePasswordViewModel.ExecuteOkDialogCommand sends it.
             TpFault changeFault = null;
-            IoC.Kernel.Get<AuthenticationServiceDelegate>()(s => changeFault = s.EndSetPassword(s.BeginSetPassword(user, Crypt.ComputeMd5Hash("better"), null, null)), throwException: true);
+            IoC.Kernel.Get<AuthenticationServiceDelegate>()(s => changeFault = s.SetPassword(user, Crypt.ComputeMd5Hash("better")), throwException: true);
             TpFault oldFault = null, newFault = null;
-            Logging(s => s.EndGetLoggingContext(out oldFault, s.BeginGetLoggingContext(user, null, null)));
-            Logging(s => s.EndGetLoggingContext(out newFault, s.BeginGetLoggingContext(new TpAuthentication(user) { TpHashedPwd = Crypt.ComputeMd5Hash("better") }, null, null)));
+            Logging(s => s.GetLoggingContext(out oldFault, user));
+            Logging(s => s.GetLoggingContext(out newFault, new TpAuthentication(user) { TpHashedPwd = Crypt.ComputeMd5Hash("better") }));
 
             Assert.Null(changeFault);
             Assert.Equal(AuthenticationFailure.IncorrectPassword, Assert.IsType<TpAuthenticationFault>(oldFault).Failure);
@@ -255,6 +256,8 @@ namespace TellaLin.Watcher.Tests
             Assert.InRange(beat.Value, DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));
             Assert.Null(heartbeat.CheckHeartbeat());
         }
+
+        private static Guid UserId(string logonName) => CoreStore.Read(d => d.Users.Single(u => u.LogonName == logonName).Id);
 
         private static void TpWatcherConfiguration() => TellaLin.Watcher.Core.TpWatcherConfiguration.Init();
 

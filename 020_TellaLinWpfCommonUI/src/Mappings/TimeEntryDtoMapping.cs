@@ -82,6 +82,14 @@ namespace TellaLin.Wpf.Common.UI.Mappings {
                 .ForMember(dest => dest.SiblingId, opt => opt.Ignore())
                 .ForMember(dest => dest.TechnicalTags, opt => opt.Ignore())
                 .ForMember(dest => dest.IsDeleted, opt => opt.Ignore())
+                .ForMember(dest => dest.BookingDate, opt => opt.Ignore())
+                .ForMember(dest => dest.WorktimeFactor, opt => opt.Ignore())
+                .ForMember(dest => dest.BudgetWorktime, opt => opt.Ignore())
+                .ForMember(dest => dest.UnfactoredWorktime, opt => opt.Ignore())
+                .ForMember(dest => dest.ProjectTimesApproval, opt => opt.Ignore())
+                .ForMember(dest => dest.AttendanceTimesApproval, opt => opt.Ignore())
+                .ForMember(dest => dest.BudgetFactor, opt => opt.Ignore())
+                .ForMember(dest => dest.HasChangeRequest, opt => opt.Ignore())
                 .AssertConfigurationIsValid();
 
             // Unlike the map from TimeEntryDto below, SiblingId and Created are not taken from the

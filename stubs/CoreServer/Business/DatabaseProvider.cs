@@ -1,11 +1,17 @@
 // Stand-in for the product's core server (not in these files): the business layer's database
-// provider, reading the core database's version through the common data access (010). Members no
-// job calls throw NotSupportedException.
+// provider, reading the core database's version through the common data access (010) and checking
+// the core tables (those of 010's mapped types) against the database. Members no job calls throw
+// NotSupportedException.
 namespace TellaLin.Business.Services
 {
     using System;
     using System.Collections.Generic;
+    using System.Data.Common;
+    using System.Linq;
+    using PrilaVia.Data.Internal;
+    using PrilaVia.Data.Repository;
     using TellaLin.Common.DataAccess;
+    using TellaLin.Common.DataAccess.Mappings;
     using TellaLin.Interfaces.DatabaseProvider;
     using TellaLin.Module.Infrastructure.DatabaseProvider;
 
@@ -20,7 +26,28 @@ namespace TellaLin.Business.Services
             return new CoreDataAccess().GetAppVersion(new TellaLinConnection(connectionString));
         }
 
-        public IEnumerable<IIntegrityInfo> CheckDatabaseIntegrity(string connectionString) => throw new NotSupportedException();
+        /// <summary>
+        /// One entry per core table: missing, or with the mapped columns it lacks.
+        /// </summary>
+        public IEnumerable<IIntegrityInfo> CheckDatabaseIntegrity(string connectionString)
+        {
+            var connection = new TellaLinConnection(connectionString);
+            using (var database = new SchemaReader())
+            {
+                if (connection.TrustedConnection)
+                {
+                    database.Connect(connection.DatabaseName, connection.ServerName);
+                }
+                else
+                {
+                    database.Connect(connection.DatabaseName, connection.ServerName, connection.UserName, connection.Password);
+                }
+
+                return new[] { typeof(AppVersion), typeof(User), typeof(JoinId) }
+                    .Select(type => database.Check(ReflectionHelper.GetProjection(type)).ToIntegrityInfo())
+                    .ToList();
+            }
+        }
 
         public void IsDatabaseAvailable(ITellaLinConnection connection) => throw new NotSupportedException();
 
@@ -39,6 +66,37 @@ namespace TellaLin.Business.Services
         public List<IIntegrityInfo> CheckDatabaseIntegrity(ITellaLinConnection connection) => throw new NotSupportedException();
 
         public IAppVersion GetAppVersion(ITellaLinConnection connection) => throw new NotSupportedException();
+
+        /// <summary>Reads the columns of a table.</summary>
+        private class SchemaReader : TpSqlDatabase
+        {
+            public IntegrityInfo Check(TypeProjection projection)
+            {
+                var info = new IntegrityInfo { TableName = projection.TableName };
+                try
+                {
+                    using (var command = Connection.CreateCommand())
+                    {
+                        command.CommandText = "SELECT * FROM [" + projection.TableName + "] WHERE 1 = 0";
+                        using (var reader = command.ExecuteReader())
+                        {
+                            var columns = Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToList();
+                            info.TableExists = true;
+                            info.MismatchedFields = projection.GetFieldTemplates(true).Values
+                                .Where(f => !columns.Contains(f.Name, StringComparer.OrdinalIgnoreCase))
+                                .ToArray();
+                        }
+                    }
+                }
+                catch (DbException)
+                {
+                    info.TableExists = false;
+                }
+
+                info.IsValid = info.TableExists && info.MismatchedFields.Length == 0;
+                return info;
+            }
+        }
 
         /// <summary>Data access of the core database's module.</summary>
         private class CoreDataAccess : DataAccessBase
