@@ -88,7 +88,9 @@ http {
 }
 EOF
 
-nohup fastcgi-mono-server4 --applications="/:$root/006_TellaLinAppServer,/WinApi:$root/007_TellaLinAppServerWinApi" \
+# Each run compiles its pages in a temporary folder of its own.
+mkdir -p "$run/tmp"
+TMPDIR="$run/tmp" nohup fastcgi-mono-server4 --applications="/:$root/006_TellaLinAppServer,/WinApi:$root/007_TellaLinAppServerWinApi" \
   --socket=tcp:127.0.0.1:$fcgi --logfile="$run/logs/fastcgi.log" --loglevels=Standard \
   > "$run/logs/fastcgi.out" 2>&1 &
 echo $! > "$run/fastcgi.pid"

@@ -1,15 +1,23 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
 using TellaLin.Business.StandIn;
+using TellaLin.Cloud;
 using TellaLin.Core.Services.AuthenticationService.Dto;
+using TellaLin.Core.Services.CustomerService.Dto;
+using TellaLin.Core.Services.SyncService.Dto;
+using TellaLin.Core.Services.ProjectService.Dto;
 using TellaLin.Core.Services.SummaryService.Dto;
 using TellaLin.Core.Services.TimeEntryLoggingService.Dto;
 using TellaLin.Core.Services.TimeEntryService.Dto;
+using TellaLin.Core.Services.WorkModelService.Dto;
+using TellaLin.Enums.Reporting;
 using TellaLin.Dao.Settings;
 using TellaLin.Enums.Mails;
+using TellaLin.Enums.MobileSync;
 using TellaLin.Enums.TimeEntries;
 using TellaLin.Enums.Users;
 using TellaLin.Update.Services;
@@ -94,7 +102,12 @@ namespace TellaLin.Update.Tests
             var tenant = Portal.Tenant();
             var user = User("forgetful");
             var logon = TimeHelper.Now().AddHours(-17);
-            CoreStore.Write(d => d.ActiveTimeEntries.Add(new ActiveTimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, LogonTime = logon, Created = logon, Description = "meeting" }));
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Internal" };
+            CoreStore.Write(d =>
+            {
+                d.Projects.Add(project);
+                d.ActiveTimeEntries.Add(new ActiveTimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, LogonTime = logon, Created = logon, Description = "meeting" });
+            });
             MailSettings(m => m.MailAutomaticallyClosedEntry = MailReceiver.User);
             using (var smtp = new SmtpSink())
             {
@@ -105,6 +118,92 @@ namespace TellaLin.Update.Tests
                 Assert.StartsWith("!! ", entry.Description);
                 Assert.EndsWith("\nmeeting", entry.Description);
                 Assert.Contains(smtp.Wait(1), m => m.Contains("forgetful@example.org"));
+            }
+        }
+        [Fact]
+        public void U10_CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
+        {
+            var tenant = Portal.Tenant();
+            Settings.Registry.SetValue("StartCoreDueTime", 0);
+            var begin = TimeHelper.Now().AddSeconds(5);
+            var late = User("late");
+            var week = Enumerable.Range(0, 7).Select(d => new WorkdayDto
+            {
+                Id = Guid.NewGuid(),
+                Date = begin.Date.AddDays(d),
+                HasToWork = true,
+                WorkingTime = 8,
+                BeginOfWork = begin.Date.AddDays(d).AddHours(8),
+                BeginOfCoreTime = begin.AddDays(d),
+            }).ToList();
+            CoreStore.Write(d => d.WorkModels.Add(new UserWorkModel { UserId = late.Id, WorkModel = new WorkModelDto { Id = Guid.NewGuid(), ValidSince = DateTime.MinValue, WorkdayModels = week } }));
+            MailSettings(m =>
+            {
+                m.MailCoreTimeViolation = MailReceiver.User | MailReceiver.CustomReceiver;
+                m.MailCoreTimeViolationToCustomMailAddress = "boss@example.org";
+            });
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new CoreTimeViolationCheckTimer(Settings, () => true, tenant));
+
+                Assert.Equal(AttendanceState.Divergent, CoreStore.Read(d => d.AttendanceStates.Single(a => a.UserId == late.Id).AttendanceState));
+                var mails = smtp.Wait(2);
+                Assert.Contains(mails, m => m.Contains("late@example.org"));
+                Assert.Contains(mails, m => m.Contains("boss@example.org"));
+            }
+        }
+
+        [Fact]
+        public void U12_ProjectAssignmentRemindsUsersOfTimesLeftOnTheDefaultProject()
+        {
+            var tenant = Portal.Tenant();
+            var user = User("unassigned");
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Default" };
+            var logon = TimeHelper.Today.AddDays(-5).AddHours(8);
+            CoreStore.Write(d =>
+            {
+                d.Projects.Add(project);
+                d.TimeEntries.Add(new TimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, Usage = TimeEntryType.WorkTime, LogonTime = logon, LogoffTime = logon.AddHours(2), Duration = 2, WorkTime = 2 });
+                d.SaveSetting<IRetroactiveProjectAssignment>(new RetroactiveProjectAssignmentStub { DefaultAccountingProjectId = project.Id, DaysForRetroactiveAccounting = 10, RemindUserAfterDays = 2 });
+            });
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new ProjectAssignmentTimer(Settings, () => true, tenant));
+
+                var mail = Assert.Single(smtp.Wait(1));
+                Assert.Contains("unassigned@example.org", mail);
+            }
+        }
+        [Fact]
+        public void U13_MobileDeviceSyncPullsWhatABoundDeviceRecorded()
+        {
+            var tenant = Portal.Tenant();
+            var user = User("mobile");
+            // The SyncURL of 006's web.config: the cloud sync stand-in, hosted here.
+            const string syncUrl = "http://127.0.0.1:8095/TpSyncService.svc";
+            var cloudSettings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
+            cloudSettings["SyncURL"] = syncUrl;
+            using (CloudSync.CloudSyncStandIn.Open(syncUrl))
+            {
+                var cloud = new CloudSyncService();
+                Guid client = Guid.NewGuid(), phone = Guid.NewGuid();
+                var profile = new SyncUserProfileDto { Id = user.Id, Email = user.Email, SaveAsName = user.UserName };
+                var device = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = client, DeviceConnectionId = phone, UserProfile = profile }, "en-US");
+                var phoneSide = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = phone, DeviceConnectionId = client, UserProfile = profile }, "en-US", "Phone");
+                cloud.BindClientToDevice(device);
+                cloud.BindClientToDevice(phoneSide);
+                var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Field work", TaskList = new List<TaskDto>() };
+                var entry = new TimeEntrySaveDto { Id = Guid.NewGuid(), ProjectId = project.Id, Description = "On site", LogonTime = TimeHelper.Today.AddHours(8), LogoffTime = TimeHelper.Today.AddHours(9), Duration = 1 };
+                cloud.PushDataToCloud(new List<ConnectedDeviceDto> { device }, new SyncedCloudDataDto
+                {
+                    TimeEntries = new List<TimeEntrySaveDto> { entry }, Projects = new List<ProjectDto> { project }, Tasks = new List<TaskDto>(), Customers = new List<CustomerDto>(),
+                });
+                CoreStore.Write(d => d.ConnectedDevices.Add(device));
+
+                Portal.Fire(new MobileDeviceSyncTimer(Settings, () => true, tenant));
+
+                Assert.Equal("On site", CoreStore.Read(d => d.TimeEntries.Single(t => t.Id == entry.Id).Description));
+                Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
             }
         }
     }

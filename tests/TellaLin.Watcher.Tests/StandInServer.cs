@@ -45,7 +45,8 @@ namespace TellaLin.Watcher.Tests
             Host(typeof(CustomFieldServiceImpl), typeof(TellaLin.Core.Services.CustomFieldService.ICustomFieldService), "/Api/TpCustomFields.svc");
             Host(typeof(TpWinAuthenticationServiceImpl), typeof(TellaLin.Core.Services.AuthenticationService.ITpWinAuthenticationService), "/WinApi/TpWinAuth.svc",
                 new BasicHttpBinding(BasicHttpSecurityMode.None));
-            // The server finds the tenant of a call by the address it came to.
+            // The server finds the tenant of a call by the address it came to; its connection
+            // string is kept encrypted with the technical accounts' key.
             TechnicalAccounts.InitBindings();
             IoC.Kernel.Rebind<IMandantenConfigHandler>().ToConstant(new OneTenant(BaseUrl));
 
@@ -96,6 +97,7 @@ namespace TellaLin.Watcher.Tests
         {
             var host = new ServiceHost(service, new Uri(BaseUrl + path));
             host.AddServiceEndpoint(contract, binding ?? new WSHttpBinding(SecurityMode.None), string.Empty);
+            host.Description.Behaviors.Find<System.ServiceModel.Description.ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
             hosts.Add(host);
         }
@@ -109,15 +111,32 @@ namespace TellaLin.Watcher.Tests
             return port;
         }
 
-        private sealed class OneTenant : MandantenConfigHandler
+        /// <summary>The tenant of the calls to this server; the app server reads it from dbConnections.json.</summary>
+        private sealed class OneTenant : IMandantenConfigHandler
         {
-            public OneTenant(string baseUrl) : base(new JsonFileHandler(), IoC.TechLogService)
+            private readonly MandantenConfiguration tenant;
+
+            public OneTenant(string baseUrl)
             {
-                MandantenConfigurationList = new MandantenConfigurationList
-                {
-                    Configurations = new List<MandantenConfiguration> { new MandantenConfiguration { CustomerToken = "default", ApplicationBaseUrl = baseUrl } }
-                };
+                tenant = new MandantenConfiguration { CustomerToken = "default", ApplicationBaseUrl = baseUrl };
             }
+
+            public event Action OnMandantenteConfigurationUpdate { add { } remove { } }
+
+            public IMandantenConfiguration GetMandantenConfigByUrl(Uri url) =>
+                url.Authority == new Uri(tenant.ApplicationBaseUrl).Authority ? tenant : throw new MandantNotFoundException(url.ToString());
+
+            public IMandantenConfiguration GetConfigurationByCustomerToken(string customerToken) =>
+                customerToken == tenant.CustomerToken ? tenant : throw new MandantNotFoundException(customerToken);
+
+            public string GetDbConnectionStringByCustomerToken(string customerToken) => throw new NotSupportedException();
+            public bool IsCustomerTokenRegistered(string customerToken) => throw new NotSupportedException();
+            public string GetDbConnectionStringByUrl(Uri url, out string customerToken) => throw new NotSupportedException();
+            public List<IMandantenConfiguration> GetAllMandantenConfigs() => throw new NotSupportedException();
+            public void AddMandantenConfigurationToJsonFile(IMandantenConfiguration config) => throw new NotSupportedException();
+            public void EditMandantenConfiguration(IMandantenConfiguration config) => throw new NotSupportedException();
+            public void DeleteMandantenConfiguration(string customerToken) => throw new NotSupportedException();
+            public void Initialize() => throw new NotSupportedException();
         }
     }
 }

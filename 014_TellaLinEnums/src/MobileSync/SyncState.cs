@@ -23,8 +23,10 @@ namespace TellaLin.Enums.MobileSync
         NoSync = 5,
         [UIDescription(typeof(SyncStateRes), "AwaitingClient")]
         AwaitingClient = 6,
+        // The update provider's (016) name for a device bound both ways, which the cloud sync
+        // (009) reports as Synced.
         [UIDescription(typeof(SyncStateRes), "Syncable")]
-        Syncable = 7,
+        Syncable = Synced,
         [UIDescription(typeof(SyncStateRes), "NotSynced")]
         Unsynced = NotSynced
     }

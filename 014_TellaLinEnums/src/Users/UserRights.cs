@@ -8,6 +8,9 @@ namespace TellaLin.Enums.Users
 	/// View = 0, and new levels can fit into the gaps.
 	/// </summary>
 	[TypeConverter(typeof(UITypeConverter))]
+	// Flags: the update provider (016) combines the rights from Inactive on, and the combinations
+	// must pass WCF's serialization.
+	[System.Flags]
 	public enum UserRights
 	{
 		/// <summary>

@@ -125,11 +125,6 @@ namespace TellaLin.Business.Service.Implementation
         private static void Refresh(List<ConnectedDeviceDto> devices)
         {
             Cloud.UpdateConnectedDeviceState(devices);
-            foreach (var device in devices.Where(d => d.SyncState == SyncState.Synced && d.BindingState == BindingState.Bound))
-            {
-                device.SyncState = SyncState.Syncable;
-            }
-
             CoreStore.Write(data =>
             {
                 foreach (var device in devices)
