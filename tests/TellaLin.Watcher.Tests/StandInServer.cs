@@ -83,6 +83,8 @@ namespace TellaLin.Watcher.Tests
             {
                 host.Abort();
             }
+
+            Directory.Delete(Folder, true);
         }
 
         /// <summary>
@@ -97,7 +99,6 @@ namespace TellaLin.Watcher.Tests
         {
             var host = new ServiceHost(service, new Uri(BaseUrl + path));
             host.AddServiceEndpoint(contract, binding ?? new WSHttpBinding(SecurityMode.None), string.Empty);
-            host.Description.Behaviors.Find<System.ServiceModel.Description.ServiceDebugBehavior>().IncludeExceptionDetailInFaults = true;
             host.Open();
             hosts.Add(host);
         }

@@ -6,6 +6,7 @@ namespace TellaLin.Business.Service.Implementation
 {
     using System;
     using System.Collections.Generic;
+    using System.Configuration;
     using System.Linq;
     using PrilaVia.Utils;
     using PrilaVia.Utils.IoC;
@@ -116,8 +117,31 @@ namespace TellaLin.Business.Service.Implementation
         {
             get
             {
+                UseConfiguredSyncUrl();
                 CloudSyncService.InitBinding();
                 return IoC.Kernel.Get<ICloudSyncService>();
+            }
+        }
+
+        /// <summary>
+        /// Mono's application settings come from the host program's config, not from web.config:
+        /// the SyncURL that web.config gives 009's settings is handed to them here (read through
+        /// the opened configuration, as Mono's GetSection fails on settings sections).
+        /// </summary>
+        private static void UseConfiguredSyncUrl()
+        {
+            if (!System.Web.Hosting.HostingEnvironment.IsHosted)
+            {
+                return;
+            }
+
+            var section = System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~").GetSection("applicationSettings/TellaLin.Cloud.Settings") as ClientSettingsSection;
+            var url = section?.Settings.Get("SyncURL")?.Value.ValueXml.InnerText;
+            IoC.TechLogService.LogInformation(typeof(TpSyncServiceImpl), "DEBUGH12 " + (section == null) + " " + url + " " + System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~").FilePath);
+            if (url != null)
+            {
+                var settings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
+                settings["SyncURL"] = url;
             }
         }
 
