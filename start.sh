@@ -46,7 +46,10 @@ mkdir -p "$run/logs" "$data/Database"
 }
 EOF
 # Modules are looked for in the portal's bin/ (the default under Windows' Program Files).
-[ -f "$data/TellaLin.ini" ] || printf '[ApplicationServer]\nModuleFolder=%s\n' "$root/006_TellaLinAppServer/bin" > "$data/TellaLin.ini"
+# Another checkout's bin/ would add its modules a second time, so the key follows this checkout.
+ini="$data/TellaLin.ini"; modules="$root/006_TellaLinAppServer/bin"
+if grep -q '^ModuleFolder=' "$ini" 2>/dev/null; then sed -i "s|^ModuleFolder=.*|ModuleFolder=$modules|" "$ini"
+else printf '[ApplicationServer]\nModuleFolder=%s\n' "$modules" >> "$ini"; fi
 [ -f "$data/Database/TellaLin.sqlite" ] || python3 -c 'import sqlite3,sys; sqlite3.connect(sys.argv[1]).executescript(open(sys.argv[2]).read())' \
   "$data/Database/TellaLin.sqlite" 010_TellaLinCommonDataAccess/SqlScripts/schema.sql
 

@@ -206,5 +206,18 @@ namespace TellaLin.Update.Tests
                 Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
             }
         }
+        [Fact]
+        public void U07_Explore()
+        {
+            var tenant = Portal.Tenant();
+            var update = IoC.Kernel.Get<TellaLin.Web.Infrastructure.UpdateSettings>();
+            update.UpdateBehaviour = TellaLin.Web.Infrastructure.UpdateBehaviour.Automatic;
+            update.DayOfWeek = (DayOfWeek)(-1);
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, IoC.Kernel.Get<TellaLin.Business.Config.MailingServiceRegistry>(), () => true, tenant));
+                foreach (var m in smtp.Wait(5, 5)) Console.WriteLine(m);
+            }
+        }
     }
 }

@@ -194,7 +194,7 @@ namespace TpReportService {
                 result.MaxReceivedMessageSize = 2147483647;
                 result.AllowCookies = true;
                 result.Security.Mode = System.ServiceModel.SecurityMode.None;
-                return Binary(result);
+                return result;
             }
             if ((endpointConfiguration == EndpointConfiguration.WSHttpBinding_IReportingService1)) {
                 System.ServiceModel.WSHttpBinding result = new System.ServiceModel.WSHttpBinding();
@@ -203,7 +203,7 @@ namespace TpReportService {
                 result.AllowCookies = true;
                 result.Security.Mode = System.ServiceModel.SecurityMode.Transport;
                 result.Security.Transport.ClientCredentialType = System.ServiceModel.HttpClientCredentialType.None;
-                return Binary(result);
+                return result;
             }
             if ((endpointConfiguration == EndpointConfiguration.BasicHttpBinding_IReportingService)) {
                 System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
@@ -223,18 +223,6 @@ namespace TpReportService {
                 return result;
             }
             throw new System.InvalidOperationException(string.Format("Could not find endpoint with name \'{0}\'.", endpointConfiguration));
-        }
-        
-        /// <summary>
-        /// The app server serves TpReporting.svc with binary message encoding (CoreServiceFactory):
-        /// the same binding with a binary encoder.
-        /// </summary>
-        private static System.ServiceModel.Channels.Binding Binary(System.ServiceModel.Channels.Binding binding) {
-            var elements = binding.CreateBindingElements();
-            var binary = new System.ServiceModel.Channels.BinaryMessageEncodingBindingElement();
-            System.Xml.XmlDictionaryReaderQuotas.Max.CopyTo(binary.ReaderQuotas);
-            elements[elements.IndexOf(elements.Find<System.ServiceModel.Channels.MessageEncodingBindingElement>())] = binary;
-            return new System.ServiceModel.Channels.CustomBinding(elements);
         }
         
         private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {

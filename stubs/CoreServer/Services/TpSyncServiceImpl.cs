@@ -135,9 +135,8 @@ namespace TellaLin.Business.Service.Implementation
                 return;
             }
 
-            var section = System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~").GetSection("applicationSettings/TellaLin.Cloud.Settings") as ClientSettingsSection;
+            var section = System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration(System.Web.Hosting.HostingEnvironment.ApplicationVirtualPath).GetSection("applicationSettings/TellaLin.Cloud.Settings") as ClientSettingsSection;
             var url = section?.Settings.Get("SyncURL")?.Value.ValueXml.InnerText;
-            IoC.TechLogService.LogInformation(typeof(TpSyncServiceImpl), "DEBUGH12 " + (section == null) + " " + url + " " + System.Web.Configuration.WebConfigurationManager.OpenWebConfiguration("~").FilePath);
             if (url != null)
             {
                 var settings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
