@@ -6,11 +6,15 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.ServiceModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
 using TellaLin.Business.Config;
+using TellaLin.Business.Service.Implementation;
+using TellaLin.Core.Services.MailingService;
 using TellaLin.Module.Infrastructure.Configuration;
 using TellaLin.Module.Infrastructure.Mandant;
 using TellaLin.Update.Services;
@@ -26,12 +30,12 @@ namespace TellaLin.Update.Tests
     {
         public static readonly string BaseUrl = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("TELLALIN_PORT") ?? "8080");
 
-        /// <summary>A tenant handler with the portal's tenant only.</summary>
-        public static IMandantenConfigHandler Tenant()
+        /// <summary>A tenant handler with the portal's tenant only; with a base URL, the portal's tenant moved there.</summary>
+        public static IMandantenConfigHandler Tenant(string baseUrl = null)
         {
             Setup.InitializeClient("TpUpdateTests"); // EXPLORE
             TpUpdateProviderServiceLocator.Init();
-            var handler = new OneTenant(BaseUrl);
+            var handler = new OneTenant(BaseUrl, baseUrl);
             IoC.Kernel.Rebind<IMandantenConfigHandler>().ToConstant(handler);
             return handler;
         }
@@ -45,9 +49,10 @@ namespace TellaLin.Update.Tests
 
         private sealed class OneTenant : MandantenConfigHandler
         {
-            public OneTenant(string baseUrl) : base(new JsonFileHandler(), IoC.TechLogService)
+            public OneTenant(string baseUrl, string movedTo) : base(new JsonFileHandler(), IoC.TechLogService)
             {
                 var tenant = MandantenConfigurations.First(c => c.ApplicationBaseUrl.TrimEnd('/') == baseUrl);
+                tenant.ApplicationBaseUrl = movedTo ?? tenant.ApplicationBaseUrl;
                 MandantenConfigurationList = new MandantenConfigurationList { Configurations = new List<MandantenConfiguration> { tenant } };
             }
         }
@@ -65,6 +70,7 @@ namespace TellaLin.Update.Tests
         {
             listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
+            TpUpdateProviderServiceLocator.Init();
             var settings = IoC.Kernel.Get<MailingServiceRegistry>();
             settings.SmtpServer = "127.0.0.1";
             settings.SmtpPort = ((IPEndPoint)listener.LocalEndpoint).Port;
@@ -123,7 +129,7 @@ namespace TellaLin.Update.Tests
                             if (line == ".")
                             {
                                 inData = false;
-                                Mails.Add(mail.ToString());
+                                Mails.Add(Decode(mail.ToString()));
                                 mail.Clear();
                                 writer.WriteLine("250 OK");
                             }
@@ -155,9 +161,127 @@ namespace TellaLin.Update.Tests
                 }
         }
 
+        /// <summary>The mail with its base64 body and encoded words written out.</summary>
+        private static string Decode(string mail)
+        {
+            mail = Regex.Replace(mail, @"=\?utf-8\?B\?(.*?)\?=", m => Encoding.UTF8.GetString(Convert.FromBase64String(m.Groups[1].Value)), RegexOptions.IgnoreCase);
+            var body = mail.IndexOf("\r\n\r\n", StringComparison.Ordinal);
+            if (body < 0 || !mail.Substring(0, body).Contains("Content-Transfer-Encoding: base64"))
+            {
+                return mail;
+            }
+
+            return mail.Substring(0, body) + "\r\n\r\n" + Encoding.UTF8.GetString(Convert.FromBase64String(mail.Substring(body).Trim()));
+        }
+
         public void Dispose()
         {
             listener.Stop();
         }
+    }
+
+    /// <summary>
+    /// An app server on this machine for the update timers: its module service offers the updates a
+    /// test sets (the portal's asks an online update description), its mailing service is the core
+    /// server stand-in's, and it serves the setups for download.
+    /// </summary>
+    internal sealed class UpdateServer : IDisposable
+    {
+        private readonly List<ServiceHost> hosts = new List<ServiceHost>();
+        private readonly HttpListener downloads = new HttpListener();
+
+        public UpdateServer()
+        {
+            BaseUrl = "http://127.0.0.1:" + FreePort();
+            Host(new ServiceHost(Offer, new Uri(BaseUrl + "/Api/TpModules.svc")), typeof(IUpdateOffer));
+            Host(new ServiceHost(typeof(MailingServiceImpl), new Uri(BaseUrl + "/Api/TpMailing.svc")), typeof(IMailingService));
+            DownloadUrl = "http://127.0.0.1:" + FreePort() + "/";
+            downloads.Prefixes.Add(DownloadUrl);
+            downloads.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        public string BaseUrl { get; }
+
+        /// <summary>Where the setups are served: a file name added to it gives its content.</summary>
+        public string DownloadUrl { get; }
+
+        public UpdateOffer Offer { get; } = new UpdateOffer();
+
+        public Dictionary<string, byte[]> Setups { get; } = new Dictionary<string, byte[]>();
+
+        private void Host(ServiceHost host, Type contract)
+        {
+            host.AddServiceEndpoint(contract, new WSHttpBinding(SecurityMode.None), "");
+            host.Open();
+            hosts.Add(host);
+        }
+
+        private void Serve()
+        {
+            while (downloads.IsListening)
+            {
+                try
+                {
+                    var context = downloads.GetContext();
+                    if (Setups.TryGetValue(context.Request.Url.Segments.Last(), out var content))
+                    {
+                        context.Response.OutputStream.Write(content, 0, content.Length);
+                    }
+                    else
+                    {
+                        context.Response.StatusCode = 404;
+                    }
+
+                    context.Response.Close();
+                }
+                catch (HttpListenerException)
+                {
+                    return;
+                }
+                catch (ObjectDisposedException)
+                {
+                    return;
+                }
+            }
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            downloads.Close();
+            hosts.ForEach(h => h.Close());
+        }
+    }
+
+    /// <summary>The module service operations the update timers call to learn of updates.</summary>
+    [ServiceContract(Name = "IModuleService", Namespace = "http://tempuri.org/")]
+    public interface IUpdateOffer
+    {
+        [OperationContract]
+        TpModuleService.TellaLinServer GetServerUpdate(string culture);
+
+        [OperationContract]
+        TpModuleService.TellaLinModule[] GetModuleUpdates(string culture);
+    }
+
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single)]
+    public sealed class UpdateOffer : IUpdateOffer
+    {
+        public TpModuleService.TellaLinServer Server { get; set; }
+
+        public TpModuleService.TellaLinModule[] Modules { get; set; } = new TpModuleService.TellaLinModule[0];
+
+        public TpModuleService.TellaLinServer GetServerUpdate(string culture) => Server;
+
+        public TpModuleService.TellaLinModule[] GetModuleUpdates(string culture) => Modules;
     }
 }

@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.IO;
+using System.Text;
 using System.Linq;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
+using TellaLin.Business.Config;
 using TellaLin.Business.StandIn;
 using TellaLin.Cloud;
 using TellaLin.Core.Services.AuthenticationService.Dto;
@@ -21,6 +24,7 @@ using TellaLin.Enums.MobileSync;
 using TellaLin.Enums.TimeEntries;
 using TellaLin.Enums.Users;
 using TellaLin.Update.Services;
+using TellaLin.Web.Infrastructure;
 using Xunit;
 
 namespace TellaLin.Update.Tests
@@ -206,17 +210,110 @@ namespace TellaLin.Update.Tests
                 Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
             }
         }
-        [Fact]
-        public void U07_Explore()
+        private static UpdateSettings Update(UpdateBehaviour behaviour)
         {
-            var tenant = Portal.Tenant();
-            var update = IoC.Kernel.Get<TellaLin.Web.Infrastructure.UpdateSettings>();
-            update.UpdateBehaviour = TellaLin.Web.Infrastructure.UpdateBehaviour.Automatic;
+            var update = IoC.Kernel.Get<UpdateSettings>();
+            update.UpdateBehaviour = behaviour;
             update.DayOfWeek = (DayOfWeek)(-1);
+            Settings.Registry.SetValue("UpdateEmail", "updates@example.org");
+            Settings.Registry.SetValue("DownloadFolder", Path.Combine(Machine.Work, "Downloads"));
+            return update;
+        }
+
+        private static MailingServiceRegistry Mailing => IoC.Kernel.Get<MailingServiceRegistry>();
+
+        [Fact]
+        public void U04_ServerUpdateCheckMailsANewServerVersionOnce()
+        {
+            using (var server = new UpdateServer())
             using (var smtp = new SmtpSink())
             {
-                Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, IoC.Kernel.Get<TellaLin.Business.Config.MailingServiceRegistry>(), () => true, tenant));
-                foreach (var m in smtp.Wait(5, 5)) Console.WriteLine(m);
+                var tenant = Portal.Tenant(server.BaseUrl);
+                var update = Update(UpdateBehaviour.CheckForUpdate);
+                server.Offer.Server = new TpModuleService.TellaLinServer { Version = "6.30.0.0", OnlineVersion = "6.31.0.0", InformationUri = "http://127.0.0.1/info", DownloadUri = server.DownloadUrl + "ServerSetup.exe" };
+
+                Portal.Fire(new ServerUpdateCheckTimer(Settings, update, Mailing, () => true, tenant));
+                Portal.Fire(new ServerUpdateCheckTimer(Settings, update, Mailing, () => true, tenant));
+
+                var mail = Assert.Single(smtp.Wait(2, 10));
+                Assert.Contains("RCPT TO:<updates@example.org>", mail);
+                Assert.Contains("6.31.0.0", mail);
+                Assert.Equal("6.31.0.0", update.GetLastCheckedVersion("ApplicationServer"));
+            }
+        }
+
+        [Fact]
+        public void U05_ServerUpdateInstallDownloadsAndStartsTheSetupOnTheUpdateDay()
+        {
+            using (var server = new UpdateServer())
+            using (var smtp = new SmtpSink())
+            {
+                var tenant = Portal.Tenant(server.BaseUrl);
+                var update = Update(UpdateBehaviour.DownloadAndPrepare);
+                var started = Path.Combine(Machine.Work, "setup-started");
+                server.Setups["ServerSetup.exe"] = Encoding.ASCII.GetBytes($"#!/bin/sh\necho \"$@\" > {started}\n");
+                server.Offer.Server = new TpModuleService.TellaLinServer { Version = "6.30.0.0", OnlineVersion = "6.31.0.0", DownloadUri = server.DownloadUrl + "ServerSetup.exe" };
+                // The downloaded setup can be started here: the file it is written into is executable.
+                var setup = Path.Combine(Machine.Work, "Downloads", "ServerSetup.exe");
+                Directory.CreateDirectory(Path.GetDirectoryName(setup));
+                File.WriteAllText(setup, string.Empty);
+                System.Diagnostics.Process.Start("chmod", "+x " + setup).WaitForExit();
+
+                Portal.Fire(new ServerUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
+
+                Assert.Equal("/quiet /qn", File.ReadAllText(started).Trim());
+                Assert.Equal(UpdateSettings.INSTALLSERVER, update.Action);
+                Assert.Contains("RCPT TO:<updates@example.org>", Assert.Single(smtp.Wait(1)));
+            }
+        }
+
+        [Fact]
+        public void U06_ModuleUpdateCheckDownloadsTheModuleSetupAndMails()
+        {
+            using (var server = new UpdateServer())
+            using (var smtp = new SmtpSink())
+            {
+                var tenant = Portal.Tenant(server.BaseUrl);
+                var update = Update(UpdateBehaviour.Download);
+                server.Setups["TimeClock.msi"] = Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray();
+                server.Offer.Modules = new[] { new TpModuleService.TellaLinModule { Key = "TimeClock", Name = "Time clock", Version = "1.0", OnlineVersion = "1.1", DownloadUrl = server.DownloadUrl + "TimeClock.msi" } };
+
+                Portal.Fire(new ModuleUpdateCheckTimer(Settings, update, Mailing, () => true, tenant));
+
+                Assert.Equal(server.Setups["TimeClock.msi"], File.ReadAllBytes(Path.Combine(Machine.Work, "Downloads", "TimeClock.msi")));
+                Assert.Contains("Time clock", Assert.Single(smtp.Wait(1)));
+                Assert.Equal("1.1", update.GetLastCheckedVersion("TimeClock"));
+            }
+        }
+
+        [Fact]
+        public void U07_ModuleUpdateInstallUpdatesTheDatabaseThroughTheModuleService()
+        {
+            var tenant = Portal.Tenant();
+            var update = Update(UpdateBehaviour.Automatic);
+            update.ForceDatabaseBackup = false;
+            var connectionString = tenant.GetAllMandantenConfigs().Single().ConnectionString;
+            Sql(connectionString, "DELETE FROM GLOBAL WHERE APPKEY = 'TpCoreDb'");
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
+
+                Assert.Equal("6.30.0.0", Sql(connectionString, "SELECT VERSION FROM GLOBAL WHERE APPKEY = 'TpCoreDb'"));
+                Assert.Contains("RCPT TO:<updates@example.org>", Assert.Single(smtp.Wait(1)));
+            }
+        }
+
+        private static object Sql(string connectionString, string sql)
+        {
+            using (var connection = SqlServerStandIn.StandInFactory.Instance.CreateConnection())
+            {
+                connection.ConnectionString = connectionString;
+                connection.Open();
+                using (var command = connection.CreateCommand())
+                {
+                    command.CommandText = sql;
+                    return command.ExecuteScalar();
+                }
             }
         }
     }

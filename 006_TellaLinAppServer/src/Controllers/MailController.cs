@@ -80,6 +80,8 @@ namespace TellaLin.AppServer.Controllers
 
         [Authorize]
         [HttpPost]
+        // Under Mono only an action without request validation reads the template's markup (see web.config).
+        [ValidateInput(false)]
         public ActionResult Template(TemplateModel model)
         {
             // When the TellaLin server is used, the posted template is dropped and the stored one

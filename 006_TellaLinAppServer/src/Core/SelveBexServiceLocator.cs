@@ -21,6 +21,8 @@ namespace TellaLin.AppServer.Core
 		{
 			AppSettings.Register();
 			ServiceSettings.Init();
+			// Creates the download, cache (module state files), logs and backup folders.
+			IoC.Kernel.Get<AppSettings>().Init();
 
 			// In Singleton-Scope, da dieses Objekt in jeder Serve-Instanz das eigentliche Modul enthält
 			IoC.Kernel.Bind<ModuleHelper>().ToSelf().InSingletonScope();

@@ -160,9 +160,9 @@ namespace TellaLin.Update.Services
         {
             var moduleService = new TpModuleService.ModuleServiceClient(
                 instance.IsSecureConnection
-                    ? TpModuleService.ModuleServiceClient.EndpointConfiguration.BasicHttpBinding_IModuleService1
-                    : TpModuleService.ModuleServiceClient.EndpointConfiguration.BasicHttpBinding_IModuleService,
-                $"{instance.BaseUrl}\\Api\\TpModules.svc");
+                    ? TpModuleService.ModuleServiceClient.EndpointConfiguration.WSHttpBinding_IModuleService1
+                    : TpModuleService.ModuleServiceClient.EndpointConfiguration.WSHttpBinding_IModuleService,
+                $"{instance.BaseUrlAsString}/Api/TpModules.svc");
 
             moduleService.Endpoint.Binding.OpenTimeout = ModuleServiceTimeout;
             moduleService.Endpoint.Binding.CloseTimeout = ModuleServiceTimeout;
