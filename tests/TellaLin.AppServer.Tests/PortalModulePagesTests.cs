@@ -45,7 +45,7 @@ namespace TellaLin.AppServer.Tests
             http.PostAsync(path, new FormUrlEncodedContent(Enumerable.Range(0, fields.Length / 2).Select(i => new KeyValuePair<string, string>(fields[2 * i], fields[2 * i + 1])))).Result.Content.ReadAsStringAsync().Result;
 
         /// <summary>The values a form would send as shown: text fields, ticked boxes, selected options.</summary>
-        private static Dictionary<string, string> FormValues(string page)
+        internal static Dictionary<string, string> FormValues(string page)
         {
             var values = new Dictionary<string, string>();
             foreach (Match input in Regex.Matches(page, "<input [^>]*>"))
@@ -63,7 +63,9 @@ namespace TellaLin.AppServer.Tests
             }
             foreach (Match select in Regex.Matches(page, "<select [^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
             {
-                values[select.Groups[1].Value] = Regex.Match(select.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"").Groups[1].Value;
+                // Without a selected option the browser sends the first.
+                var option = Regex.Match(select.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+                values[select.Groups[1].Value] = (option.Success ? option : Regex.Match(select.Groups[2].Value, "<option value=\"([^\"]*)\"")).Groups[1].Value;
             }
             return values;
         }
@@ -301,6 +303,8 @@ namespace TellaLin.AppServer.Tests
                                          $"download=\"{new Uri(setup).AbsoluteUri}\" productcode=\"{productCode}\" parameter=\"INSTALLDIR=@MODULE_PATH@ SERVER=@SERVER_URL@\" /></Modules></TpModuleConfig>");
             // The portal's settings, as it reads them.
             var settings = new AppSettings(new ServerSettings.AppServerSection());
+            // As the portal makes it at start-up; the settings may name another one since.
+            Directory.CreateDirectory(settings.DownloadFolder);
             var downloaded = Path.Combine(settings.DownloadFolder, "W16Module.msi");
             File.Delete(downloaded);
 
@@ -316,11 +320,11 @@ namespace TellaLin.AppServer.Tests
                     // Install only queues: the update provider writes the state file the polls read.
                     http.GetStringAsync("/Module/Install/W16Module").Wait();
                     Assert.Equal("install-start", File.ReadAllText(Path.Combine(settings.CacheFolder, "W16Module.state")));
-                    Assert.Equal(Module.FinishInstallation, PollUntilDone(http, "OnInstallInformation", "W16Module").Last());
+                    Assert.Equal(Resources.Module.FinishInstallation, PollUntilDone(http, "OnInstallInformation", "W16Module").Last());
                     Assert.True(File.Exists(downloaded));
 
                     http.GetStringAsync("/Module/Uninstall/W16Module").Wait();
-                    Assert.Equal(Module.FinishUninstallation, PollUntilDone(http, "OnUninstallInformation", "W16Module").Last());
+                    Assert.Equal(Resources.Module.FinishUninstallation, PollUntilDone(http, "OnUninstallInformation", "W16Module").Last());
 
                     // Installed as Windows records it, in an older version than the catalogue's: updated with all others.
                     using (var key = Registry.LocalMachine.CreateSubKey(uninstallKey))
@@ -329,7 +333,7 @@ namespace TellaLin.AppServer.Tests
                     }
                     var update = http.GetAsync("/Module/UpdateAllModules").Result;
                     Assert.EndsWith("/Module/InstallModules?modules=W16Module", update.RequestMessage.RequestUri.ToString());
-                    Assert.Equal(Module.FinishInstallation, PollUntilDone(http, "OnInstallInformation", "W16Module").Last());
+                    Assert.Equal(Resources.Module.FinishInstallation, PollUntilDone(http, "OnInstallInformation", "W16Module").Last());
                 }
                 finally
                 {
@@ -458,7 +462,7 @@ namespace TellaLin.AppServer.Tests
                 return;
             }
 
-            var root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
+            var root = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../.."));
             var start = new ProcessStartInfo("mono", "016_TellaLinUpdate/bin/Debug/TellaLin.Update.exe console")
             {
                 WorkingDirectory = root,
@@ -467,13 +471,15 @@ namespace TellaLin.AppServer.Tests
             };
             start.EnvironmentVariables["PATH"] = Path.Combine(root, "stubs", "HostPrograms") + Path.PathSeparator + start.EnvironmentVariables["PATH"];
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            start.EnvironmentVariables["HOST_PROGRAMS_LOG"] = Path.Combine(Path.GetTempPath(), "W16-host-programs.log");
+            start.EnvironmentVariables["HOST_PROGRAMS_LOG"] = HostLog;
             process = Process.Start(start);
             for (var wait = 0; wait < 120 && !Answers(); wait++)
             {
                 Thread.Sleep(500);
             }
         }
+
+        private static string HostLog { get; } = Path.Combine(Path.GetTempPath(), "W16-host-programs.log");
 
         private static bool Answers()
         {
@@ -504,6 +510,7 @@ namespace TellaLin.AppServer.Tests
                 process.Kill();
             }
             process.Dispose();
+            File.Delete(HostLog);
         }
     }
 }

@@ -31,11 +31,18 @@ namespace TellaLin.Update.Tests
         public static readonly string BaseUrl = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("TELLALIN_PORT") ?? "8080");
 
         /// <summary>A tenant handler with the portal's tenant only; with a base URL, the portal's tenant moved there.</summary>
-        public static IMandantenConfigHandler Tenant(string baseUrl = null)
+        public static IMandantenConfigHandler Tenant(string baseUrl = null) =>
+            Tenants(tenant =>
+            {
+                tenant.ApplicationBaseUrl = baseUrl ?? tenant.ApplicationBaseUrl;
+                return new[] { tenant };
+            });
+
+        /// <summary>A tenant handler with the tenants made from the portal's tenant.</summary>
+        public static IMandantenConfigHandler Tenants(Func<MandantenConfiguration, IEnumerable<MandantenConfiguration>> tenants)
         {
-            Setup.InitializeClient("TpUpdateTests"); // EXPLORE
             TpUpdateProviderServiceLocator.Init();
-            var handler = new OneTenant(BaseUrl, baseUrl);
+            var handler = new TenantList(BaseUrl, tenants);
             IoC.Kernel.Rebind<IMandantenConfigHandler>().ToConstant(handler);
             return handler;
         }
@@ -47,13 +54,12 @@ namespace TellaLin.Update.Tests
             timer.GetType().GetMethod("DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(timer, new object[] { null });
         }
 
-        private sealed class OneTenant : MandantenConfigHandler
+        private sealed class TenantList : MandantenConfigHandler
         {
-            public OneTenant(string baseUrl, string movedTo) : base(new JsonFileHandler(), IoC.TechLogService)
+            public TenantList(string baseUrl, Func<MandantenConfiguration, IEnumerable<MandantenConfiguration>> tenants) : base(new JsonFileHandler(), IoC.TechLogService)
             {
                 var tenant = MandantenConfigurations.First(c => c.ApplicationBaseUrl.TrimEnd('/') == baseUrl);
-                tenant.ApplicationBaseUrl = movedTo ?? tenant.ApplicationBaseUrl;
-                MandantenConfigurationList = new MandantenConfigurationList { Configurations = new List<MandantenConfiguration> { tenant } };
+                MandantenConfigurationList = new MandantenConfigurationList { Configurations = tenants(tenant).ToList() };
             }
         }
     }

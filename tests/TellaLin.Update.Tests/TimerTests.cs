@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
+using System.Security.Principal;
 using System.Text;
 using System.Linq;
+using Microsoft.Owin;
+using Newtonsoft.Json;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
 using TellaLin.Business.Config;
@@ -12,6 +15,7 @@ using TellaLin.Cloud;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.CustomerService.Dto;
 using TellaLin.Core.Services.SyncService.Dto;
+using TellaLin.Core.Services.ProfileService.Dto;
 using TellaLin.Core.Services.ProjectService.Dto;
 using TellaLin.Core.Services.SummaryService.Dto;
 using TellaLin.Core.Services.TimeEntryLoggingService.Dto;
@@ -23,8 +27,11 @@ using TellaLin.Enums.Mails;
 using TellaLin.Enums.MobileSync;
 using TellaLin.Enums.TimeEntries;
 using TellaLin.Enums.Users;
+using TellaLin.Module.Infrastructure.Mandant;
+using TellaLin.Update.Authentication;
 using TellaLin.Update.Services;
 using TellaLin.Web.Infrastructure;
+using TellaLin.Web.Utils.Encryption;
 using Xunit;
 
 namespace TellaLin.Update.Tests
@@ -94,7 +101,7 @@ namespace TellaLin.Update.Tests
 
                 Assert.Equal(UserRights.Inactive, CoreStore.Read(d => d.Find(leaver.Id).Rights));
                 Assert.Equal(UserRights.None, CoreStore.Read(d => d.Find(joiner.Id).Rights));
-                var mails = smtp.Wait(2);
+                var mails = smtp.Wait(5, 5);
                 Assert.Contains(mails, m => m.Contains("leaver@example.org"));
                 Assert.Contains(mails, m => m.Contains("joiner@example.org"));
             }
@@ -210,11 +217,15 @@ namespace TellaLin.Update.Tests
                 Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
             }
         }
+        /// <summary>The update settings, every day an update day, with nothing checked or installed yet.</summary>
         private static UpdateSettings Update(UpdateBehaviour behaviour)
         {
             var update = IoC.Kernel.Get<UpdateSettings>();
             update.UpdateBehaviour = behaviour;
             update.DayOfWeek = (DayOfWeek)(-1);
+            update.Action = string.Empty;
+            update.SetLastCheckedVersion("ApplicationServer", string.Empty);
+            update.SetLastCheckedVersion("TimeClock", string.Empty);
             Settings.Registry.SetValue("UpdateEmail", "updates@example.org");
             Settings.Registry.SetValue("DownloadFolder", Path.Combine(Machine.Work, "Downloads"));
             return update;
@@ -303,7 +314,160 @@ namespace TellaLin.Update.Tests
             }
         }
 
-        private static object Sql(string connectionString, string sql)
+        [Fact]
+        public void U07_AFailedDatabaseBackupStopsTheUpdateAndMailsTheError()
+        {
+            var tenant = Portal.Tenant();
+            var update = Update(UpdateBehaviour.Automatic);
+            update.ForceDatabaseBackup = true;
+            var connectionString = tenant.GetAllMandantenConfigs().Single().ConnectionString;
+            Sql(connectionString, "DELETE FROM GLOBAL WHERE APPKEY = 'TpCoreDb'");
+            try
+            {
+                using (var smtp = new SmtpSink())
+                {
+                    Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
+
+                    // SQL Server Management Objects do not run under Mono: the backup fails.
+                    Assert.Contains("TellaLin update error", Assert.Single(smtp.Wait(1)));
+                    Assert.Null(Sql(connectionString, "SELECT VERSION FROM GLOBAL WHERE APPKEY = 'TpCoreDb'"));
+                }
+            }
+            finally
+            {
+                Sql(connectionString, "INSERT INTO GLOBAL (Id, APPKEY, VERSION, INSTALLDATE, INCONSISTENT) VALUES (@p0, 'TpCoreDb', '6.30.0.0', @p1, 0)", Guid.NewGuid(), DateTime.Now);
+            }
+        }
+
+        [Fact]
+        public void U15_SingleSignOnRedirectsWithTheEncryptedUserThatThePortalReads()
+        {
+            var tenant = Portal.Tenant();
+            var redirectUri = Portal.BaseUrl + "/Account/TellalinLoginCallback?returnUrl=%2F";
+            var context = new OwinContext(new Dictionary<string, object>
+            {
+                ["owin.RequestQueryString"] = "cc=4711&token=" + tenant.GetAllMandantenConfigs().Single().CustomerToken + "&redirectUri=" + Uri.EscapeDataString(redirectUri),
+                ["owin.RequestHeaders"] = new Dictionary<string, string[]> { ["Host"] = new[] { "127.0.0.1:8734" } },
+                // The Windows sign-in's user.
+                ["server.User"] = new GenericPrincipal(new GenericIdentity("admin"), new string[0]),
+            });
+
+            new UpdateProviderWinAuth(null).Invoke(context).Wait();
+
+            var location = context.Response.Headers["Location"].Single();
+            Assert.StartsWith(redirectUri + "&u=", location);
+            var user = JsonConvert.DeserializeObject<LoginQueryParameter>(new QuerystringParameterDecrypter().Decrypt(location.Substring(redirectUri.Length + 3)));
+            Assert.True(user.IsAuthenticated);
+            Assert.Equal("4711", user.Checkcode);
+            Assert.Equal("admin", user.TpAuthentication.TpUser);
+            Assert.Equal(CoreStore.Read(d => CoreAuth.FindByLogonName(d, "admin").Md5PassHash), user.TpAuthentication.TpHashedPwd);
+        }
+
+        [Fact]
+        public void U15_TheSignOnHostAnswersOnItsPortWithTheEncryptedOutcome()
+        {
+            Portal.Tenant();
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            IoC.Kernel.Get<TellaLin.Module.Infrastructure.Configuration.ServiceSettings>().AuthenticationPort = port;
+            var appService = new AppService();
+            typeof(AppService).GetMethod("RegisterAuthenticationHost", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(appService, null);
+            try
+            {
+                var redirectUri = Portal.BaseUrl + "/Account/TellalinLoginCallback?returnUrl=%2F";
+                var request = (System.Net.HttpWebRequest)System.Net.WebRequest.Create($"http://127.0.0.1:{port}/?cc=7&redirectUri=" + Uri.EscapeDataString(redirectUri));
+                request.AllowAutoRedirect = false;
+                using (var response = (System.Net.HttpWebResponse)request.GetResponse())
+                {
+                    var location = response.Headers["Location"];
+                    Assert.StartsWith(redirectUri + "&u=", location);
+                    // Windows sign-in yields no user here: the outcome says so.
+                    var user = JsonConvert.DeserializeObject<LoginQueryParameter>(new QuerystringParameterDecrypter().Decrypt(location.Substring(redirectUri.Length + 3)));
+                    Assert.False(user.IsAuthenticated);
+                    Assert.Equal("7", user.Checkcode);
+                }
+            }
+            finally
+            {
+                appService.StopServiceHost();
+            }
+        }
+
+        [Theory]
+        [InlineData(1, 1)]
+        [InlineData(-1, 23)]
+        public void DueTime_IsTheTimeLeftUntilTheStartTimeTodayElseTomorrow(int startInHours, int dueHours)
+        {
+            var start = TimeSpan.FromTicks((TimeHelper.Now().TimeOfDay.Ticks + TimeSpan.FromHours(24 + startInHours).Ticks) % TimeSpan.TicksPerDay);
+
+            var due = (TimeSpan)typeof(ServiceTimerBase).GetMethod("CalcDueTime", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, new object[] { start });
+
+            Assert.InRange(due, TimeSpan.FromHours(dueHours) - TimeSpan.FromSeconds(10), TimeSpan.FromHours(dueHours));
+        }
+
+        [Fact]
+        public void ServerUpdateInstall_OnAnotherDayThanTheUpdateDay_DownloadsNothing()
+        {
+            using (var server = new UpdateServer())
+            {
+                var tenant = Portal.Tenant(server.BaseUrl);
+                var update = Update(UpdateBehaviour.DownloadAndPrepare);
+                update.DayOfWeek = DateTime.Today.AddDays(1).DayOfWeek;
+                update.WeekOfMonth = 0;
+                server.Setups["LaterServerSetup.exe"] = new byte[] { 1 };
+                server.Offer.Server = new TpModuleService.TellaLinServer { Version = "6.30.0.0", OnlineVersion = "6.31.0.0", DownloadUri = server.DownloadUrl + "LaterServerSetup.exe" };
+
+                Portal.Fire(new ServerUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
+
+                Assert.False(File.Exists(Path.Combine(Machine.Work, "Downloads", "LaterServerSetup.exe")));
+                Assert.Equal(string.Empty, update.Action);
+            }
+        }
+
+        [Theory]
+        [InlineData(false, 1)]
+        [InlineData(true, 2)]
+        public void Tenants_SharingADatabase_AreTakenOnce(bool otherDatabase, int checks)
+        {
+            var tenant = Portal.Tenants(t => new[] { t, new MandantenConfiguration { CustomerToken = t.CustomerToken, ApplicationBaseUrl = t.ApplicationBaseUrl, ConnectionString = otherDatabase ? t.ConnectionString + ";Application Name=other" : t.ConnectionString.ToUpperInvariant() } });
+            var leaver = User("leaver" + checks, u => u.DateOfLeaving = TimeHelper.Today.AddDays(-1));
+            var timer = new FireAndHireTimer(Settings, () => true, tenant);
+            timer.Dispose();
+
+            var gathered = (System.Collections.IEnumerable)typeof(FireAndHireTimer).GetMethod("GatherFireAndHireChecks", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(timer, null);
+
+            Assert.Equal(checks, gathered.Cast<object>().Count(c => ((UserProfileRightsDto)c.GetType().GetProperty("User").GetValue(c)).Id == leaver.Id));
+        }
+
+        [Theory]
+        [InlineData(9, false)]
+        [InlineData(12, false)]
+        [InlineData(17, true)]
+        public void CloseActiveTimeEntry_EndsOnlyEntriesRunningLongerThanTheLimits(int hours, bool ended)
+        {
+            var tenant = Portal.Tenant();
+            Settings.Registry.SetValue("CloseOverdueStartTime", 10);
+            Settings.Registry.SetValue("CloseOverdueActiveTime", 16);
+            var user = User("running" + hours);
+            var logon = TimeHelper.Now().AddHours(-hours);
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Internal" };
+            CoreStore.Write(d =>
+            {
+                d.Projects.Add(project);
+                d.ActiveTimeEntries.Add(new ActiveTimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, LogonTime = logon, Created = logon });
+            });
+            MailSettings(m => m.MailAutomaticallyClosedEntry = MailReceiver.None);
+
+            Portal.Fire(new CloseActiveTimeEntryTimer(Settings, () => true, tenant));
+
+            Assert.Equal(ended, CoreStore.Read(d => d.TimeEntries.Any(t => t.UserId == user.Id)));
+            Assert.Equal(!ended, CoreStore.Read(d => d.ActiveTimeEntries.Any(a => a.UserId == user.Id)));
+        }
+
+        /// <summary>Runs a statement on the SQL Server stand-in's database of the tenant.</summary>
+        private static object Sql(string connectionString, string sql, params object[] values)
         {
             using (var connection = SqlServerStandIn.StandInFactory.Instance.CreateConnection())
             {
@@ -312,6 +476,14 @@ namespace TellaLin.Update.Tests
                 using (var command = connection.CreateCommand())
                 {
                     command.CommandText = sql;
+                    for (var i = 0; i < values.Length; i++)
+                    {
+                        var parameter = command.CreateParameter();
+                        parameter.ParameterName = "@p" + i;
+                        parameter.Value = values[i];
+                        command.Parameters.Add(parameter);
+                    }
+
                     return command.ExecuteScalar();
                 }
             }
