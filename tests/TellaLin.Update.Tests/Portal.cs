@@ -54,13 +54,39 @@ namespace TellaLin.Update.Tests
             timer.GetType().GetMethod("DoWork", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(timer, new object[] { null });
         }
 
-        private sealed class TenantList : MandantenConfigHandler
+        /// <summary>The tenants, fixed: unlike the file's handler it does not follow changes of the file.</summary>
+        private sealed class TenantList : IMandantenConfigHandler
         {
-            public TenantList(string baseUrl, Func<MandantenConfiguration, IEnumerable<MandantenConfiguration>> tenants) : base(new JsonFileHandler(), IoC.TechLogService)
+            private readonly List<IMandantenConfiguration> tenants;
+
+            public TenantList(string baseUrl, Func<MandantenConfiguration, IEnumerable<MandantenConfiguration>> configure)
             {
-                var tenant = MandantenConfigurations.First(c => c.ApplicationBaseUrl.TrimEnd('/') == baseUrl);
-                MandantenConfigurationList = new MandantenConfigurationList { Configurations = tenants(tenant).ToList() };
+                var file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "TellaLin", "dbConnections.json");
+                var tenant = new JsonFileHandler().ParseJsonToObject<MandantenConfigurationList>(file).Configurations.First(c => c.ApplicationBaseUrl.TrimEnd('/') == baseUrl);
+                tenants = configure(tenant).Cast<IMandantenConfiguration>().ToList();
             }
+
+            public event Action OnMandantenteConfigurationUpdate { add { } remove { } }
+
+            public List<IMandantenConfiguration> GetAllMandantenConfigs() => tenants.ToList();
+
+            public IMandantenConfiguration GetConfigurationByCustomerToken(string customerToken) => tenants.FirstOrDefault(t => t.CustomerToken == customerToken);
+
+            public IMandantenConfiguration GetMandantenConfigByUrl(Uri url) => tenants.FirstOrDefault(t => new Uri(t.ApplicationBaseUrl).Authority == url.Authority);
+
+            public string GetDbConnectionStringByCustomerToken(string customerToken) => throw new NotSupportedException();
+
+            public bool IsCustomerTokenRegistered(string customerToken) => throw new NotSupportedException();
+
+            public string GetDbConnectionStringByUrl(Uri url, out string customerToken) => throw new NotSupportedException();
+
+            public void Initialize() => throw new NotSupportedException();
+
+            public void AddMandantenConfigurationToJsonFile(IMandantenConfiguration config) => throw new NotSupportedException();
+
+            public void EditMandantenConfiguration(IMandantenConfiguration config) => throw new NotSupportedException();
+
+            public void DeleteMandantenConfiguration(string customerToken) => throw new NotSupportedException();
         }
     }
 
@@ -120,51 +146,51 @@ namespace TellaLin.Update.Tests
 
         private void Talk(TcpClient client)
         {
-                using (client)
+            using (client)
+            {
+                var reader = new StreamReader(client.GetStream(), Encoding.ASCII);
+                var writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+                writer.WriteLine("220 localhost");
+                var mail = new StringBuilder();
+                var inData = false;
+                string line;
+                while ((line = reader.ReadLine()) != null)
                 {
-                    var reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-                    var writer = new StreamWriter(client.GetStream(), Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
-                    writer.WriteLine("220 localhost");
-                    var mail = new StringBuilder();
-                    var inData = false;
-                    string line;
-                    while ((line = reader.ReadLine()) != null)
+                    if (inData)
                     {
-                        if (inData)
+                        if (line == ".")
                         {
-                            if (line == ".")
-                            {
-                                inData = false;
-                                Mails.Add(Decode(mail.ToString()));
-                                mail.Clear();
-                                writer.WriteLine("250 OK");
-                            }
-                            else
-                            {
-                                mail.AppendLine(line);
-                            }
-                        }
-                        else if (line.StartsWith("DATA", StringComparison.OrdinalIgnoreCase))
-                        {
-                            inData = true;
-                            writer.WriteLine("354 End data with <CR><LF>.<CR><LF>");
-                        }
-                        else if (line.StartsWith("QUIT", StringComparison.OrdinalIgnoreCase))
-                        {
-                            writer.WriteLine("221 Bye");
-                            break;
+                            inData = false;
+                            Mails.Add(Decode(mail.ToString()));
+                            mail.Clear();
+                            writer.WriteLine("250 OK");
                         }
                         else
                         {
-                            if (line.StartsWith("RCPT", StringComparison.OrdinalIgnoreCase))
-                            {
-                                mail.AppendLine(line);
-                            }
-
-                            writer.WriteLine("250 OK");
+                            mail.AppendLine(line);
                         }
                     }
+                    else if (line.StartsWith("DATA", StringComparison.OrdinalIgnoreCase))
+                    {
+                        inData = true;
+                        writer.WriteLine("354 End data with <CR><LF>.<CR><LF>");
+                    }
+                    else if (line.StartsWith("QUIT", StringComparison.OrdinalIgnoreCase))
+                    {
+                        writer.WriteLine("221 Bye");
+                        break;
+                    }
+                    else
+                    {
+                        if (line.StartsWith("RCPT", StringComparison.OrdinalIgnoreCase))
+                        {
+                            mail.AppendLine(line);
+                        }
+
+                        writer.WriteLine("250 OK");
+                    }
                 }
+            }
         }
 
         /// <summary>The mail with its base64 body and encoded words written out.</summary>
@@ -252,7 +278,7 @@ namespace TellaLin.Update.Tests
             }
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();

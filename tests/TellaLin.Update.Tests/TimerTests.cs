@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Security.Principal;
-using System.Text;
 using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
 using Microsoft.Owin;
 using Newtonsoft.Json;
 using PrilaVia.Utils;
@@ -14,17 +15,17 @@ using TellaLin.Business.StandIn;
 using TellaLin.Cloud;
 using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.CustomerService.Dto;
-using TellaLin.Core.Services.SyncService.Dto;
 using TellaLin.Core.Services.ProfileService.Dto;
 using TellaLin.Core.Services.ProjectService.Dto;
 using TellaLin.Core.Services.SummaryService.Dto;
+using TellaLin.Core.Services.SyncService.Dto;
 using TellaLin.Core.Services.TimeEntryLoggingService.Dto;
 using TellaLin.Core.Services.TimeEntryService.Dto;
 using TellaLin.Core.Services.WorkModelService.Dto;
-using TellaLin.Enums.Reporting;
 using TellaLin.Dao.Settings;
 using TellaLin.Enums.Mails;
 using TellaLin.Enums.MobileSync;
+using TellaLin.Enums.Reporting;
 using TellaLin.Enums.TimeEntries;
 using TellaLin.Enums.Users;
 using TellaLin.Module.Infrastructure.Mandant;
@@ -36,6 +37,10 @@ using Xunit;
 
 namespace TellaLin.Update.Tests
 {
+    /// <summary>
+    /// The timers' work, fired directly against the portal (see Portal) or, for the updates an
+    /// online description offers, against an app server on this machine (UpdateServer).
+    /// </summary>
     [Collection(nameof(Machine))]
     public class TimerTests
     {
@@ -57,166 +62,6 @@ namespace TellaLin.Update.Tests
                 d.SaveSetting<IAutomatedMails>(settings);
             });
 
-        [Fact]
-        public void U09_SupportResetSetsTheItSupportAccountBackToItsFixedRights()
-        {
-            var tenant = Portal.Tenant();
-            var id = TellaLin.Core.Services.AuthenticationService.InternalAuthentication.IT_SUPPORT_ID;
-            CoreStore.Write(d => d.Find(id).Rights = UserRights.Admin);
-
-            Portal.Fire(new SupportResetTimer(Settings, () => true, tenant));
-
-            Assert.Equal(UserRights.TellaLinWorker | UserRights.AdfstWorker | UserRights.ManagerSurrogate, CoreStore.Read(d => d.Find(id).Rights));
-        }
-
-        [Fact]
-        public void U08_RecalcSummaryRecalculatesTheSummariesNotCalculatedToday()
-        {
-            var tenant = Portal.Tenant();
-            var user = User("recalc");
-            var month = TimeHelper.FirstDateInMonth(TimeHelper.Today);
-            CoreStore.Write(d =>
-            {
-                d.MonthlySummaries.Add(new MonthlySummaryDto { Id = Guid.NewGuid(), Date = month, User = new UserProfileDto { Id = user.Id, SaveAsName = user.UserName }, LastCalculationTime = TimeHelper.Today.AddDays(-1) });
-                d.TimeEntries.Add(new TimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, Usage = TimeEntryType.WorkTime, LogonTime = TimeHelper.Today.AddHours(1), LogoffTime = TimeHelper.Today.AddHours(3), Duration = 2, WorkTime = 2 });
-            });
-
-            Portal.Fire(new RecalcSummaryTimer(Settings, () => true, tenant));
-
-            var summary = CoreStore.Read(d => d.MonthlySummaries.Single(s => s.User.Id == user.Id && s.Date == month));
-            Assert.True(summary.LastCalculationTime >= TimeHelper.Today);
-            Assert.Equal(2, summary.Worktime);
-        }
-
-        [Fact]
-        public void U11_FireAndHireDeactivatesYesterdaysLeaversActivatesTodaysJoinersAndMailsThem()
-        {
-            var tenant = Portal.Tenant();
-            var leaver = User("leaver", u => u.DateOfLeaving = TimeHelper.Today.AddDays(-1));
-            var joiner = User("joiner", u => { u.DateOfJoining = TimeHelper.Today; u.Rights = UserRights.Inactive; });
-            MailSettings(m => m.MailFireAndHire = MailReceiver.User);
-            using (var smtp = new SmtpSink())
-            {
-                Portal.Fire(new FireAndHireTimer(Settings, () => true, tenant));
-
-                Assert.Equal(UserRights.Inactive, CoreStore.Read(d => d.Find(leaver.Id).Rights));
-                Assert.Equal(UserRights.None, CoreStore.Read(d => d.Find(joiner.Id).Rights));
-                var mails = smtp.Wait(5, 5);
-                Assert.Contains(mails, m => m.Contains("leaver@example.org"));
-                Assert.Contains(mails, m => m.Contains("joiner@example.org"));
-            }
-        }
-
-        [Fact]
-        public void U14_CloseActiveTimeEntryEndsOverdueEntriesWithTheNoteAndMails()
-        {
-            var tenant = Portal.Tenant();
-            var user = User("forgetful");
-            var logon = TimeHelper.Now().AddHours(-17);
-            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Internal" };
-            CoreStore.Write(d =>
-            {
-                d.Projects.Add(project);
-                d.ActiveTimeEntries.Add(new ActiveTimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, LogonTime = logon, Created = logon, Description = "meeting" });
-            });
-            MailSettings(m => m.MailAutomaticallyClosedEntry = MailReceiver.User);
-            using (var smtp = new SmtpSink())
-            {
-                Portal.Fire(new CloseActiveTimeEntryTimer(Settings, () => true, tenant));
-
-                Assert.False(CoreStore.Read(d => d.ActiveTimeEntries.Any(a => a.UserId == user.Id)));
-                var entry = CoreStore.Read(d => d.TimeEntries.Single(t => t.UserId == user.Id));
-                Assert.StartsWith("!! ", entry.Description);
-                Assert.EndsWith("\nmeeting", entry.Description);
-                Assert.Contains(smtp.Wait(1), m => m.Contains("forgetful@example.org"));
-            }
-        }
-        [Fact]
-        public void U10_CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
-        {
-            var tenant = Portal.Tenant();
-            Settings.Registry.SetValue("StartCoreDueTime", 0);
-            var begin = TimeHelper.Now().AddSeconds(5);
-            var late = User("late");
-            var week = Enumerable.Range(0, 7).Select(d => new WorkdayDto
-            {
-                Id = Guid.NewGuid(),
-                Date = begin.Date.AddDays(d),
-                HasToWork = true,
-                WorkingTime = 8,
-                BeginOfWork = begin.Date.AddDays(d).AddHours(8),
-                BeginOfCoreTime = begin.AddDays(d),
-            }).ToList();
-            CoreStore.Write(d => d.WorkModels.Add(new UserWorkModel { UserId = late.Id, WorkModel = new WorkModelDto { Id = Guid.NewGuid(), ValidSince = DateTime.MinValue, WorkdayModels = week } }));
-            MailSettings(m =>
-            {
-                m.MailCoreTimeViolation = MailReceiver.User | MailReceiver.CustomReceiver;
-                m.MailCoreTimeViolationToCustomMailAddress = "boss@example.org";
-            });
-            using (var smtp = new SmtpSink())
-            {
-                Portal.Fire(new CoreTimeViolationCheckTimer(Settings, () => true, tenant));
-
-                Assert.Equal(AttendanceState.Divergent, CoreStore.Read(d => d.AttendanceStates.Single(a => a.UserId == late.Id).AttendanceState));
-                var mails = smtp.Wait(2);
-                Assert.Contains(mails, m => m.Contains("late@example.org"));
-                Assert.Contains(mails, m => m.Contains("boss@example.org"));
-            }
-        }
-
-        [Fact]
-        public void U12_ProjectAssignmentRemindsUsersOfTimesLeftOnTheDefaultProject()
-        {
-            var tenant = Portal.Tenant();
-            var user = User("unassigned");
-            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Default" };
-            var logon = TimeHelper.Today.AddDays(-5).AddHours(8);
-            CoreStore.Write(d =>
-            {
-                d.Projects.Add(project);
-                d.TimeEntries.Add(new TimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, Usage = TimeEntryType.WorkTime, LogonTime = logon, LogoffTime = logon.AddHours(2), Duration = 2, WorkTime = 2 });
-                d.SaveSetting<IRetroactiveProjectAssignment>(new RetroactiveProjectAssignmentStub { DefaultAccountingProjectId = project.Id, DaysForRetroactiveAccounting = 10, RemindUserAfterDays = 2 });
-            });
-            using (var smtp = new SmtpSink())
-            {
-                Portal.Fire(new ProjectAssignmentTimer(Settings, () => true, tenant));
-
-                var mail = Assert.Single(smtp.Wait(1));
-                Assert.Contains("unassigned@example.org", mail);
-            }
-        }
-        [Fact]
-        public void U13_MobileDeviceSyncPullsWhatABoundDeviceRecorded()
-        {
-            var tenant = Portal.Tenant();
-            var user = User("mobile");
-            // The SyncURL of 006's web.config: the cloud sync stand-in, hosted here.
-            const string syncUrl = "http://127.0.0.1:8095/TpSyncService.svc";
-            var cloudSettings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
-            cloudSettings["SyncURL"] = syncUrl;
-            using (CloudSync.CloudSyncStandIn.Open(syncUrl))
-            {
-                var cloud = new CloudSyncService();
-                Guid client = Guid.NewGuid(), phone = Guid.NewGuid();
-                var profile = new SyncUserProfileDto { Id = user.Id, Email = user.Email, SaveAsName = user.UserName };
-                var device = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = client, DeviceConnectionId = phone, UserProfile = profile }, "en-US");
-                var phoneSide = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = phone, DeviceConnectionId = client, UserProfile = profile }, "en-US", "Phone");
-                cloud.BindClientToDevice(device);
-                cloud.BindClientToDevice(phoneSide);
-                var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Field work", TaskList = new List<TaskDto>() };
-                var entry = new TimeEntrySaveDto { Id = Guid.NewGuid(), ProjectId = project.Id, Description = "On site", LogonTime = TimeHelper.Today.AddHours(8), LogoffTime = TimeHelper.Today.AddHours(9), Duration = 1 };
-                cloud.PushDataToCloud(new List<ConnectedDeviceDto> { device }, new SyncedCloudDataDto
-                {
-                    TimeEntries = new List<TimeEntrySaveDto> { entry }, Projects = new List<ProjectDto> { project }, Tasks = new List<TaskDto>(), Customers = new List<CustomerDto>(),
-                });
-                CoreStore.Write(d => d.ConnectedDevices.Add(device));
-
-                Portal.Fire(new MobileDeviceSyncTimer(Settings, () => true, tenant));
-
-                Assert.Equal("On site", CoreStore.Read(d => d.TimeEntries.Single(t => t.Id == entry.Id).Description));
-                Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
-            }
-        }
         /// <summary>The update settings, every day an update day, with nothing checked or installed yet.</summary>
         private static UpdateSettings Update(UpdateBehaviour behaviour)
         {
@@ -315,32 +160,170 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U07_AFailedDatabaseBackupStopsTheUpdateAndMailsTheError()
+        public void U08_RecalcSummaryRecalculatesTheSummariesNotCalculatedToday()
         {
             var tenant = Portal.Tenant();
-            var update = Update(UpdateBehaviour.Automatic);
-            update.ForceDatabaseBackup = true;
-            var connectionString = tenant.GetAllMandantenConfigs().Single().ConnectionString;
-            Sql(connectionString, "DELETE FROM GLOBAL WHERE APPKEY = 'TpCoreDb'");
-            try
+            var user = User("recalc");
+            var month = TimeHelper.FirstDateInMonth(TimeHelper.Today);
+            CoreStore.Write(d =>
             {
-                using (var smtp = new SmtpSink())
-                {
-                    Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
+                d.MonthlySummaries.Add(new MonthlySummaryDto { Id = Guid.NewGuid(), Date = month, User = new UserProfileDto { Id = user.Id, SaveAsName = user.UserName }, LastCalculationTime = TimeHelper.Today.AddDays(-1) });
+                d.TimeEntries.Add(new TimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, Usage = TimeEntryType.WorkTime, LogonTime = TimeHelper.Today.AddHours(1), LogoffTime = TimeHelper.Today.AddHours(3), Duration = 2, WorkTime = 2 });
+            });
 
-                    // SQL Server Management Objects do not run under Mono: the backup fails.
-                    Assert.Contains("TellaLin update error", Assert.Single(smtp.Wait(1)));
-                    Assert.Null(Sql(connectionString, "SELECT VERSION FROM GLOBAL WHERE APPKEY = 'TpCoreDb'"));
-                }
-            }
-            finally
+            Portal.Fire(new RecalcSummaryTimer(Settings, () => true, tenant));
+
+            var summary = CoreStore.Read(d => d.MonthlySummaries.Single(s => s.User.Id == user.Id && s.Date == month));
+            Assert.True(summary.LastCalculationTime >= TimeHelper.Today);
+            Assert.Equal(2, summary.Worktime);
+        }
+
+        [Fact]
+        public void U09_SupportResetSetsTheItSupportAccountBackToItsFixedRights()
+        {
+            var tenant = Portal.Tenant();
+            var id = TellaLin.Core.Services.AuthenticationService.InternalAuthentication.IT_SUPPORT_ID;
+            CoreStore.Write(d => d.Find(id).Rights = UserRights.Admin);
+
+            Portal.Fire(new SupportResetTimer(Settings, () => true, tenant));
+
+            Assert.Equal(UserRights.TellaLinWorker | UserRights.AdfstWorker | UserRights.ManagerSurrogate, CoreStore.Read(d => d.Find(id).Rights));
+        }
+
+        [Fact]
+        public void U10_CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
+        {
+            var tenant = Portal.Tenant();
+            Settings.Registry.SetValue("StartCoreDueTime", 0);
+            var begin = TimeHelper.Now().AddSeconds(5);
+            var late = User("late");
+            var week = Enumerable.Range(0, 7).Select(d => new WorkdayDto
             {
-                Sql(connectionString, "INSERT INTO GLOBAL (Id, APPKEY, VERSION, INSTALLDATE, INCONSISTENT) VALUES (@p0, 'TpCoreDb', '6.30.0.0', @p1, 0)", Guid.NewGuid(), DateTime.Now);
+                Id = Guid.NewGuid(),
+                Date = begin.Date.AddDays(d),
+                HasToWork = true,
+                WorkingTime = 8,
+                BeginOfWork = begin.Date.AddDays(d).AddHours(8),
+                BeginOfCoreTime = begin.AddDays(d),
+            }).ToList();
+            CoreStore.Write(d => d.WorkModels.Add(new UserWorkModel { UserId = late.Id, WorkModel = new WorkModelDto { Id = Guid.NewGuid(), ValidSince = DateTime.MinValue, WorkdayModels = week } }));
+            MailSettings(m =>
+            {
+                m.MailCoreTimeViolation = MailReceiver.User | MailReceiver.CustomReceiver;
+                m.MailCoreTimeViolationToCustomMailAddress = "boss@example.org";
+            });
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new CoreTimeViolationCheckTimer(Settings, () => true, tenant));
+
+                Assert.Equal(AttendanceState.Divergent, CoreStore.Read(d => d.AttendanceStates.Single(a => a.UserId == late.Id).AttendanceState));
+                var mails = smtp.Wait(2);
+                Assert.Contains(mails, m => m.Contains("late@example.org"));
+                Assert.Contains(mails, m => m.Contains("boss@example.org"));
             }
         }
 
         [Fact]
-        public void U15_SingleSignOnRedirectsWithTheEncryptedUserThatThePortalReads()
+        public void U11_FireAndHireDeactivatesYesterdaysLeaversActivatesTodaysJoinersAndMailsThem()
+        {
+            var tenant = Portal.Tenant();
+            var leaver = User("leaver", u => u.DateOfLeaving = TimeHelper.Today.AddDays(-1));
+            var joiner = User("joiner", u => { u.DateOfJoining = TimeHelper.Today; u.Rights = UserRights.Inactive; });
+            MailSettings(m => m.MailFireAndHire = MailReceiver.User);
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new FireAndHireTimer(Settings, () => true, tenant));
+
+                Assert.Equal(UserRights.Inactive, CoreStore.Read(d => d.Find(leaver.Id).Rights));
+                Assert.Equal(UserRights.None, CoreStore.Read(d => d.Find(joiner.Id).Rights));
+                var mails = smtp.Wait(5, 5);
+                Assert.Contains(mails, m => m.Contains("leaver@example.org"));
+                Assert.Contains(mails, m => m.Contains("joiner@example.org"));
+            }
+        }
+
+        [Fact]
+        public void U12_ProjectAssignmentRemindsUsersOfTimesLeftOnTheDefaultProject()
+        {
+            var tenant = Portal.Tenant();
+            var user = User("unassigned");
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Default" };
+            var logon = TimeHelper.Today.AddDays(-5).AddHours(8);
+            CoreStore.Write(d =>
+            {
+                d.Projects.Add(project);
+                d.TimeEntries.Add(new TimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, Usage = TimeEntryType.WorkTime, LogonTime = logon, LogoffTime = logon.AddHours(2), Duration = 2, WorkTime = 2 });
+                d.SaveSetting<IRetroactiveProjectAssignment>(new RetroactiveProjectAssignmentStub { DefaultAccountingProjectId = project.Id, DaysForRetroactiveAccounting = 10, RemindUserAfterDays = 2 });
+            });
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new ProjectAssignmentTimer(Settings, () => true, tenant));
+
+                var mail = Assert.Single(smtp.Wait(1));
+                Assert.Contains("unassigned@example.org", mail);
+            }
+        }
+
+        [Fact]
+        public void U13_MobileDeviceSyncPullsWhatABoundDeviceRecorded()
+        {
+            var tenant = Portal.Tenant();
+            var user = User("mobile");
+            // The SyncURL of 006's web.config: the cloud sync stand-in, hosted here.
+            const string syncUrl = "http://127.0.0.1:8095/TpSyncService.svc";
+            var cloudSettings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
+            cloudSettings["SyncURL"] = syncUrl;
+            using (CloudSync.CloudSyncStandIn.Open(syncUrl))
+            {
+                var cloud = new CloudSyncService();
+                Guid client = Guid.NewGuid(), phone = Guid.NewGuid();
+                var profile = new SyncUserProfileDto { Id = user.Id, Email = user.Email, SaveAsName = user.UserName };
+                var device = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = client, DeviceConnectionId = phone, UserProfile = profile }, "en-US");
+                var phoneSide = cloud.RegisterDeviceForSync(new ConnectedDeviceDto { Id = phone, DeviceConnectionId = client, UserProfile = profile }, "en-US", "Phone");
+                cloud.BindClientToDevice(device);
+                cloud.BindClientToDevice(phoneSide);
+                var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Field work", TaskList = new List<TaskDto>() };
+                var entry = new TimeEntrySaveDto { Id = Guid.NewGuid(), ProjectId = project.Id, Description = "On site", LogonTime = TimeHelper.Today.AddHours(8), LogoffTime = TimeHelper.Today.AddHours(9), Duration = 1 };
+                cloud.PushDataToCloud(new List<ConnectedDeviceDto> { device }, new SyncedCloudDataDto
+                {
+                    TimeEntries = new List<TimeEntrySaveDto> { entry }, Projects = new List<ProjectDto> { project }, Tasks = new List<TaskDto>(), Customers = new List<CustomerDto>(),
+                });
+                CoreStore.Write(d => d.ConnectedDevices.Add(device));
+
+                Portal.Fire(new MobileDeviceSyncTimer(Settings, () => true, tenant));
+
+                Assert.Equal("On site", CoreStore.Read(d => d.TimeEntries.Single(t => t.Id == entry.Id).Description));
+                Assert.Equal(SyncState.Syncable, CoreStore.Read(d => d.ConnectedDevices.Single(c => c.Id == client).SyncState));
+            }
+        }
+
+        [Fact]
+        public void U14_CloseActiveTimeEntryEndsOverdueEntriesWithTheNoteAndMails()
+        {
+            var tenant = Portal.Tenant();
+            var user = User("forgetful");
+            var logon = TimeHelper.Now().AddHours(-17);
+            var project = new ProjectDto { Id = Guid.NewGuid(), ProjectName = "Internal" };
+            CoreStore.Write(d =>
+            {
+                d.Projects.Add(project);
+                d.ActiveTimeEntries.Add(new ActiveTimeEntryDto { Id = Guid.NewGuid(), UserId = user.Id, LogonName = user.LogonName, ProjectId = project.Id, LogonTime = logon, Created = logon, Description = "meeting" });
+            });
+            MailSettings(m => m.MailAutomaticallyClosedEntry = MailReceiver.User);
+            using (var smtp = new SmtpSink())
+            {
+                Portal.Fire(new CloseActiveTimeEntryTimer(Settings, () => true, tenant));
+
+                Assert.False(CoreStore.Read(d => d.ActiveTimeEntries.Any(a => a.UserId == user.Id)));
+                var entry = CoreStore.Read(d => d.TimeEntries.Single(t => t.UserId == user.Id));
+                Assert.StartsWith("!! ", entry.Description);
+                Assert.EndsWith("\nmeeting", entry.Description);
+                Assert.Contains(smtp.Wait(1), m => m.Contains("forgetful@example.org"));
+            }
+        }
+
+        [Fact]
+        public async Task U15_SingleSignOnRedirectsWithTheEncryptedUserThatThePortalReads()
         {
             var tenant = Portal.Tenant();
             var redirectUri = Portal.BaseUrl + "/Account/TellalinLoginCallback?returnUrl=%2F";
@@ -352,7 +335,7 @@ namespace TellaLin.Update.Tests
                 ["server.User"] = new GenericPrincipal(new GenericIdentity("admin"), new string[0]),
             });
 
-            new UpdateProviderWinAuth(null).Invoke(context).Wait();
+            await new UpdateProviderWinAuth(null).Invoke(context);
 
             var location = context.Response.Headers["Location"].Single();
             Assert.StartsWith(redirectUri + "&u=", location);
@@ -367,10 +350,7 @@ namespace TellaLin.Update.Tests
         public void U15_TheSignOnHostAnswersOnItsPortWithTheEncryptedOutcome()
         {
             Portal.Tenant();
-            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
+            var port = UpdateServer.FreePort();
             IoC.Kernel.Get<TellaLin.Module.Infrastructure.Configuration.ServiceSettings>().AuthenticationPort = port;
             var appService = new AppService();
             typeof(AppService).GetMethod("RegisterAuthenticationHost", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(appService, null);

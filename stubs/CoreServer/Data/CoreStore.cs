@@ -74,12 +74,17 @@ namespace TellaLin.Business.StandIn
         {
             for (var attempt = 0; ; attempt++)
             {
+                FileStream stream = null;
                 try
                 {
-                    return new FileStream(FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    stream = new FileStream(FilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None);
+                    // Mono keeps FileShare to its own process; the lock keeps the other processes out.
+                    stream.Lock(0, long.MaxValue);
+                    return stream;
                 }
                 catch (IOException) when (attempt < 100)
                 {
+                    stream?.Dispose();
                     Thread.Sleep(50);
                 }
             }
