@@ -150,6 +150,7 @@ namespace TellaLin.Update.Tests
             update.ForceDatabaseBackup = false;
             var connectionString = tenant.GetAllMandantenConfigs().Single().ConnectionString;
             Sql(connectionString, "DELETE FROM GLOBAL WHERE APPKEY = 'TpCoreDb'");
+            System.IO.File.WriteAllText("/tmp/h12/u07dbg.txt", connectionString + " after delete: " + Sql(connectionString, "SELECT COUNT(*) FROM GLOBAL") + " " + DateTime.Now.ToString("HH:mm:ss.fff"));
             using (var smtp = new SmtpSink())
             {
                 Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
