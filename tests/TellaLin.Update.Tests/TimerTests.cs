@@ -150,7 +150,6 @@ namespace TellaLin.Update.Tests
             update.ForceDatabaseBackup = false;
             var connectionString = tenant.GetAllMandantenConfigs().Single().ConnectionString;
             Sql(connectionString, "DELETE FROM GLOBAL WHERE APPKEY = 'TpCoreDb'");
-            System.IO.File.WriteAllText("/tmp/h12/u07dbg.txt", connectionString + " after delete: " + Sql(connectionString, "SELECT COUNT(*) FROM GLOBAL") + " " + DateTime.Now.ToString("HH:mm:ss.fff"));
             using (var smtp = new SmtpSink())
             {
                 Portal.Fire(new ModuleUpdateInstallTimer(Settings, update, Mailing, () => true, tenant));
@@ -450,6 +449,8 @@ namespace TellaLin.Update.Tests
         /// <summary>Runs a statement on the SQL Server stand-in's database of the tenant.</summary>
         private static object Sql(string connectionString, string sql, params object[] values)
         {
+            // Outside the ambient transaction that Mono's WCF leaves on the thread after some calls.
+            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
             using (var connection = SqlServerStandIn.StandInFactory.Instance.CreateConnection())
             {
                 connection.ConnectionString = connectionString;
