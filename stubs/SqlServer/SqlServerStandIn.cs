@@ -53,7 +53,10 @@ namespace SqlServerStandIn
                     ? server
                     : Path.Combine(ConfigurationManager.AppSettings["SqlServerStandIn.DataFolder"] ?? Path.Combine(Path.GetTempPath(), "SqlServerStandIn"), server);
                 Directory.CreateDirectory(folder);
-                Inner.ConnectionString = "Data Source=" + Path.Combine(folder, database + ".sqlite") + ";Version=3;BinaryGUID=False";
+                // Enlist=N: Mono's WCF (TransactionFlowBindingElement of wsHttpBinding) leaves an
+                // ambient transaction on threads it opened channels on; the project's statements use
+                // their own transactions, and inside that one their commits would never persist.
+                Inner.ConnectionString = "Data Source=" + Path.Combine(folder, database + ".sqlite") + ";Version=3;BinaryGUID=False;Enlist=N";
             }
         }
 

@@ -449,8 +449,6 @@ namespace TellaLin.Update.Tests
         /// <summary>Runs a statement on the SQL Server stand-in's database of the tenant.</summary>
         private static object Sql(string connectionString, string sql, params object[] values)
         {
-            // Outside the ambient transaction that Mono's WCF leaves on the thread after some calls.
-            using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
             using (var connection = SqlServerStandIn.StandInFactory.Instance.CreateConnection())
             {
                 connection.ConnectionString = connectionString;
