@@ -21,7 +21,8 @@ namespace TellaLin.Business.Services
 
         public List<ITechModuleInformation> GetInstalledModules()
         {
-            return moduleInformations?.ToList() ?? new List<ITechModuleInformation>();
+            // One module a key: a folder scanned again under another name finds the same exports.
+            return moduleInformations?.GroupBy(m => m.ModuleKey).Select(g => g.First()).ToList() ?? new List<ITechModuleInformation>();
         }
 
         public void UpdateModuleCatalogue(string[] moduleFolders, string[] excludedAssemblies = null)
