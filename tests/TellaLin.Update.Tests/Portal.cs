@@ -10,6 +10,7 @@ using System.ServiceModel;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using PrilaVia.Utils;
 using PrilaVia.Utils.IoC;
 using TellaLin.Business.Config;
@@ -225,8 +226,12 @@ namespace TellaLin.Update.Tests
         public UpdateServer()
         {
             BaseUrl = "http://127.0.0.1:" + FreePort();
-            Host(new ServiceHost(Offer, new Uri(BaseUrl + "/Api/TpModules.svc")), typeof(IUpdateOffer));
-            Host(new ServiceHost(typeof(MailingServiceImpl), new Uri(BaseUrl + "/Api/TpMailing.svc")), typeof(IMailingService));
+            // Opened outside the test's synchronization context, which is busy while a timer calls them.
+            Task.Run(() =>
+            {
+                Host(new ServiceHost(Offer, new Uri(BaseUrl + "/Api/TpModules.svc")), typeof(IUpdateOffer));
+                Host(new ServiceHost(typeof(MailingServiceImpl), new Uri(BaseUrl + "/Api/TpMailing.svc")), typeof(IMailingService));
+            }).Wait();
             DownloadUrl = "http://127.0.0.1:" + FreePort() + "/";
             downloads.Prefixes.Add(DownloadUrl);
             downloads.Start();

@@ -273,7 +273,8 @@ namespace TellaLin.Update.Tests
             const string syncUrl = "http://127.0.0.1:8095/TpSyncService.svc";
             var cloudSettings = (ApplicationSettingsBase)typeof(CloudSyncService).Assembly.GetType("TellaLin.Cloud.Settings").GetProperty("Default").GetValue(null);
             cloudSettings["SyncURL"] = syncUrl;
-            using (CloudSync.CloudSyncStandIn.Open(syncUrl))
+            // Opened outside the test's synchronization context: the portal calls it while the test waits.
+            using (Task.Run(() => CloudSync.CloudSyncStandIn.Open(syncUrl)).Result)
             {
                 var cloud = new CloudSyncService();
                 Guid client = Guid.NewGuid(), phone = Guid.NewGuid();
