@@ -6,6 +6,7 @@
  * = characters copied. Strings arrive as UTF-16 (CharSet.Unicode); files are UTF-8 (a BOM and
  * CRLF line ends are kept). Backslashes in the file name are path separators, as on Windows.
  * AllocConsole / FreeConsole (016) succeed: a process here already has its terminal.
+ * GetCurrentProcessId (Microsoft.Data.SqlClient under SMO, 006's database backup) is getpid.
  * Routed to by a <dllmap dll="i:kernel32.dll"> in the calling assembly's .config file. */
 #include <ctype.h>
 #include <errno.h>
@@ -13,6 +14,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <unistd.h>
 
 typedef uint16_t wchar;
 
@@ -293,3 +295,5 @@ int WritePrivateProfileStringW(const wchar *lpAppName, const wchar *lpKeyName, c
 int AllocConsole(void) { return 1; }
 
 int FreeConsole(void) { return 1; }
+
+unsigned int GetCurrentProcessId(void) { return (unsigned int)getpid(); }

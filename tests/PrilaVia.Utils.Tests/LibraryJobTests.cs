@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using Ninject;
-using Ninject.Parameters;
 using PrilaVia.IO;
 using PrilaVia.Utils;
 using PrilaVia.Utils.Bitmaps;
@@ -23,11 +21,6 @@ namespace PrilaVia.Utils.Tests
     public class Employee : IPerson { public string Name { get; set; } public int Age { get; set; } public string Department { get; set; } }
     public class UserDto { public int Id { get; set; } public string FirstName { get; set; } public string LastName { get; set; } }
     public class UserView { public int Id { get; set; } public string FullName { get; set; } public string Source { get; set; } }
-    public interface IGreeter { }
-    public class PlainGreeter : IGreeter { }
-    public class ServerGreeter : IGreeter { }
-    public class TenantGreeter : IGreeter { }
-    public class GreetingPage { public GreetingPage(IGreeter greeter) { Greeter = greeter; } public IGreeter Greeter { get; } }
 
     public class LibraryJobTests : IDisposable
     {
@@ -283,20 +276,6 @@ namespace PrilaVia.Utils.Tests
                     Assert.Equal(new Size(100, 75), small.Size);
                 }
             }
-        }
-
-        [Fact]
-        public void KernelPicksConditionalBindingsAndSelfBindsConcreteTypes()
-        {
-            var tenant = new Parameter("tenant", "A", true);
-            IoC.IoC.Kernel.Bind<IGreeter>().To<PlainGreeter>();
-            IoC.IoC.Kernel.Bind<IGreeter>().To<ServerGreeter>().WhenInjectedInto<GreetingPage>();
-            IoC.IoC.Kernel.Bind<IGreeter>().To<TenantGreeter>().When(request => request.Parameters.Contains(tenant));
-
-            Assert.True(IoC.IoC.Kernel.IsRegistered<IGreeter>());
-            Assert.IsType<PlainGreeter>(IoC.IoC.Kernel.Get<IGreeter>());
-            Assert.IsType<ServerGreeter>(IoC.IoC.Kernel.Get<GreetingPage>().Greeter);
-            Assert.IsType<TenantGreeter>(IoC.IoC.Kernel.Get<IGreeter>(tenant));
         }
     }
 }

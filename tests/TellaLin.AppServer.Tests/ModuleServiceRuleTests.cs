@@ -29,7 +29,7 @@ namespace TellaLin.AppServer.Tests
                 Configurations = new List<MandantenConfiguration>
                 {
                     new MandantenConfiguration { CustomerToken = "default", ApplicationBaseUrl = "http://127.0.0.1:8080" },
-                    new MandantenConfiguration { CustomerToken = "second", ApplicationBaseUrl = "http://127.0.0.1:8091/" },
+                    new MandantenConfiguration { CustomerToken = "second", ApplicationBaseUrl = "http://127.0.0.1:8091/", ConnectionString = "Data Source=127.0.0.1,9;Initial Catalog=Second;User ID=sa;Password=secret" },
                 },
             };
         }
@@ -98,6 +98,22 @@ namespace TellaLin.AppServer.Tests
 
             Assert.Equal(refusedAddress == null, answer.IsMandantRegisteredResult);
             Assert.Equal(refusedAddress == null ? null : "API call is only allowed from local ip address. Used ip address: " + refusedAddress, answer.fault?.Message);
+        }
+
+        /// <summary>
+        /// Without a SQL Server the backup ends in SqlClient's network fault. Neither SqlClient's
+        /// start-up (kernel32) nor its network interface fails in a way that a timer or finalizer
+        /// would later throw again and end the process.
+        /// </summary>
+        [Fact]
+        public void BackupDatabase_WithoutSqlServer_EndsInTheConnectionFault()
+        {
+            var answer = new TellaLinInstance(new Uri(server.BaseUrl)).CreateModuleService().ExecuteWithCleanup(s => s.BackupDatabase(new TpModuleService.BackupDatabaseRequest(new TpAuthentication(), "second")));
+
+            Assert.Equal("Failed to connect to server 127.0.0.1,9.", answer.BackupDatabaseResult.InnerFault.Message);
+            Assert.StartsWith("A network-related or instance-specific error", answer.BackupDatabaseResult.InnerFault.InnerFault.Message);
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         /// <summary>The tenant of a request is found by host and port of its URL, whatever the path.</summary>

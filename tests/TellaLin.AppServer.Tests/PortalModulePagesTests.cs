@@ -115,6 +115,7 @@ namespace TellaLin.AppServer.Tests
             using (var http = SignIn())
             {
                 var before = http.GetStringAsync("/Mail/Template").Result;
+                Assert.Contains("this server.<br>For further", before);
                 var template = $"<html><body><p>W11 {DateTime.Now.Ticks}</p>{{0}}</body></html>";
                 try
                 {

@@ -80,7 +80,7 @@ namespace TellaLin.AppServer.Tests
             Assert.Empty(updates.GetModuleUpdatesResult);
             Assert.Null(permissions.fault);
             // The core database's technical module gives the functions of the admin's rights.
-            Assert.Equal(new[] { "core@logon", "core@administrate" }, permissions.GetPermissionsForUserResult);
+            Assert.Equal(new[] { "core@logon", "core@administrate", "timeEntries@manage", "logging@manage", "logging@settings" }, permissions.GetPermissionsForUserResult);
             Assert.Null(registered.fault);
             Assert.True(registered.IsMandantRegisteredResult);
             Assert.False(unknown.IsMandantRegisteredResult);
@@ -108,6 +108,7 @@ namespace TellaLin.AppServer.Tests
                 var sanity = http.GetStringAsync(BaseUrl + "/Database/Sanity").Result;
                 Assert.Matches(@"<td>TellaLin Database</td>\s*<td>6\.30\.0\.0</td>\s*<td>\s*OK", sanity);
                 Assert.DoesNotContain("name=\"customerToken\"", sanity);
+                Assert.Contains("Status: 0x10000;&#128074;", http.GetStringAsync(BaseUrl + "/Database/Config").Result);
             }
         }
 

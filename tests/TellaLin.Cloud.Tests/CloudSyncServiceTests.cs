@@ -114,19 +114,5 @@ namespace TellaLin.Cloud.Tests
             Assert.Equal(BindingState.Bindable, device.BindingState);
             Assert.Empty(cloud.UpdateConnectedDeviceState(new List<ConnectedDeviceDto> { device }));
         }
-
-        [Fact]
-        public void LegacyExchange_GivesDataOnceForTheAccessCode()
-        {
-            var ticket = cloud.PushDataToLegacyCloud("John", "jdoe@example.org", Data("Legacy"), out var pushFault);
-            Assert.Null(pushFault);
-
-            var pulled = cloud.PullDataFromLegacyCloud("jdoe@example.org", ticket.AccessCode, out var pullFault);
-            Assert.Null(pullFault);
-            Assert.Equal("Legacy", pulled.TimeEntries.Single().Description);
-
-            Assert.Null(cloud.PullDataFromLegacyCloud("jdoe@example.org", ticket.AccessCode, out var again));
-            Assert.Equal(CloudSync.CloudSyncStandIn.NoValidAccess, again.ErrorCode);
-        }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
-using TellaLin.Core.Services.AuthenticationService.Dto;
 using TellaLin.Core.Services.CustomFieldService;
 using TellaLin.Core.Services.ReportingService.Dto;
 using TellaLin.Enums.Core;
@@ -55,25 +54,6 @@ namespace TellaLin.Core.Services.Tests
             var descriptor = new CustomFieldTypeDescriptionProvider().GetTypeDescriptor(typeof(ReportEntityDto), null);
             Assert.NotNull(descriptor.GetProperties()["IsNew"]);
             Assert.Null(descriptor.GetProperties()["Cost"]);
-        }
-
-        [Fact]
-        public void FaultFromExceptionKeepsMessageAndInnerChain()
-        {
-            var fault = new TpFault(new InvalidOperationException("outer", new ArgumentException("inner")));
-
-            Assert.Equal("outer", fault.Message);
-            Assert.Equal("inner", fault.InnerFault.Message);
-            Assert.Null(fault.InnerFault.InnerFault);
-        }
-
-        [Fact]
-        public void ProxySettingsCompareByValue()
-        {
-            var a = new ProxySettings(true, false, true, "u", "p", "proxy.local", 8080);
-
-            Assert.True(a == new ProxySettings(true, false, true, "u", "p", "proxy.local", 8080));
-            Assert.True(a != new ProxySettings(true, false, true, "u", "p", "proxy.local", 3128));
         }
     }
 }

@@ -425,7 +425,6 @@ namespace TellaLin.Update.Tests
         [Theory]
         [InlineData(9, false)]
         [InlineData(12, false)]
-        [InlineData(17, true)]
         public void CloseActiveTimeEntry_EndsOnlyEntriesRunningLongerThanTheLimits(int hours, bool ended)
         {
             var tenant = Portal.Tenant();

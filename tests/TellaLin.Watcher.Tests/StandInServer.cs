@@ -43,6 +43,7 @@ namespace TellaLin.Watcher.Tests
             Host(typeof(TimeEntryLoggingServiceImpl), typeof(TellaLin.Core.Services.TimeEntryLoggingService.ITimeEntryLoggingService), "/Api/TpLogging.svc");
             Host(typeof(TimeEntryServiceImpl), typeof(TellaLin.Core.Services.TimeEntryService.ITimeEntryService), "/Api/TpTimeEntries.svc");
             Host(typeof(CustomFieldServiceImpl), typeof(TellaLin.Core.Services.CustomFieldService.ICustomFieldService), "/Api/TpCustomFields.svc");
+            Host(typeof(UserProfileServiceImpl), typeof(TellaLin.Core.Services.ProfileService.IUserProfileService), "/Api/TpUserProfiles.svc");
             Host(typeof(TpWinAuthenticationServiceImpl), typeof(TellaLin.Core.Services.AuthenticationService.ITpWinAuthenticationService), "/WinApi/TpWinAuth.svc",
                 new BasicHttpBinding(BasicHttpSecurityMode.None));
             // The server finds the tenant of a call by the address it came to; its connection

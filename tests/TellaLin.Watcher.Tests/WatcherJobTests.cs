@@ -17,6 +17,7 @@ using TellaLin.Core.Wcf.Client.CustomFieldService;
 using TellaLin.Core.Wcf.Client.TimeEntryLoggingService;
 using TellaLin.Core.Wcf.Client.TimeEntryService;
 using TellaLin.Core.Wcf.Client.WinAuthenticationService;
+using TellaLin.Dao.Settings;
 using TellaLin.Enums.CustomFields;
 using TellaLin.Enums.Reporting;
 using TellaLin.Enums.Settings;
@@ -89,6 +90,27 @@ namespace TellaLin.Watcher.Tests
             Assert.Null(fault);
             Assert.Equal(Environment.UserName, signedIn.TpUser);
             Assert.Equal(Crypt.ComputeMd5Hash("secret"), signedIn.TpHashedPwd);
+        }
+
+        [Fact]
+        public void T02_SignUp_TakesTheLogonNameFromIdentityElseTpUser_AndUserNameAsDisplayName()
+        {
+            CoreStore.Write(d => d.SaveSetting<IAutoregistration>(new AutoregistrationStub { IsAutoregistrationAllowed = true }));
+            var profiles = new TellaLinInstance(new Uri(server.BaseUrl));
+            // As CreateUserProfileViewModel (an administrator; the new logon name in Identity) and
+            // StartupUserProfileViewModel (signing up; in TpUser) send it, the latter without
+            // application keys, as the stand-in licenses none.
+            var admin = TellaLinInstance.CreateAuthentication("admin", "TellaLin1", "jana");
+            var created = profiles.CreateUserProfileService().CreateNewUserProfile(new TpUserProfileService.CreateNewUserProfileRequest(admin, "Jana K", null, null, null, null, WatcherApplicationKeys.ToList(), false));
+            var signUp = new TpAuthentication("en", string.Empty, "kurt", Crypt.ComputeMd5Hash("secret"), "PC") { Identity = string.Empty };
+            var signedUp = profiles.CreateUserProfileService().CreateNewUserProfile(new TpUserProfileService.CreateNewUserProfileRequest(signUp, "Kurt L", null, null, null, null, new List<string>(), true));
+            TpFault fault = null;
+            Logging(s => s.GetLoggingContext(out fault, signUp));
+
+            Assert.Equal(("jana", "Jana K"), (created.CreateNewUserProfileResult.LogonName, created.CreateNewUserProfileResult.UserName));
+            Assert.Equal(("kurt", "Kurt L"), (signedUp.CreateNewUserProfileResult.LogonName, signedUp.CreateNewUserProfileResult.UserName));
+            Assert.Contains("core@logon", signedUp.permissions);
+            Assert.Null(fault);
         }
 
         [Fact]
@@ -226,6 +248,23 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
+        public void T03_T04_T07_SignIn_GrantsThePermissionsTheClientsCheck_ByTheStoredRights()
+        {
+            var viewer = server.NewUser("lena");
+            var editor = server.NewUser("malte");
+            CoreStore.Write(d => d.Users.Single(u => u.LogonName == "malte").Rights = UserRights.Edit);
+            // As EnterPasswordViewModel signs in, without application keys, as the stand-in licenses none.
+            List<string> Permissions(TpAuthentication user) => new TellaLinInstance(new Uri(server.BaseUrl)).CreateAuthenticationService()
+                .ValidateAuthentication(new TpAuthService.ValidateAuthenticationRequest(user, new List<string>())).ValidateAuthenticationResult.ValidatedPermissions;
+
+            Assert.Equal(new[] { "core@logon" }, Permissions(viewer));
+            Assert.Equal(new[] { "core@logon", "timeEntries@manage", "logging@manage" }, Permissions(editor));
+            // The setup user (Admin) holds all of them.
+            Assert.Equal(new[] { "core@logon", "core@administrate", "timeEntries@manage", "logging@manage", "logging@settings" },
+                Permissions(TellaLinInstance.CreateAuthentication("admin", "TellaLin1")));
+        }
+
+        [Fact]
         public void T08_ChangedPassword_IsTheOneThatSignsIn()
         {
             var user = server.NewUser("hans");
@@ -280,6 +319,45 @@ namespace TellaLin.Watcher.Tests
             var result = default(T);
             IoC.Kernel.Get<CustomFieldServiceDelegate>()(s => result = call(s), throwException: true);
             return result;
+        }
+
+        [Fact]
+        public void T05_RunningEntry_AsTheStopwatchHandsItToTheAssignment_IsSplitUpToNow()
+        {
+            TimeEntryDtoMapping.Init();
+            var user = server.NewUser("nina");
+            var accounting = server.NewProject("Unassigned, running");
+            var target = server.NewProject("Theta");
+            Logging(s => s.StartWorkTimeLogging(out _, out _, user, accounting, Guid.Empty, Guid.Empty, "call", null, TimeHelper.Now().AddHours(-2)));
+
+            // As StopWatchViewModel takes the running entry from the context (ApplyContext) and
+            // hands it to the assignment page (ExecuteProjectAssignmentCommand, with CurrentTime:
+            // the context names no time zone).
+            var running = Logging(s => s.GetLoggingContext(out _, user)).ActiveTimeEntry;
+            var now = TimeHelper.Now();
+            var entry = running.ToProjectAssignmentTimeEntryDto(now);
+            // As ProjectAssignmentViewModel adds slices from the entry's start (AddEntryCommand),
+            // stretches the last to the entry's end and splits the entry it was given by its Id
+            // (ExecuteOkDialogCommand, the running entry not closed).
+            var half = entry.LogonTime.AddHours(1);
+            var slices = new List<TimeEntrySaveDto>
+            {
+                new TimeEntryDto { ProjectId = target, LogonTime = entry.LogonTime, LogoffTime = half, WorkTime = 1, Duration = 1 },
+                new TimeEntryDto { ProjectId = target, LogonTime = half, LogoffTime = entry.LogoffTime, Duration = TimeHelper.TotalHoursRounded(entry.LogoffTime - half) },
+            };
+            var entries = new TellaLinInstance(new Uri(server.BaseUrl)).CreateTimeEntryService();
+            var unnamed = entries.SplitTimeEntry(new TpTimeEntryService.SplitTimeEntryRequest(user, running.ToTimeEntryDto().Id, slices, false));
+            var split = entries.SplitTimeEntry(new TpTimeEntryService.SplitTimeEntryRequest(user, entry.Id, slices, false));
+
+            Assert.Equal(running.Id, entry.Id);
+            Assert.Equal(0, entry.LogoffTime.Second);
+            Assert.InRange(entry.LogoffTime, now.AddSeconds(-30), now.AddSeconds(30));
+            // The mapped entry alone names no entry ("No time entries found").
+            Assert.NotNull(unnamed.fault);
+            Assert.Null(split.fault);
+            var userId = UserId("nina");
+            Assert.Equal(2, CoreStore.Read(d => d.TimeEntries.Count(t => t.UserId == userId && t.ProjectId == target)));
+            Assert.Equal(entry.LogoffTime, Logging(s => s.GetLoggingContext(out _, user)).ActiveTimeEntry.LogonTime);
         }
     }
 }

@@ -24,8 +24,8 @@ namespace TellaLin.AppServer.Infrastructure
         private const string CatalogueCacheKey = "ModuleHelper.ModuleCatalogue";
 
         /// <summary>
-        /// Every known module, each evaluated afresh; modules of the catalogue that are not
-        /// installed are included.
+        /// Every known module, each evaluated afresh, the technical modules first; modules of the
+        /// catalogue that are not installed are included.
         /// </summary>
         public List<IModule> GetModules()
         {
@@ -33,9 +33,9 @@ namespace TellaLin.AppServer.Infrastructure
             var uiModules = IoC.Kernel.Get<IModuleUpdateProvider>().GetInstalledModules();
             var techModules = IoC.Kernel.Get<ITechModuleProvider>().GetInstalledModules();
 
-            var keys = catalogue.Select(m => m.Key)
+            var keys = techModules.Select(m => m.ModuleKey)
+                                .Concat(catalogue.Select(m => m.Key))
                                 .Concat(uiModules.Select(m => m.ModuleKey))
-                                .Concat(techModules.Select(m => m.ModuleKey))
                                 .Where(k => !string.IsNullOrEmpty(k))
                                 .Distinct();
 

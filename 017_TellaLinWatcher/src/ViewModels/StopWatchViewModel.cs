@@ -13,6 +13,7 @@ using TellaLin.Core.Wcf.Client;
 using TellaLin.Enums.Users;
 using TellaLin.MVVM.EventAggregation;
 using TellaLin.Watcher.Core;
+using TellaLin.Watcher.Entities;
 using TellaLin.Watcher.Events;
 using TellaLin.Watcher.NavigationEvents;
 using TellaLin.Watcher.Services;
@@ -272,13 +273,15 @@ namespace TellaLin.Watcher.ViewModels
 
 		/// <summary>
 		/// Assigns the running entry's time to projects; with true as parameter the logging ends
-		/// when the assignment is confirmed.
+		/// when the assignment is confirmed. The page splits the entry it is given by its Id and
+		/// accounts the time up to its LogoffTime, so it gets the running entry's Id and an end at
+		/// now in the entry's zone (CurrentTime), rounded to the minute.
 		/// </summary>
 		public void ExecuteProjectAssignmentCommand(object sender, ExecutedRoutedEventArgs eventArgs)
 		{
 			var closeActiveTimeEntry = eventArgs?.Parameter is bool close && close;
 			EventAggregator.PublishMessage(new NavigateToActiveProjectAssignment(
-				ActiveTimeEntry.ToTimeEntryDto(), Projects, CommonTasks, Customers, Authentication, Settings.RetroactiveProjectAssignment, closeActiveTimeEntry));
+				ActiveTimeEntry.ToProjectAssignmentTimeEntryDto(CurrentTime), Projects, CommonTasks, Customers, Authentication, Settings.RetroactiveProjectAssignment, closeActiveTimeEntry));
 		}
 
 		#endregion

@@ -112,9 +112,11 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 				errors.Add(nameof(this.PasswordRetest), string.Format(CoreStrings.MandatoryField, EnterPasswordStrings.PasswordRetest));
 			}
 
+			// An empty repeat of a given password is also a mismatch: the key may already hold the
+			// mandatory-field message, which this one replaces.
 			if (!string.Equals(this.Password, this.PasswordRetest))
 			{
-				errors.Add(nameof(this.PasswordRetest), EnterPasswordStrings.PasswordMustMatch);
+				errors[nameof(this.PasswordRetest)] = EnterPasswordStrings.PasswordMustMatch;
 			}
 
 			return errors;

@@ -35,8 +35,8 @@ namespace TellaLin.Business.Services
         public IDatabaseProvider GetDatabaseProvider() => IoC.Kernel.Get<IDatabaseProvider>();
 
         /// <summary>
-        /// The user group is a user's rights (UserRights name): every user may log on,
-        /// administrators also administrate, as the sign-in gives them (InternalAuthentication).
+        /// The user group is a user's rights (UserRights name): the permissions the sign-in gives
+        /// those rights (InternalAuthentication.Permissions).
         /// </summary>
         public IEnumerable<string> EvaluateAllowedFunctions(string userGroup)
         {
@@ -45,9 +45,7 @@ namespace TellaLin.Business.Services
                 return new string[0];
             }
 
-            return rights == UserRights.Admin
-                ? new[] { InternalAuthentication.LogonRight, InternalAuthentication.AdministrateRight }
-                : new[] { InternalAuthentication.LogonRight };
+            return InternalAuthentication.Permissions(rights);
         }
     }
 }

@@ -23,8 +23,9 @@ namespace TellaLin.Business.Service.Implementation
     public class UserProfileServiceImpl : IUserProfileService
     {
         /// <summary>
-        /// Creates a profile with the given logon name. Administrators may always; anyone else only
-        /// when the tenant allows self-registration, and then for the name signed in with. The new
+        /// Creates a profile whose logon name is the authentication's Identity, else its TpUser, and
+        /// whose display name is userName. Administrators may always; anyone else only when the
+        /// tenant allows self-registration, and then for the name signed in with. The new
         /// profile takes the rights of copyFromUserId (else the registration's default rights) and
         /// joins the given groups. With directLogon the new user's sign-in is checked, which needs
         /// a licence of the applications.
@@ -37,7 +38,7 @@ namespace TellaLin.Business.Service.Implementation
             {
                 var registration = d.Setting<IAutoregistration, AutoregistrationStub>();
                 var caller = CoreAuth.Check(d, authentication, out var callerFault);
-                var logonName = string.IsNullOrEmpty(userName) ? authentication?.TpUser : userName;
+                var logonName = string.IsNullOrEmpty(authentication?.Identity) ? authentication?.TpUser : authentication.Identity;
                 if (caller == null || !CoreAuth.IsAdministrator(caller))
                 {
                     if (!registration.IsAutoregistrationAllowed || !string.Equals(logonName, authentication?.TpUser, StringComparison.OrdinalIgnoreCase))
@@ -56,7 +57,7 @@ namespace TellaLin.Business.Service.Implementation
                 {
                     Id = Guid.NewGuid(),
                     LogonName = logonName,
-                    UserName = logonName,
+                    UserName = string.IsNullOrEmpty(userName) ? logonName : userName,
                     Rights = template?.Rights ?? registration.DefaultUserRights,
                     Culture = template?.Culture ?? authentication?.Culture,
                     Md5PassHash = caller == null ? PasswordOf(authentication) : null,

@@ -32,6 +32,12 @@ namespace TellaLin.Core.Services.AuthenticationService
         /// <summary>Right of administrators and the technical account.</summary>
         public const string AdministrateRight = "core@administrate";
 
+        /// <summary>Rights to add and delete time entries and to save the whole running entry (Edit up to Admin).</summary>
+        public const string ManageTimeEntriesRight = "timeEntries@manage", ManageLoggingRight = "logging@manage";
+
+        /// <summary>Right to save the logging settings (Full and Admin).</summary>
+        public const string LoggingSettingsRight = "logging@settings";
+
         // The last authentication on this thread; one instance serves every caller.
         [ThreadStatic] private static Guid identityId;
         [ThreadStatic] private static Guid principalId;
@@ -157,8 +163,24 @@ namespace TellaLin.Core.Services.AuthenticationService
                 CustomerToken = customerToken,
                 UserId = user.Id,
                 OpenIdProvider = user.OAuth2Provider,
-                ValidatedPermissions = new List<string> { LogonRight }.Concat(CoreAuth.IsAdministrator(user) ? new[] { AdministrateRight } : new string[0]).ToList(),
+                ValidatedPermissions = Permissions(user.Rights, CoreAuth.IsAdministrator(user)),
             };
+        }
+
+        /// <summary>
+        /// The permissions of stored rights. UserRights has no member per permission, so they follow
+        /// its levels: everyone logs on; Edit up to Admin also manage time entries and the running
+        /// entry, Full and Admin also the logging settings; administrators (Admin, the technical
+        /// account) also administrate. View and below and the other rights keep the restricted paths.
+        /// </summary>
+        public static List<string> Permissions(UserRights rights, bool administrator = false)
+        {
+            var level = administrator ? UserRights.Admin : rights;
+            return new[] { LogonRight }
+                .Concat(level == UserRights.Admin ? new[] { AdministrateRight } : new string[0])
+                .Concat(level >= UserRights.Edit && level <= UserRights.Admin ? new[] { ManageTimeEntriesRight, ManageLoggingRight } : new string[0])
+                .Concat(level >= UserRights.Full && level <= UserRights.Admin ? new[] { LoggingSettingsRight } : new string[0])
+                .ToList();
         }
 
         public bool ValidateIdentitySwitch(ITellaLinConnection connection, out TpFault fault)
