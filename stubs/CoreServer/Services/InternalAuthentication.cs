@@ -32,8 +32,11 @@ namespace TellaLin.Core.Services.AuthenticationService
         /// <summary>Right of administrators and the technical account.</summary>
         public const string AdministrateRight = "core@administrate";
 
-        /// <summary>Rights to add and delete time entries and to save the whole running entry (Edit up to Admin).</summary>
-        public const string ManageTimeEntriesRight = "timeEntries@manage", ManageLoggingRight = "logging@manage";
+        /// <summary>Right to add and delete time entries (Edit up to Admin).</summary>
+        public const string ManageTimeEntriesRight = "timeEntries@manage";
+
+        /// <summary>Right to save the whole running entry (Edit up to Admin).</summary>
+        public const string ManageLoggingRight = "logging@manage";
 
         /// <summary>Right to save the logging settings (Full and Admin).</summary>
         public const string LoggingSettingsRight = "logging@settings";
@@ -176,11 +179,23 @@ namespace TellaLin.Core.Services.AuthenticationService
         public static List<string> Permissions(UserRights rights, bool administrator = false)
         {
             var level = administrator ? UserRights.Admin : rights;
-            return new[] { LogonRight }
-                .Concat(level == UserRights.Admin ? new[] { AdministrateRight } : new string[0])
-                .Concat(level >= UserRights.Edit && level <= UserRights.Admin ? new[] { ManageTimeEntriesRight, ManageLoggingRight } : new string[0])
-                .Concat(level >= UserRights.Full && level <= UserRights.Admin ? new[] { LoggingSettingsRight } : new string[0])
-                .ToList();
+            var permissions = new List<string> { LogonRight };
+            if (level == UserRights.Admin)
+            {
+                permissions.Add(AdministrateRight);
+            }
+
+            if (level >= UserRights.Edit && level <= UserRights.Admin)
+            {
+                permissions.AddRange(new[] { ManageTimeEntriesRight, ManageLoggingRight });
+            }
+
+            if (level >= UserRights.Full && level <= UserRights.Admin)
+            {
+                permissions.Add(LoggingSettingsRight);
+            }
+
+            return permissions;
         }
 
         public bool ValidateIdentitySwitch(ITellaLinConnection connection, out TpFault fault)
