@@ -128,7 +128,7 @@ namespace PrilaVia.IO
                 throw new ArgumentNotKnownException(line);
             }
             // Check separation of arguments and content
-            if (posIndex == -1 && KnownParameters[arg] is ArgumentDelegate)
+            if (posIndex == -1 && KnownParameters[arg] is Argument)
             {
                 throw new ArgumentBadSeparatorException(line);
             }
