@@ -99,7 +99,7 @@ namespace PrilaVia.Utils
 
                     var correctFields = regex.Matches(line)
                         .Cast<Match>()
-                        .Select(m => m.Value.Trim(delimitersCharSet))
+                        .Select(m => m.Groups["field"].Value.Replace("\"\"", "\""))
                         .ToArray();
 
                     returnList.Add(correctFields);
