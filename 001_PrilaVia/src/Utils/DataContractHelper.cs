@@ -50,20 +50,23 @@ namespace PrilaVia.Utils
                 }
                 else
                 {
-                    var first = objectComparable as IEnumerable<object>;
+                    var first = objectComparable as System.Collections.IEnumerable;
                     if (first != null)
                     {
-                        var second = otherObjectComparable as IEnumerable<object>;
-                        if (second != null && first.SequenceEqual(second))
+                        var second = otherObjectComparable as System.Collections.IEnumerable;
+                        if (second != null && first.Cast<object>().SequenceEqual(second.Cast<object>()))
                         {
                             continue;
                         }
                     }
 
-                    if (objectComparable.GetType().GetCustomAttribute<DataContractAttribute>() != null
-                        && objectComparable.EqualsDto(otherObjectComparable) == false)
+                    if (objectComparable.GetType().GetCustomAttribute<DataContractAttribute>() != null)
                     {
-                        return false;
+                        if (objectComparable.EqualsDto(otherObjectComparable) == false)
+                        {
+                            return false;
+                        }
+                        continue;
                     }
 
                     if (!objectComparable.Equals(otherObjectComparable))
