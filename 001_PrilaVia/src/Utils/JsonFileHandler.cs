@@ -19,6 +19,8 @@ namespace PrilaVia.Utils {
                     // A missing file gives null, not an empty object, so callers must handle both
                     // null and new T().
                     return null;
+                } catch (DirectoryNotFoundException) {
+                    return null;
                 } catch (IOException) {
                     //Race condition with process writing to file
                     Thread.Sleep(1000);
