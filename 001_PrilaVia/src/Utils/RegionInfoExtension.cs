@@ -17,7 +17,7 @@ namespace PrilaVia.Utils
 		/// this, ToDictionary would throw on duplicate keys.
 		/// </summary>
 		private static readonly Dictionary<string, RegionInfo> regions =
-			CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(cult => new RegionInfo(cult.LCID))
+			CultureInfo.GetCultures(CultureTypes.SpecificCultures).Select(cult => new RegionInfo(cult.Name))
 				.GroupBy(q => q.TwoLetterISORegionName).Select(g => g.First()).ToDictionary(key => key.TwoLetterISORegionName, v => v);
 
 		#endregion
