@@ -15,8 +15,9 @@ namespace PrilaVia.Utils.Bitmaps
             int width, int height,
             ContentAlignment alignment = ContentAlignment.MiddleCenter)
         {
-            return ChangeAspectRatio(image, width, height, alignment)
-                   .AdjustMaxSize(width, height);
+            using (Bitmap cropped = ChangeAspectRatio(image, width, height, alignment)) {
+                return cropped.AdjustMaxSize(width, height);
+            }
         }
 
         public static Bitmap ChangeAspectRatio(
