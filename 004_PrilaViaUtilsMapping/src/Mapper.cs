@@ -44,7 +44,10 @@ namespace PrilaVia.Utils.Mapping
         {
             var key = GetKey<TSource, TTarget>();
             var injection = new MemberInjection<TSource, TTarget>();
-            registeredInjections.Add(key, injection);
+            lock (registeredInjections)
+            {
+                registeredInjections.Add(key, injection);
+            }
             return injection;
         }
 
@@ -58,7 +61,14 @@ namespace PrilaVia.Utils.Mapping
         {
             var key = GetKey<TSource, TTarget>();
 
-            if (registeredInjections.TryGetValue(key, out var injection))
+            IMemberInjection injection;
+            bool found;
+            lock (registeredInjections)
+            {
+                found = registeredInjections.TryGetValue(key, out injection);
+            }
+
+            if (found)
                 return (TTarget)target.InjectFrom(injection, source);
 
             // Pairs without a CreateMap call fail here rather than copying nothing.
@@ -70,8 +80,11 @@ namespace PrilaVia.Utils.Mapping
         {
             var key = GetKey<TSource, TTarget>();
 
-            if (registeredInjections.TryGetValue(key, out var injection))
-                return (MemberInjection<TSource, TTarget>)injection;
+            lock (registeredInjections)
+            {
+                if (registeredInjections.TryGetValue(key, out var injection))
+                    return (MemberInjection<TSource, TTarget>)injection;
+            }
             return null;
         }
 
