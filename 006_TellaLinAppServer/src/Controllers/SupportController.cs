@@ -184,7 +184,9 @@ namespace TellaLin.AppServer.Controllers
 					TimeSpanText = timeSpanText
 				};
 
-				return RedirectToAction("Enabled", resultModel);
+				TempData["SupportNewPassword"] = resultModel.NewPassword;
+
+				return RedirectToAction("Enabled", new { resultModel.TimeSpanText });
 			}
 			catch (Exception e)
 			{
@@ -197,9 +199,23 @@ namespace TellaLin.AppServer.Controllers
 
 		private void ActivateSupport(TellaLinConnection connection, string pwd, int supportTime)
 		{
-			Thread.Sleep(TimeSpan.FromMinutes(supportTime));
-			var adminService = IoC.Kernel.Get<IAdminService>();
-			adminService.EndItSupport(connection, pwd);
+			try
+			{
+				try
+				{
+					Thread.Sleep(TimeSpan.FromMinutes(supportTime));
+				}
+				finally
+				{
+					// end support also when the thread is aborted on shutdown
+					var adminService = IoC.Kernel.Get<IAdminService>();
+					adminService.EndItSupport(connection, pwd);
+				}
+			}
+			catch (Exception)
+			{
+				// exceptions must not escape the background thread
+			}
 		}
 
 		private TellaLinConnection FillSupportModel(SupportModel supportModel)
@@ -257,6 +273,11 @@ namespace TellaLin.AppServer.Controllers
 		[Authorize]
 		public ActionResult Enabled(SupportResultModel supportModel)
 		{
+			if (TempData["SupportNewPassword"] is string newPassword)
+			{
+				supportModel.NewPassword = newPassword;
+			}
+
 			return View(supportModel);
 		}
 
