@@ -40,9 +40,18 @@ namespace TellaLin.AppServer.Core
 
     private static bool CheckResponse(Socket socket, int expectedCode)
     {
-      // Waits with no time limit until data arrives.
+      // Waits up to 30 seconds until data arrives; a server that stays silent or closes the
+      // connection fails the test like a refused connection.
+      var deadline = DateTime.UtcNow.AddSeconds(30);
       while (socket.Available == 0)
+      {
+        // Readable with nothing to read means the server closed the connection.
+        if (socket.Poll(0, SelectMode.SelectRead) && socket.Available == 0)
+          throw new SocketException((int)SocketError.ConnectionReset);
+        if (DateTime.UtcNow > deadline)
+          throw new SocketException((int)SocketError.TimedOut);
         Thread.Sleep(100);
+      }
 
       var responseArray = new byte[1024];
       // Reads only the bytes available now; a reply longer than 1024 bytes makes Receive throw.
