@@ -79,11 +79,11 @@ namespace TellaLin.AppServer.Entities
       if (minorCompare != 0)
         return minorCompare;
 
-      var buildCompare = Build.CompareTo(versionToCompare.Build);
+      var buildCompare = Build.CompareTo(Math.Max(versionToCompare.Build, 0));
       if (buildCompare != 0)
         return buildCompare;
 
-      return Revision.CompareTo(versionToCompare.Revision);
+      return Revision.CompareTo(Math.Max(versionToCompare.Revision, 0));
     }
 
     #endregion
