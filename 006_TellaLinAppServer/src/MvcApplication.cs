@@ -176,6 +176,7 @@ namespace TellaLin.AppServer
       }
       catch (Exception exception)
       {
+        ConfigurationException = exception;
         IoC.TechLogService.LogException(this.GetType(), exception);
       }
     }
