@@ -96,11 +96,11 @@ namespace TellaLin.AppServer.Resources {
 
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        dict.Add(split.ElementAt(1), split.ElementAt(3));
+                        dict[split.ElementAtOrDefault(1) ?? string.Empty] = split.ElementAtOrDefault(3) ?? string.Empty;
                     }
                     else
                     {
-                        dict.Add(split.ElementAt(1), split.ElementAt(2));
+                        dict[split.ElementAtOrDefault(1) ?? string.Empty] = split.ElementAtOrDefault(2) ?? string.Empty;
                     }
                 }
                 return dict;
