@@ -82,10 +82,12 @@ namespace TellaLin.AppServer.Resources {
                     System.Collections.Generic.List<string> autodesc=new System.Collections.Generic.List<string>(csvParser.Matches(line).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
                     if(autodesc[0].Substring(autodesc[0].LastIndexOf('/')+1)!="Documents")
                         continue;
+                    if(autodesc.Count<3)
+                        continue;
                     if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName=="de")
-                        tmp.Add(autodesc[1],autodesc[3]);
+                        tmp[autodesc[1]]=autodesc.Count>3?autodesc[3]:string.Empty;
                     else
-                        tmp.Add(autodesc[1],autodesc[2]);
+                        tmp[autodesc[1]]=autodesc[2];
                 }
             }
             return tmp;
