@@ -73,15 +73,15 @@ namespace TellaLin.AppServer.Resources {
                     var line = reader.ReadLine();
                     var result = new System.Collections.Generic.List<string>(rx.Matches(line).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
                     var resourceKey = result[0].Substring(result[0].LastIndexOf('/') + 1);
-                    if (resourceKey != "Downloads")
+                    if (resourceKey != "Downloads" || result.Count < 2)
                         continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        dictionary.Add(result[1], result[3]);
+                        dictionary[result[1]] = result.Count > 3 ? result[3] : string.Empty;
                     }
                     else
                     {
-                        dictionary.Add(result[1], result[2]);
+                        dictionary[result[1]] = result.Count > 2 ? result[2] : string.Empty;
                     }
 
 
