@@ -99,11 +99,11 @@ namespace TellaLin.AppServer.Resources {
 
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        dict.Add(split.ElementAt(1), split.ElementAt(3));
+                        if (split.Count > 3) dict[split.ElementAt(1)] = split.ElementAt(3);
                     }
                     else
                     {
-                        dict.Add(split.ElementAt(1), split.ElementAt(2));
+                        if (split.Count > 2) dict[split.ElementAt(1)] = split.ElementAt(2);
                     }
                 }
                 return dict;
