@@ -87,17 +87,20 @@ namespace TellaLin.AppServer.Resources {
                     string curLine = curReader.ReadLine();
                     System.Collections.Generic.List<string> curList = new System.Collections.Generic.List<string>(CSVParser.Matches(curLine).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
                     string curType = curList[0].Substring(curList[0].LastIndexOf('/') + 1);
-                    if (curType != "Mail")
+                    if (curType != "Mail" || curList.Count < 3)
                     {
                         continue;
                     }
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        curRetDict.Add(curList[1], curList[3]);
+                        if (curList.Count > 3)
+                        {
+                            curRetDict[curList[1]] = curList[3];
+                        }
                     }
                     else
                     {
-                        curRetDict.Add(curList[1], curList[2]);
+                        curRetDict[curList[1]] = curList[2];
                     }
 
                 }
