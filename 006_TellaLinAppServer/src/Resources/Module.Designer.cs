@@ -86,17 +86,17 @@ namespace TellaLin.AppServer.Resources {
                     string curLine = curReader.ReadLine();
                     System.Collections.Generic.List<string> curList = new System.Collections.Generic.List<string>(CSVParser.Matches(curLine).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
                     string curType = curList[0].Substring(curList[0].LastIndexOf('/') + 1);
-                    if (curType != "Module")
+                    if (curType != "Module" || curList.Count < 2)
                     {
                         continue;
                     }
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        curRetDict.Add(curList[1], curList[3]);
+                        curRetDict[curList[1]] = curList.Count > 3 ? curList[3] : string.Empty;
                     }
                     else
                     {
-                        curRetDict.Add(curList[1], curList[2]);
+                        curRetDict[curList[1]] = curList.Count > 2 ? curList[2] : string.Empty;
                     }
 
                 }
