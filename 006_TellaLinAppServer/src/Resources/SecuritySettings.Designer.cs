@@ -77,11 +77,13 @@ namespace TellaLin.AppServer.Resources {
                         continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        dictionary.Add(result[1], result[3]);
+                        if (result.Count > 3)
+                            dictionary[result[1]] = result[3];
                     }
                     else
                     {
-                        dictionary.Add(result[1], result[2]);
+                        if (result.Count > 2)
+                            dictionary[result[1]] = result[2];
                     }
 
 
