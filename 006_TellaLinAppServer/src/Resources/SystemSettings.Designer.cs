@@ -79,12 +79,12 @@ namespace TellaLin.AppServer.Resources {
 					var line = strmRdr.ReadLine();
 					var data = new List<string>(myRegex.Matches(line).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
 
-					if (data[0].Substring(data[0].LastIndexOf('/') + 1) == "SystemSettings")
+					if (data.Count > 2 && data[0].Substring(data[0].LastIndexOf('/') + 1) == "SystemSettings")
 					{
 						if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
-							result.Add(data[1], data[3]);
+							result[data[1]] = data.Count > 3 ? data[3] : string.Empty;
 						else
-							result.Add(data[1], data[2]);
+							result[data[1]] = data[2];
 					}
 				}
 				return result;
