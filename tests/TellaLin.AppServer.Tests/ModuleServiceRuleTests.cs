@@ -108,12 +108,21 @@ namespace TellaLin.AppServer.Tests
         [Fact]
         public void BackupDatabase_WithoutSqlServer_EndsInTheConnectionFault()
         {
-            var answer = new TellaLinInstance(new Uri(server.BaseUrl)).CreateModuleService().ExecuteWithCleanup(s => s.BackupDatabase(new TpModuleService.BackupDatabaseRequest(new TpAuthentication(), "second")));
+            var answer = new TellaLinInstance(new Uri(server.BaseUrl)).CreateModuleService().ExecuteWithCleanup(s => s.BackupDatabase(new TpModuleService.BackupDatabaseRequest(new TpAuthentication { CustomerToken = "second", TpUser = TellaLin.Business.StandIn.CoreAuth.TechnicalUser, TpHashedPwd = TellaLin.Business.StandIn.CoreAuth.TechnicalPasswordHash() }, "second")));
 
             Assert.Equal("Failed to connect to server 127.0.0.1,9.", answer.BackupDatabaseResult.InnerFault.Message);
             Assert.StartsWith("A network-related or instance-specific error", answer.BackupDatabaseResult.InnerFault.InnerFault.Message);
             GC.Collect();
             GC.WaitForPendingFinalizers();
+        }
+
+        /// <summary>Backups are for the technical account: without a sign-in none is tried.</summary>
+        [Fact]
+        public void BackupDatabase_WithoutSignIn_IsRefused()
+        {
+            var answer = new TellaLinInstance(new Uri(server.BaseUrl)).CreateModuleService().ExecuteWithCleanup(s => s.BackupDatabase(new TpModuleService.BackupDatabaseRequest(new TpAuthentication(), "second")));
+
+            Assert.Equal(TellaLin.Module.Infrastructure.ModuleResources.NoLogonName, answer.BackupDatabaseResult.Message);
         }
 
         /// <summary>The tenant of a request is found by host and port of its URL, whatever the path.</summary>

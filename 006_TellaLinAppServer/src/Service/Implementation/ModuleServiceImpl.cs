@@ -127,7 +127,7 @@ namespace TellaLin.AppServer.Service.Implementation
         "<div class=\"moduleIcon\"> <a href = \"{0}\" title=\"{1}\"> <img src = \"{2}\" alt = \"{1}\" /> </a> </div>";
       foreach (var module in modules.Where(m => !string.IsNullOrEmpty(m.Icon)))
       {
-        html += string.Format(iconHtml, module.StartupUri, module.Name, module.Icon);
+        html += string.Format(iconHtml, System.Security.SecurityElement.Escape(module.StartupUri), System.Security.SecurityElement.Escape(module.Name), System.Security.SecurityElement.Escape(module.Icon));
       }
 
       var doc = new XmlDocument();
@@ -405,6 +405,13 @@ namespace TellaLin.AppServer.Service.Implementation
         {
           CheckLocalCall();
 
+          Authentication.Evaluate(authentication, out var authFault, "core@administrate");
+          if (authFault != null)
+            throw new FaultException(authFault.Message);
+
+          if (!Authentication.IsTechnicalAccount)
+            throw new TechnicalAccountRequiredException();
+
           List<IMandantenConfiguration> mandanten;
           if (!string.IsNullOrEmpty(customerToken))
           {
@@ -446,6 +453,13 @@ namespace TellaLin.AppServer.Service.Implementation
         try
         {
           CheckLocalCall();
+
+          Authentication.Evaluate(authentication, out var authFault, "core@administrate");
+          if (authFault != null)
+            throw new FaultException(authFault.Message);
+
+          if (!Authentication.IsTechnicalAccount)
+            throw new TechnicalAccountRequiredException();
 
           var settings = IoC.Kernel.Get<Configuration.AppSettings>();
           List<IMandantenConfiguration> mandanten;
