@@ -37,5 +37,11 @@ namespace TellaLin.Interfaces.DatabaseProvider {
 		public double ExpectedVersion => this.expectedVersion;
 
 		public double PhysicalVersion => this.physicalVersion;
+
+		public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+			base.GetObjectData(info, context);
+			info.AddValue("expectedVersion", this.expectedVersion);
+			info.AddValue("physicalVersion", this.physicalVersion);
+		}
 	}
 }
