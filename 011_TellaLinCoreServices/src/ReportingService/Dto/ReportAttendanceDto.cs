@@ -1155,14 +1155,14 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         [IgnoreDataMember]
         public double UnfactoredWorktime100 => TimeEntry?.UnfactoredWorktime100 ?? -1;
         /// <summary>
-        /// No null check on TimeEntry, so this and AttendanceTimesApproval throw on a record
-        /// without a time entry.
+        /// This and AttendanceTimesApproval fall back to the default value on a record without a
+        /// time entry.
         /// </summary>
         [IgnoreDataMember]
-        public TimesApproval ProjectTimesApproval => TimeEntry.ProjectTimesApproval;
+        public TimesApproval ProjectTimesApproval => TimeEntry?.ProjectTimesApproval ?? default(TimesApproval);
 
         [IgnoreDataMember]
-        public TimesApproval AttendanceTimesApproval => TimeEntry.AttendanceTimesApproval;
+        public TimesApproval AttendanceTimesApproval => TimeEntry?.AttendanceTimesApproval ?? default(TimesApproval);
 
         [IgnoreDataMember]
         public double BudgetFactor => TimeEntry?.BudgetFactor ?? -1;
@@ -1377,11 +1377,10 @@ namespace TellaLin.Core.Services.ReportingService.Dto
             DailySummary?.SaturdayWorkTimePm ?? -1;
 
         /// <summary>
-        /// Dereferences DailySummary directly and throws when it is null, unlike the other summary
-        /// members, which fall back to -1.
+        /// Falls back to -1 when DailySummary is null, like the other summary members.
         /// </summary>
         [IgnoreDataMember]
-        public double CutTime => DailySummary.CutTime;
+        public double CutTime => DailySummary?.CutTime ?? -1;
 
         [IgnoreDataMember]
         public double Leave =>
