@@ -596,7 +596,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
 
         [IgnoreDataMember] public double WorkmodelDefinedWorkTimeRegular => Workday.WorkmodelDefinedWorkTimeRegular;
 
-        [IgnoreDataMember] public double WorkmodelDefinedPaidTimeRegular => Workday.WorkmodelDefinedWorkTimeRegular;
+        [IgnoreDataMember] public double WorkmodelDefinedPaidTimeRegular => Workday.WorkmodelDefinedPaidTimeRegular;
 
         [IgnoreDataMember] public double WorkmodelDefinedBreakTimeRegular => Workday.WorkmodelDefinedBreakTimeRegular;
 
