@@ -40,6 +40,8 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// Not serialized, so the list is always empty after deserialization until filled on the
         /// receiving side.
         /// </summary>
-        [IgnoreDataMember] public List<ICustomField> CustomFields { get; } = new List<ICustomField>();
+        [IgnoreDataMember] public List<ICustomField> CustomFields => customFields ?? (customFields = new List<ICustomField>());
+
+        private List<ICustomField> customFields = new List<ICustomField>();
     }
 }
