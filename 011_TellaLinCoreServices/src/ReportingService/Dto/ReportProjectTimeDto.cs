@@ -161,7 +161,7 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public Guid? UserCustomerId => ProjectUser?.UserCustomerId;
 
         [IgnoreDataMember]
-        public double? ProjectChargingJourneyTime => ProjectUser?.UserChargingJourneyTime;
+        public double? ProjectChargingJourneyTime => Project.ProjectChargingJourneyTime;
 
         [IgnoreDataMember]
         public ProjectState ProjectState => this.Project.ProjectState;
