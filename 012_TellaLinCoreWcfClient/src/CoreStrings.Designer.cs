@@ -99,11 +99,13 @@ namespace TellaLin.Core.Wcf.Client
 
                     if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        translate.Add(values[1], values[3]);
+                        if (values.Count > 3)
+                            translate[values[1]] = values[3];
                     }
                     else
                     {
-                        translate.Add(values[1], values[2]);
+                        if (values.Count > 2)
+                            translate[values[1]] = values[2];
                     }
                 }
             }
