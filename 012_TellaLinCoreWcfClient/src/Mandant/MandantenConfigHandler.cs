@@ -43,7 +43,7 @@ namespace TellaLin.Core.Wcf.Client.Mandant
         private ITechLogService TechLogService { get; }
         private IInternalAuthentication Authentication { get { return IoC.Kernel.Get<IInternalAuthentication>(); } }
         public List<MandantenConfiguration> MandantenConfigurations => MandantenConfigurationList.Configurations;
-        protected MandantenConfigurationList MandantenConfigurationList { get; set; }
+        protected MandantenConfigurationList MandantenConfigurationList { get; set; } = new MandantenConfigurationList();
         private readonly TimeSpan mandantenConfigLockTimeout = Settings.Default.MandantenConfigLockTimeout;
 
         #endregion
@@ -515,10 +515,8 @@ namespace TellaLin.Core.Wcf.Client.Mandant
                        .AbsoluteUri.TrimEnd('/');
 
                     IMandantenConfiguration configuration =
-                        MandantenConfigurations.FirstOrDefault(m => m.ApplicationBaseUrl
-                                                                        .StartsWith(requestAuthority,
-                                                                                    StringComparison
-                                                                                       .InvariantCultureIgnoreCase));
+                        MandantenConfigurations.FirstOrDefault(m => PrivateMatchesAuthority(m.ApplicationBaseUrl,
+                                                                                            requestAuthority));
                     if (configuration != null)
                     {
                         return configuration;
@@ -554,6 +552,14 @@ namespace TellaLin.Core.Wcf.Client.Mandant
             }
 
             throw new MandantNotFoundException(requestAuthority);
+        }
+
+        private static bool PrivateMatchesAuthority(string baseUrl, string authority)
+        {
+            return baseUrl.StartsWith(authority, StringComparison.InvariantCultureIgnoreCase)
+                   && (baseUrl.Length == authority.Length
+                       || baseUrl[authority.Length] == '/'
+                       || baseUrl[authority.Length] == ':');
         }
 
         private IMandantenConfiguration PrivateGetConfigurationByCustomerToken(string customerToken)
