@@ -39,10 +39,13 @@ namespace TellaLin.Dao.Core
 
         public void Dispose()
         {
-            // Puts back the principal captured in the constructor. If that was null, the thread is
-            // left with no principal.
-            Thread.CurrentPrincipal = null;
-            Thread.CurrentPrincipal = originalPrincipal;
+            // Puts back the principal captured in the constructor. If that was null, the thread's
+            // principal is left as it is.
+            if (originalPrincipal != null)
+            {
+                Thread.CurrentPrincipal = null;
+                Thread.CurrentPrincipal = originalPrincipal;
+            }
         }
     }
 }
