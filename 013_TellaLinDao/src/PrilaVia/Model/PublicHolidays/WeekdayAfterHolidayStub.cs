@@ -27,16 +27,16 @@ namespace PrilaVia.Model.PublicHolidays
         public override DateTime GetDate(int year)
 		{
 			var hd = Reference.GetDate(year);
-			// The start moves one day before the search loop, which itself advances at least one
-			// more day. The reference date and the day right after it are never matched.
+			// The start moves one day before the search loop, which then advances only while the
+			// weekday does not match. The reference date itself is never matched.
 			hd = hd.AddDays(Reverse ? -1 : 1);
 
 			for (int idx = 0; idx < Number; idx++)
 			{
-				do
+				while (hd.DayOfWeek != WeekDay)
 				{
 					hd = hd.AddDays(Reverse ? -1 : 1);
-				} while (hd.DayOfWeek != WeekDay);
+				}
 
 				if (idx + 1 < Number)
 				{
