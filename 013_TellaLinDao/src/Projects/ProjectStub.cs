@@ -77,7 +77,7 @@ namespace TellaLin.Dao.Projects
 
         public TaskStub[] TaskList { get => tasks.CloneCollection<TaskStub, ITask>().ToArray(); set => tasks = value != null ? value.Cast<ITask>().ToList() : null; }
 
-        List<IProjectUserRelation> IProject.UserRelations { get; set; }
+        List<IProjectUserRelation> IProject.UserRelations { get => userRelations; set => userRelations = value; }
 
         private List<IProjectUserRelation> userRelations;
         /// <summary>
