@@ -59,7 +59,7 @@ namespace TellaLin.Dao.Security
         {
             // The constructor copies the user into a new UserStub and the functions into a new
             // set, so the clone shares neither with this principal.
-            return new TellaLinPrincipal(logonUser, CustomerToken, Origin, logonUserFunctions, identity.Clone() as TellaLinIdentity);
+            return new TellaLinPrincipal(logonUser, CustomerToken, Origin, logonUserFunctions, identity?.Clone() as TellaLinIdentity);
         }
 
         public string CustomerToken { get; }
