@@ -93,8 +93,8 @@ namespace TellaLin.Dao.TimeEntries {
     /// </summary>
     /// <param name="entry"></param>
     public ActiveTimeEntryStub(IActiveTimeEntry entry) {
-      // The copy leaves out BreakStartTime, BreakEndTime, TimeZone and LockTime. A clone therefore
-      // keeps the default values for these, and with LockTime at MinValue it counts as running.
+      // The copy includes BreakStartTime, BreakEndTime, TimeZone and LockTime, so a locked entry
+      // stays locked in its clone.
       this.Id = entry.Id;
       this.UserId = entry.UserId;
       this.LogonName = entry.LogonName;
@@ -111,6 +111,10 @@ namespace TellaLin.Dao.TimeEntries {
       this.Usage = entry.Usage;
       this.Description = entry.Description;
       this.BreakTime100 = entry.BreakTime100;
+      this.BreakStartTime = entry.BreakStartTime;
+      this.BreakEndTime = entry.BreakEndTime;
+      this.TimeZone = entry.TimeZone;
+      this.LockTime = entry.LockTime;
       this.WorkTime100 = entry.WorkTime100;
       this.IsPaid = entry.IsPaid;
       this.IsVirtual = entry.IsVirtual;
