@@ -159,8 +159,8 @@ namespace TellaLin.Dao.TimeEntries
                     break;
 
                 case ViewingSystem.System100:
-                    // Decimal output uses the current culture's separator, matching the UI-culture
-                    // parse in ToValue.
+                    // Decimal output uses the current culture's separator, matching the
+                    // current-culture parse in ToValue.
                     result = time.ToString("0.00");
                     break;
             }
@@ -212,7 +212,7 @@ namespace TellaLin.Dao.TimeEntries
                         break;
 
                     case ViewingSystem.System100:
-                        result = double.Parse(time, System.Threading.Thread.CurrentThread.CurrentUICulture);
+                        result = double.Parse(time, System.Threading.Thread.CurrentThread.CurrentCulture);
                         break;
                 }
             }
