@@ -178,10 +178,9 @@ namespace TellaLin.Dao.Users {
 		public string UserCode { get; set; }
 
 		/// <summary>
-		/// The explicit interface list is a separate auto-property, not the workModels field behind
-		/// WorkModels.
+		/// The explicit interface list reads and writes the workModels field behind WorkModels.
 		/// </summary>
-		List<IWorkModel> IUser.WorkModels { get; set; }
+		List<IWorkModel> IUser.WorkModels { get { return workModels; } set { workModels = ObjectHelper.CloneCollection<WorkModelStub, IWorkModel>(value).Cast<IWorkModel>().ToList(); } }
 
 		/// <summary>
 		/// Stores a cloned WorkModelStub, so the caller's instance is not shared.
