@@ -18,6 +18,7 @@ namespace TellaLin.Dao.Users {
 		public WorkdayStub(IWorkday workday) {
 			HasToWork = workday.HasToWork;
 			WorkTime = workday.WorkTime;
+			PaidTime = workday.PaidTime;
 			BeginOfWork = workday.BeginOfWork;
 			FractionOfDay = workday.FractionOfDay;
 			WorktimeOffset = workday.WorktimeOffset;
