@@ -374,8 +374,7 @@ namespace TellaLin.Dao.Users {
     }
 
     // Nullable mirror of the days version. Any null AdditionalLeave or AnnualLeave makes the
-    // result null. Here the first branch tests strictly below zero, whereas the days version tests
-    // zero or below.
+    // result null. As in the days version, the first branch tests zero or below.
     public static double? CalculateRemainingLeaveUntilExpiration(IYearlySummary summary) {
       double? reducedAggregatedLeaveUntilExpiration = summary.AdditionalLeave + summary.ConvertedReducedLeaveUntilExpiration;
 
@@ -384,7 +383,7 @@ namespace TellaLin.Dao.Users {
 
       double? result = aggregatedLeave - (summary.LeaveInYearUntilExpiration + summary.LeaveInYearNewPeriod);
 
-      if (summary.AdditionalLeave < 0) {
+      if (summary.AdditionalLeave <= 0) {
         result -= summary.ConvertedReducedLeaveUntilExpiration;
       } else if (summary.AdditionalLeave > 0 && (summary.AdditionalLeave + summary.ConvertedReducedLeaveUntilExpiration) < 0) {
         result -= reducedAggregatedLeaveUntilExpiration;
