@@ -93,14 +93,14 @@ namespace TellaLin.Enums.Configuration {
                     string record = reader.ReadLine();
                     List<string> values = new List<string>((from Match m in CSVParser.Matches(record)
                                                              select m.Value.Trim(ValueTrimmer)).ToList());
-                    if (values[0].Substring(values[0].LastIndexOf('/')+1) != "SalaryExportTargetRes")
+                    if (values.Count < 2 || values[0].Substring(values[0].LastIndexOf('/')+1) != "SalaryExportTargetRes")
                         continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        csvData.Add(values[1], values[3]);
+                        csvData[values[1]] = values.Count > 3 ? values[3] : string.Empty;
                     }
                     else {
-                        csvData.Add(values[1], values[2]);
+                        csvData[values[1]] = values.Count > 2 ? values[2] : string.Empty;
                     }
                 }
                 return csvData;
