@@ -108,8 +108,10 @@ namespace TellaLin.Enums.Projects {
                     if (values[0].Substring(values[0].LastIndexOf('/') + 1) == "TimeRestrictionRes")
                     {
                         if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
-                            rowList.Add(values[1], values[3]);
-                        else rowList.Add(values[1], values[2]);
+                        {
+                            if (values.Count > 3) rowList[values[1]] = values[3];
+                        }
+                        else if (values.Count > 2) rowList[values[1]] = values[2];
 
                     }
                 }
