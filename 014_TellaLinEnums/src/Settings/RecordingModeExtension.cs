@@ -24,9 +24,9 @@ namespace TellaLin.Enums.Settings
         /// </summary>
         public static bool AutomaticStartEndLogging(this RecordingMode mode, bool userDecision)
         {
-            // The mode is ignored here, so every recording mode returns the user's decision
+            // Orwell mode always logs; every other recording mode returns the user's decision
             // unchanged.
-            return userDecision;
+            return mode == RecordingMode.Orwell || userDecision;
         }
     }
 }
