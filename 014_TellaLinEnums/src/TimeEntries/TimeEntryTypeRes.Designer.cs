@@ -88,13 +88,13 @@ namespace TellaLin.Enums.TimeEntries {
                         //Picking the column of the current language
                         switch (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName) {
                             case "de":
-                                resource.Add(splittedString[1], splittedString[3]);
+                                if (splittedString.Count > 3) { resource[splittedString[1]] = splittedString[3]; }
                                 break;
                             case "fr":
-                                resource.Add(splittedString[1], splittedString[4]);
+                                if (splittedString.Count > 4) { resource[splittedString[1]] = splittedString[4]; }
                                 break;
                             default:
-                                resource.Add(splittedString[1], splittedString[2]);
+                                if (splittedString.Count > 2) { resource[splittedString[1]] = splittedString[2]; }
                                 break;
                         }
                     }
