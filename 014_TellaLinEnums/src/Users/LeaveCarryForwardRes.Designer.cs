@@ -82,10 +82,12 @@ namespace TellaLin.Enums.Users {
                      .Select(m => m.Value.Trim(delimiters)).ToList<string>());
                     if( cells[0].Substring(cells[0].LastIndexOf('/')+1) != "LeaveCarryForwardRes")
                         continue;
-                    if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
-                        returnValue.Add(cells[1], cells[3]);
-                    else
-                        returnValue.Add(cells[1], cells[2]);
+                    if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
+                        if(cells.Count > 3)
+                            returnValue[cells[1]] = cells[3];
+                    }
+                    else if(cells.Count > 2)
+                        returnValue[cells[1]] = cells[2];
                 }
                 return returnValue;
             };
