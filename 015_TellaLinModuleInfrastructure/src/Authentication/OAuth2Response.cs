@@ -1,6 +1,7 @@
 using System;
 using PrilaVia.Utils;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace TellaLin.Module.Infrastructure.Authentication
 {
@@ -43,7 +44,28 @@ namespace TellaLin.Module.Infrastructure.Authentication
         [JsonProperty("error_description")]
         public string ErrorMessage { get; set; }
         [JsonProperty("error_codes")]
+        [JsonConverter(typeof(RawJsonStringConverter))]
         public string ErrorCode { get; set; }
+
+        private class RawJsonStringConverter : JsonConverter
+        {
+            public override bool CanConvert(Type objectType) => objectType == typeof(string);
+
+            public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
+            {
+                var token = JToken.Load(reader);
+                if (token.Type == JTokenType.Null)
+                    return null;
+                if (token.Type == JTokenType.String)
+                    return (string)token;
+                return token.ToString(Formatting.None);
+            }
+
+            public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
+            {
+                writer.WriteValue((string)value);
+            }
+        }
     }
 
     public class PasswordEncrypt
