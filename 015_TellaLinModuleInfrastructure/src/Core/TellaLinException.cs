@@ -19,13 +19,13 @@ namespace TellaLin.Module.Infrastructure.Core
 		}
 
 		protected TellaLinException(SerializationInfo info, StreamingContext context)
-			: base(info.GetString("Message"))
+			: base(info, context)
 		{
 		}
 
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			info.AddValue("Message", Message);
+			base.GetObjectData(info, context);
 		}
 
 		public int ErrorCode
