@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.Serialization;
 
 namespace TellaLin.Module.Infrastructure.Core
 {
@@ -10,6 +11,10 @@ namespace TellaLin.Module.Infrastructure.Core
         }
 
         public WrongClientException(string currentVersion) : base(string.Format(ModuleResources.WrongClientException, currentVersion))
+        {
+        }
+
+        protected WrongClientException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
