@@ -211,10 +211,18 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
 		/// <returns>New instance of an TellaLin connection</returns>
 		public ITellaLinConnection Copy()
 		{
-			// The copy goes through the connection string round trip. It therefore gets a new Id,
-			// IsNew true and DatabaseVersion 6.3. Fields the string does not carry are not copied,
-			// such as CurrentUserId, UserPassword, ServerVersion and ApplicationKey.
-			return new TellaLinConnection(ConnectionString);
+			// The copy goes through the connection string round trip. It therefore gets a new Id
+			// and IsNew true. The versions, CurrentUserId, UserPassword and ApplicationKey, which
+			// the string does not carry, are copied directly.
+			return new TellaLinConnection(ConnectionString)
+			{
+				DatabaseVersion = DatabaseVersion,
+				PhysicalDatabaseVersion = PhysicalDatabaseVersion,
+				CurrentUserId = CurrentUserId,
+				UserPassword = UserPassword,
+				ServerVersion = ServerVersion,
+				ApplicationKey = ApplicationKey
+			};
 		}
 
 	    /// <summary>
@@ -266,6 +274,7 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
 				// ahead of the prefix checks for that to hold.
 				if (value.Trim().ToLower().Contains(".mdb"))
 				{
+					var fileSet = false;
 					foreach (var vp in value.Split(';'))
 					{
 						var pf = vp.ToUpper().Trim();
@@ -274,10 +283,12 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
 					        // If a segment has no "=", IndexOf gives -1 and the whole segment is
 					        // taken. The same holds for every key parsed below.
 					        DatabaseFile = vp.Substring(vp.IndexOf("=", StringComparison.Ordinal) + 1);
+					        fileSet = true;
 					    }
-					    else if (pf.EndsWith(".MDB") && string.IsNullOrEmpty(DatabaseFile))
+					    else if (pf.EndsWith(".MDB") && !fileSet)
                         {
 					        DatabaseFile = vp.Trim();
+					        fileSet = true;
 					    }
 
 					    // The matching is by prefix, so any segment starting with "PWD" counts.
@@ -354,10 +365,10 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
 				        // unchanged.
 				        TpDatabaseType = TpDatabaseType.WebService;
 				    }				
+				    return;
                 }
 
-			    // The web branch has no return, so a web string also runs through this loop. A
-			    // server string with these keys, or an unprefixed one, lands here too. Fields it
+			    // A server string with these keys, or an unprefixed one, lands here. Fields it
 			    // does not name keep their previous values.
 			    foreach (var st in value.Split(';'))
 			    {
@@ -389,7 +400,7 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
 			    }
 
 			    // The type changes only when both names are known. Otherwise it keeps its earlier
-			    // value, which may be WebService from the branch above.
+			    // value.
 			    if (!string.IsNullOrEmpty(ServerName) && !string.IsNullOrEmpty(DatabaseName))
 			    {
                     TpDatabaseType = TpDatabaseType.SqlServer;
