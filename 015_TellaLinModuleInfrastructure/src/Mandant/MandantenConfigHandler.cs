@@ -48,7 +48,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
         }
 
         public List<MandantenConfiguration> MandantenConfigurations => MandantenConfigurationList.Configurations;
-        protected MandantenConfigurationList MandantenConfigurationList { get; set; }
+        protected MandantenConfigurationList MandantenConfigurationList { get; set; } = new MandantenConfigurationList();
 
         private readonly TimeSpan mandantenConfigLockTimeout = AzureADSettings.Default.MandantenConfigLockTimeout;
         public MandantenConfigHandler(
@@ -492,7 +492,9 @@ namespace TellaLin.Module.Infrastructure.Mandant
                 {
                     var requestAuthority = new Uri($"{schemeName}://{requestUrl.Host}:{requestUrl.Port}").AbsoluteUri.TrimEnd('/');
                     var mandantenConfig =
-                        MandantenConfigurations.FirstOrDefault(m => m.ApplicationBaseUrl.StartsWith(requestAuthority, StringComparison.InvariantCultureIgnoreCase));
+                        MandantenConfigurations.FirstOrDefault(m => m.ApplicationBaseUrl.Equals(requestAuthority, StringComparison.InvariantCultureIgnoreCase) ||
+                                                                    m.ApplicationBaseUrl.StartsWith(requestAuthority + "/", StringComparison.InvariantCultureIgnoreCase) ||
+                                                                    m.ApplicationBaseUrl.StartsWith(requestAuthority + ":", StringComparison.InvariantCultureIgnoreCase));
                     if (mandantenConfig != null)
                     {
                         return mandantenConfig;
