@@ -118,8 +118,12 @@ namespace TellaLin.Module.Infrastructure.Mandant
                 GetAesKeyAndVector(out var key, out var iv);
                 // The cache is refreshed on every assignment, including during JSON
                 // deserialization. A cipher made with another key normally fails to decrypt, which
-                // is logged and leaves the cache empty.
-                CachedConnectionString = Decrypt(value, key, iv);
+                // is logged and keeps the current cache.
+                var decrypted = Decrypt(value, key, iv);
+                if (!string.IsNullOrEmpty(decrypted))
+                {
+                    CachedConnectionString = decrypted;
+                }
             }
         }
 
