@@ -73,6 +73,13 @@ namespace TellaLin.Module.Infrastructure.Mandant
             catch (Exception ex)
             {
                 IoC.TechLogService.LogError(GetType(), "Can't lock " + customerToken + ": " + ex.Message);
+                base.Dispose();
+                if (lockWasTaken || ex is AbandonedMutexException)
+                {
+                    globalMutex?.ReleaseMutex();
+                }
+                globalMutex?.Dispose();
+                globalMutex = null;
                 throw;
             }
 
