@@ -99,9 +99,26 @@ namespace TellaLin.Update.Authentication
 
                 var redirectUri = context.Request.Query.Get("redirectUri");
                 IoC.TechLogService.LogFieldContent(typeof(UpdateProviderWinAuth),"redirectUri", redirectUri);
+                if (!IsLocalRedirect(context, redirectUri))
+                {
+                    context.Response.StatusCode = 400;
+                    return;
+                }
                 var uriStr = $"{redirectUri}&u={paramStr}";
                 context.Response.Redirect(uriStr);
             }
+        }
+
+        private static bool IsLocalRedirect(IOwinContext context, string redirectUri)
+        {
+            if (string.IsNullOrEmpty(redirectUri))
+                return false;
+            if (redirectUri.StartsWith("/"))
+                return !redirectUri.StartsWith("//") && !redirectUri.StartsWith("/\\");
+            if (!Uri.TryCreate(redirectUri, UriKind.Absolute, out var uri))
+                return false;
+            return (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps)
+                && string.Equals(uri.Host, context.Request.Uri.Host, StringComparison.OrdinalIgnoreCase);
         }
 
         protected TpAuthentication AuthenticateUser(out TpAuthenticationFault fault,
