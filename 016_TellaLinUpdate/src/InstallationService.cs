@@ -57,8 +57,11 @@ namespace TellaLin.Update
             this.techLogService.LogInformation(GetType(), "Install", "process started");
             proc.WaitForInputIdle((int)TimeSpan.FromMinutes(30).TotalMilliseconds);
             this.techLogService.LogInformation(GetType(), "Install", "process idle");
-            proc.WaitForExit((int)TimeSpan.FromMinutes(30).TotalMilliseconds);
+            if (!proc.WaitForExit((int)TimeSpan.FromMinutes(30).TotalMilliseconds))
+              throw new TimeoutException("Installation did not finish in time.");
             this.techLogService.LogInformation(GetType(), "Install", "process exited");
+            if (proc.ExitCode != 0 && proc.ExitCode != 3010)
+              throw new InvalidOperationException("Installation failed with exit code " + proc.ExitCode + ".");
 
             if (!string.IsNullOrEmpty(statusFile))
               File.WriteAllText(statusFile, "install-success");
@@ -90,8 +93,11 @@ namespace TellaLin.Update
       // MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall
       // MACHINE\SOFTWARE\Wow6432Node\Microsoft\Windows\CurrentVersion\Uninstall
       string registryKeyPath = $@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\{productCode}";
-      var key = Registry.LocalMachine.OpenSubKey(registryKeyPath);
-      return key != null;
+      using (var key64 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(registryKeyPath))
+      using (var key32 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(registryKeyPath))
+      {
+        return key64 != null || key32 != null;
+      }
     }
 
     public void Uninstall(string productCode, string statusFile)
@@ -135,8 +141,11 @@ namespace TellaLin.Update
             this.techLogService.LogInformation(GetType(), "Install", "process started");
             proc.WaitForInputIdle((int)TimeSpan.FromMinutes(30).TotalMilliseconds);
             this.techLogService.LogInformation(GetType(), "Install", "process idle");
-            proc.WaitForExit((int)TimeSpan.FromMinutes(30).TotalMilliseconds);
+            if (!proc.WaitForExit((int)TimeSpan.FromMinutes(30).TotalMilliseconds))
+              throw new TimeoutException("Uninstallation did not finish in time.");
             this.techLogService.LogInformation(GetType(), "Install", "process exited");
+            if (proc.ExitCode != 0 && proc.ExitCode != 3010)
+              throw new InvalidOperationException("Uninstallation failed with exit code " + proc.ExitCode + ".");
 
             if (!string.IsNullOrEmpty(statusFile))
               File.WriteAllText(statusFile, "uninstall-success");
@@ -201,6 +210,12 @@ namespace TellaLin.Update
 
       try
       {
+        if (!string.IsNullOrEmpty(newSslCertificate) && !newSslCertificate.All(Uri.IsHexDigit))
+        {
+          errorMsg = "Invalid certificate hash.";
+          return false;
+        }
+
         if (oldAuthenticationPort > 0)
         {
           var deleteOldCertificateInfo = new ProcessStartInfo("netsh", $"http delete sslcert ipport=0.0.0.0:{oldAuthenticationPort}");
@@ -226,9 +241,6 @@ namespace TellaLin.Update
             proc?.WaitForExit();
           }
         }
-
-        if (!string.IsNullOrEmpty(newSslCertificate) && !newSslCertificate.All(Uri.IsHexDigit))
-          errorMsg = "Invalid certificate hash.";
 
         if (string.IsNullOrEmpty(errorMsg) && newAuthenticationPort > 0 && !string.IsNullOrEmpty(newSslCertificate))
         {
