@@ -379,9 +379,9 @@ namespace TellaLin.Update.Services
 
                 var workModelResponse = workModelService.GetWorkDayModels(workModelRequest);
                 var workModelFault = workModelResponse?.fault;
-                // First() throws when the result list is empty; that exception leaves through the
-                // finally below and is caught by the per-mandant handler in DoWork.
-                var workDayModel = workModelResponse?.GetWorkDayModelsResult.First();
+                // FirstOrDefault() gives null when the result list is empty; the check below then
+                // reports the error and leaves only this entry open.
+                var workDayModel = workModelResponse?.GetWorkDayModelsResult.FirstOrDefault();
                 if (!StaticServiceCallHelper.EvaluateFault(workModelFault, workModelResponse != null, ref error) || workDayModel == null)
                 {
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error loading workday model {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
