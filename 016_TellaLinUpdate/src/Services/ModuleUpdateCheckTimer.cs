@@ -93,10 +93,13 @@ namespace TellaLin.Update.Services
                                     break;
                                 case UpdateBehaviour.DownloadSilent:
                                     IoC.TechLogService.LogInformation(GetType(), "Download Module " + module.Key + " : " + module.Version + " -> " + module.OnlineVersion);
-                                    // Silent download ignores the result and continues, so the
-                                    // version is never recorded and the download is attempted
-                                    // again on every run.
-                                    DownloadModuleUpdate(module, out errorMsg);
+                                    // Silent download sends no mail and records no version: the
+                                    // install timer, which shares the recorded version, installs
+                                    // it on the update day. A failed download is reported.
+                                    if (!DownloadModuleUpdate(module, out errorMsg))
+                                    {
+                                        throw new Exception(errorMsg);
+                                    }
                                     continue;
                                 default:
                                     throw new ArgumentOutOfRangeException();
