@@ -90,9 +90,9 @@ namespace TellaLin.Update.Services
                                                 return;
                                             }
                                             IoC.TechLogService.LogInformation(GetType(), "Install Module " + module.Key + " : " + module.Version + " -> " + module.OnlineVersion);
-                                            success = DownloadModuleUpdate(module, out errorMsg);
-                                            success &= UninstallModule(module, out errorMsg);
-                                            success &= InstallModule(module, out errorMsg);
+                                            success = DownloadModuleUpdate(module, out errorMsg)
+                                                && UninstallModule(module, out errorMsg)
+                                                && InstallModule(module, out errorMsg);
                                             if (!success)
                                             {
                                                 break;
