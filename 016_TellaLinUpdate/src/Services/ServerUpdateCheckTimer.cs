@@ -57,18 +57,21 @@ namespace TellaLin.Update.Services
                         {
                             case UpdateBehaviour.CheckForUpdate:
                                 IoC.TechLogService.LogInformation(GetType(), "Inform Server Update : " + serverUpdate.Version + " -> " + serverUpdate.OnlineVersion);
-                                SendServerUpdateIsAvailable(serverUpdate, out errorMsg);
+                                if (!SendServerUpdateIsAvailable(serverUpdate, out errorMsg))
+                                    throw new Exception(errorMsg);
                                 break;
                             case UpdateBehaviour.DownloadUpdate:
                                 //Inform the superusers that there is a new update available
                                 IoC.TechLogService.LogInformation(GetType(), "Inform Server Update : " + serverUpdate.Version + " -> " + serverUpdate.OnlineVersion);
-                                SendServerUpdateIsAvailable(serverUpdate, out errorMsg);
+                                if (!SendServerUpdateIsAvailable(serverUpdate, out errorMsg))
+                                    throw new Exception(errorMsg);
                                 break;
                             case UpdateBehaviour.DownloadAndPrepare:
                                 if (GetMajorVersion(serverUpdate.Version) != GetMajorVersion(serverUpdate.OnlineVersion))
                                 {
                                     IoC.TechLogService.LogInformation(GetType(), "Inform Server Update : " + serverUpdate.Version + " -> " + serverUpdate.OnlineVersion);
-                                    SendServerUpdateIsAvailable(serverUpdate, out errorMsg);
+                                    if (!SendServerUpdateIsAvailable(serverUpdate, out errorMsg))
+                                        throw new Exception(errorMsg);
                                 } 
                                 else 
                                 {
