@@ -82,7 +82,11 @@ namespace TellaLin.Update.Services
                                             {
                                                 SendServerInstallUpdate(serverUpdate,out errorMsg);
                                             }
+                                            else
+                                                throw new Exception(errorMsg);
                                         }
+                                        else
+                                            throw new Exception(errorMsg);
                                         break;
                                     case UpdateBehaviour.CheckForUpdate:
                                     case UpdateBehaviour.DownloadUpdate:
