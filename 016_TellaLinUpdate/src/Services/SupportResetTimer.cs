@@ -42,6 +42,8 @@ namespace TellaLin.Update.Services
 				{
 					// The region scopes tenant-specific services to this configuration for the
 					// body of the loop.
+					try
+					{
 					using (new SingularMandantRegion(mandantConfiguration))
 					{
 						IoC.TechLogService.LogInformation(GetType(), "Reset IT Support for " + mandantConfiguration.CustomerToken);
@@ -64,6 +66,11 @@ namespace TellaLin.Update.Services
 								ReportError(technicalUser, "SupportResetTimer.DoWork", new Exception(exception));
 							}
 						});
+					}
+					}
+					catch (Exception e)
+					{
+						IoC.TechLogService.LogException(GetType(), e);
 					}
 				}
 			}
