@@ -114,6 +114,7 @@ public partial class App : TpApplication {
 				Console.WriteLine("");
 				Console.WriteLine(ex.Message);
 				Console.WriteLine("Parameter: " + ex.Argument);
+				Current.Shutdown();
 				return;
 			}
 
