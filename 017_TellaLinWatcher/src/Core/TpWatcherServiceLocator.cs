@@ -174,6 +174,11 @@ namespace TellaLin.Watcher.Core
 
 					Thread.Sleep(1000);
 				}
+				catch (TimeoutException timeoutException)
+				{
+					IoC.TechLogService.LogError(typeof(TpWatcherServiceLocator), i, "Timeout Exception", timeoutException.Message);
+					Thread.Sleep(1000);
+				}
 
 				// Re-read after every branch and after exceptions, since Open, Abort or recreation
 				// change the state.
