@@ -115,6 +115,7 @@ public class OpenProjectAssignmentViewModel : TpViewModelBase, IHandleMessage<Up
     /// </summary>
     private async void UpdateRetroactiveProjectAssignment()
     {
+        if (RetroactiveProjectAssignment == null) return;
         var dto = new TimeEntrySearchDto()
         {
             UsePaging = false,
