@@ -498,11 +498,16 @@ namespace TellaLin.Watcher.ViewModels {
 			if(!this.AssignedTimeEntries.Any()) {
 				if(this.isActiveProjectAccounting && this.closeActiveTimeEntry) {
 					EndLoggingRequest endLoggingRequest = new EndLoggingRequest(this.Authentication, null, null);
+					EndLoggingResponse? endLoggingResponse = null;
 
 					this.IsLoading = true;
 					var result = await this.SecuredApiCall<ITimeEntryLoggingService>(
-						this.TellaLinInstance.CreateLoggingService(), async s => await s.EndLoggingAsync(endLoggingRequest), false);
+						this.TellaLinInstance.CreateLoggingService(), async s => endLoggingResponse = await s.EndLoggingAsync(endLoggingRequest), false);
 					this.IsLoading = false;
+
+					if (!this.EvaluateFault(result, endLoggingResponse?.fault, this.OkDialogCommand, this.Authentication, false)) {
+						return;
+					}
 				}
 
 				// Proceed with the common behavior
