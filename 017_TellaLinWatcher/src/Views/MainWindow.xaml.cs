@@ -344,6 +344,7 @@ namespace TellaLin.Watcher.Views
                     else OnSlideOut(sender, e);
                     break;
                 case PinStyle.NoAutoSlideOut:
+                    this.ShowMe();
                     break;
                 case PinStyle.NoAutoHide:
                     break;
