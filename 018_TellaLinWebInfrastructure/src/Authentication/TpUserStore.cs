@@ -41,9 +41,8 @@ namespace TellaLin.Web.Infrastructure.Authentication {
 
         public Task<TpLoginUser> FindByIdAsync(string userId) {
 
-            // The task is created but not started here; the caller must start it, or awaiting it
-            // never completes.
-            return new Task<TpLoginUser>(() => {
+            // The task is created and run synchronously on the calling thread before it is returned.
+            var task = new Task<TpLoginUser>(() => {
                 // Everything after the last '@' is dropped, so "a@b@c" searches for "a@b"; an id
                 // without '@' is used whole.
                 string logonName = userId.LastIndexOf("@", StringComparison.InvariantCulture) >= 0
@@ -96,6 +95,8 @@ namespace TellaLin.Web.Infrastructure.Authentication {
                 TechLogService.LogError(typeof(TpUserStore), error);
                 return null;
             });
+            task.RunSynchronously();
+            return task;
         }
 
         /// <summary>
