@@ -253,7 +253,7 @@ namespace TellaLin.Web.Infrastructure.Controller
                 var errorMessage = string.Empty;
                 var authPermissions = GetPermissions(out var fault, userInfo.TpAuthentication.CustomerToken, userInfo.TpAuthentication.TpUser);
 
-                if (!StaticServiceCallHelper.EvaluateFault(fault, fault == null, ref errorMessage))
+                if (authPermissions == null || !StaticServiceCallHelper.EvaluateFault(fault, fault == null, ref errorMessage))
                 {
                     ViewData.ModelState.AddModelError("common", errorMessage);
                     return RedirectToAction("LogOn", new { returnUrl });
@@ -724,7 +724,13 @@ namespace TellaLin.Web.Infrastructure.Controller
         [HttpGet]
         public ActionResult ResetPassword(string logonName, Guid? magicKey)
         {
-            if (magicKey != null && UnlockKeys.TryGetValue(logonName, out var unlockKey) && unlockKey == magicKey)
+            bool keyMatches;
+            lock (UnlockKeys)
+            {
+                keyMatches = magicKey != null && UnlockKeys.TryGetValue(logonName, out var unlockKey) && unlockKey == magicKey;
+            }
+
+            if (keyMatches)
             {
                 string newKey = CreateKey();
 
@@ -740,7 +746,7 @@ namespace TellaLin.Web.Infrastructure.Controller
                 }
                 else
                 {
-                    UnlockKeys.Remove(logonName);
+                    lock (UnlockKeys) { UnlockKeys.Remove(logonName); }
                     return RedirectToAction("ResetPasswordSuccess");
                 }
             }
@@ -795,7 +801,7 @@ namespace TellaLin.Web.Infrastructure.Controller
             {
                 try
                 {
-                    UnlockKeys.Remove(logonName);
+                    lock (UnlockKeys) { UnlockKeys.Remove(logonName); }
 
                     var tellaLin = CreateTellaLinInstance(out var mandantenConfig);
                     if (mandantenConfig == null)
@@ -830,7 +836,7 @@ namespace TellaLin.Web.Infrastructure.Controller
                     }
 
                     Guid unlockKey = Guid.NewGuid();
-                    UnlockKeys.Add(logonName, unlockKey);
+                    lock (UnlockKeys) { UnlockKeys[logonName] = unlockKey; }
                     var href = Url.Action("ResetPassword", "Account", new { logonName, magicKey = unlockKey }, Request?.Url?.Scheme);
                     var body = string.Format(Account.PasswordResetRequestBody, userProfile.UserName, href, IpAddressEvaluator.GetRemoteIpAddress());
 
@@ -944,6 +950,10 @@ namespace TellaLin.Web.Infrastructure.Controller
         [HttpPost]
         public ActionResult ChangePassword(ChangePasswordModel<TSessionStore> model)
         {
+            if (this.SessionStore.TpAuthentication == null)
+            {
+                return RedirectToAction("LogOff");
+            }
             var tellaLin = CreateTellaLinInstance(out var mandantenConfig);
             if (mandantenConfig == null)
             {
