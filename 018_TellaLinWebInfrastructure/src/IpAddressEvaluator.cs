@@ -132,9 +132,14 @@ namespace TellaLin.Web.Infrastructure
                         }
                         break;
                     case AddressFamily.InterNetworkV6:
-                        // For IPv6, a reverse and forward DNS lookup is used: an IPv4 address of
-                        // the peer inside this host's subnet counts as local, and a single
-                        // link-local result also counts. DNS failures end up as false.
+                        // For IPv6 addresses within the fixed local ranges, a reverse and forward
+                        // DNS lookup is used: an IPv4 address of the peer inside this host's subnet
+                        // counts as local, and a single link-local result also counts. DNS failures
+                        // end up as false.
+                        if (!localNetworks.Any(network => network.Contains(address)))
+                        {
+                            break;
+                        }
                         IPHostEntry hostEntry = Dns.GetHostEntry(address);
                         if (hostEntry.AddressList.Length > 1)
                         {
