@@ -78,11 +78,11 @@ namespace TellaLin.Web.Infrastructure
         }
 
         /// <summary>
-        /// Returning null means no cache dependency is tracked for any path, resource or not.
+        /// Returning null means no cache dependency is tracked for resource paths; other paths use the default provider.
         /// </summary>
         public override CacheDependency GetCacheDependency(string virtualPath, IEnumerable virtualPathDependencies, DateTime utcStart)
         {
-            return null;
+            return IsPathVirtual(virtualPath) ? null : base.GetCacheDependency(virtualPath, virtualPathDependencies, utcStart);
         }
 
         /// <summary>
