@@ -95,11 +95,13 @@ namespace TellaLin.Web.Infrastructure.Resources {
 
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        dictionary.Add(splitCSVLine[1], splitCSVLine[3]);
+                        if (splitCSVLine.Count > 3)
+                            dictionary[splitCSVLine[1]] = splitCSVLine[3];
                     }
                     else
                     {
-                        dictionary.Add(splitCSVLine[1], splitCSVLine[2]);
+                        if (splitCSVLine.Count > 2)
+                            dictionary[splitCSVLine[1]] = splitCSVLine[2];
                     }
                 }
 
