@@ -25,11 +25,12 @@ namespace TellaLin.Wpf.Common.UI.Assistent
             // arguments.
             PreviousPageCommand = RegisterCommand(ExecutePreviousPageCommand, CanExecutePreviousPageCommand, triggerInputGestureChangedOnSourceUpdated: true);
             NextPageCommand = RegisterCommand(ExecuteNextPageCommand, CanExecuteNextPageCommand, triggerInputGestureChangedOnSourceUpdated: true);
-            // Replacing the page model re-queries both commands and refreshes IsNextStepAvailable.
+            // Replacing the page model re-queries both commands and refreshes IsNextStepAvailable and IsOkEnabled.
             // Without a model, OK and next-step report false.
             this.AddPropertyChangedNotification(() => this.AssistentModel, NextPageCommand);
             this.AddPropertyChangedNotification(() => this.AssistentModel, PreviousPageCommand);
             this.AddPropertyChangedNotification(() => this.AssistentModel, () => this.IsNextStepAvailable);
+            this.AddPropertyChangedNotification(() => this.AssistentModel, () => this.IsOkEnabled);
             // IsInTransition is true between a NavigationEvent and the matching NavigatedEvent,
             // and it blocks both commands while it is set.
             this.AddPropertyChangedNotification(() => this.IsInTransition, NextPageCommand, PreviousPageCommand);
