@@ -186,6 +186,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                 // GetFieldValue in that case.
                 var customFieldContent =
                     FieldContent.FirstOrDefault(fc => fc.CustomFieldId == fieldTemplate.Id);
+                string unitText = fieldTemplate.Unit;
                 switch (fieldTemplate.FieldType)
                 {
                     case CustomFieldType.Text:
@@ -403,9 +404,9 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                         };
                         ui.SetBinding(ToggleButton.IsCheckedProperty, bindingC);
                         // The unit is already shown as the checkbox's own content. Clearing it
-                        // keeps the unit column empty for this row. This changes the template
-                        // object itself, so later rebuilds show no unit text for this checkbox.
-                        fieldTemplate.Unit = null;
+                        // keeps the unit column empty for this row. Only the local copy is
+                        // cleared, so the template keeps its unit for later rebuilds.
+                        unitText = null;
                         break;
                     default:
                         // Any field type without a case here stops the whole layout build.
@@ -425,10 +426,10 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
                 }
 
                 // The unit text goes in the third column, vertically centred with the input.
-                if (!string.IsNullOrEmpty(fieldTemplate.Unit))
+                if (!string.IsNullOrEmpty(unitText))
                 {
                     var unit = new TextBlock
-                        { Text = fieldTemplate.Unit, Style = UnitStyle, VerticalAlignment = VerticalAlignment.Center };
+                        { Text = unitText, Style = UnitStyle, VerticalAlignment = VerticalAlignment.Center };
                     Grid.SetRow(unit, row);
                     Grid.SetColumn(unit, 2);
                     ContentGrid.Children.Add(unit);
