@@ -66,8 +66,8 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
 
                 if (!customFieldsMap.TryGetValue(dataGrid.Name, out var customFields))
                 {
-                    // Only the first item is inspected. An empty ItemsSource caches null for this
-                    // grid name, so later generations add no custom-field columns either. A null
+                    // Only the first item is inspected. An empty ItemsSource caches nothing, so the
+                    // lookup is tried again on the next generation. A null
                     // ItemsSource throws here.
                     var enumerator = dataGrid.ItemsSource.GetEnumerator();
                     if (enumerator.MoveNext())
@@ -82,6 +82,10 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
                         // The cache keeps a stub built from the first row, not the row itself.
                         customFields = new CustomFieldsStub(customFields);
                     }
+                    else
+                    {
+                        return;
+                    }
                     customFieldsMap.Add(dataGrid.Name, customFields);
                 }
 
@@ -91,8 +95,8 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
                 }
 
                 // Index i counts every field, including skipped ones. The insert position
-                // therefore follows the field's place in the list, not the number of columns
-                // added.
+                // therefore follows the field's place in the list, capped at the current column
+                // count.
                 for (int i = 0; i < customFields.CustomFields.Count; i++)
                 {
                     var customField = customFields.CustomFields[i];
@@ -144,7 +148,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
                     // Relies on the descriptor exposing its UIDescriptionAttribute as the first
                     // attribute. If it does not, the cast gives null and SetColumn throws.
                     SetColumn(column, description.Attributes[0] as UIDescriptionAttribute, customField.Name);
-                    dataGrid.Columns.Insert(i, column);
+                    dataGrid.Columns.Insert(Math.Min(i, dataGrid.Columns.Count), column);
                 }
 
                 return;
