@@ -56,6 +56,7 @@ public class PersistedDataGrid : System.Windows.Controls.DataGrid, IHandleMessag
 
     private IEnumerable<PersistedColumn> columnDefinitions;
     private int orderIndex;
+    private readonly List<DataGridColumn> handledColumns = new();
 
     #endregion
 
@@ -223,6 +224,17 @@ public class PersistedDataGrid : System.Windows.Controls.DataGrid, IHandleMessag
 
         var prop = DependencyPropertyDescriptor
             .FromProperty(DataGridColumn.ActualWidthProperty, typeof(DataGridColumn));
+        var visibilityProp = DependencyPropertyDescriptor
+            .FromProperty(DataGridColumn.VisibilityProperty, typeof(DataGridColumn));
+
+        foreach (var column in this.handledColumns)
+        {
+            prop.RemoveValueChanged(column, this.OnCellSizeChanged);
+            visibilityProp.RemoveValueChanged(column, this.OnCellVisibilityChanged);
+        }
+
+        this.handledColumns.Clear();
+        this.handledColumns.AddRange(this.Columns);
 
         foreach (var column in Columns)
         {
@@ -311,9 +323,9 @@ public class PersistedDataGrid : System.Windows.Controls.DataGrid, IHandleMessag
         {
             this.columnDefinitions = this.clientRegistry.GetColumnDefinitions(authentication, gridSource, out this.orderIndex, this.clientRegistry.CurrentUiCulture).ToList();
 
-            // A stored layout that is empty or has every column visible is treated as absent and
+            // A stored layout that is empty or has no visible column is treated as absent and
             // the defaults are applied.
-            if (this.columnDefinitions == null || !this.columnDefinitions.Any() || this.columnDefinitions.All(c => c.IsVisible))
+            if (this.columnDefinitions == null || !this.columnDefinitions.Any() || !this.columnDefinitions.Any(c => c.IsVisible))
             {
                 this.ResetGridLayout();
                 this.GetBaseViewModel()?.SetPersistedColumns(gridSource, this.GetPersistedColumns());
