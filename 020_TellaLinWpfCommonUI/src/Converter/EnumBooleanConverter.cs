@@ -42,6 +42,11 @@ public class EnumBooleanConverter : IValueConverter
             return DependencyProperty.UnsetValue;
         }
 
+        if (value is not true)
+        {
+            return Binding.DoNothing;
+        }
+
         // Checking a bound radio button writes back the parameter parsed as the target enum. A
         // parameter holding several names makes the parse throw.
         return Enum.Parse(targetType, parameterString, true);
