@@ -50,10 +50,10 @@ public class ShortTime100Converter : IValueConverter
     {
         value = value ?? string.Empty;
 
-        // Blank input becomes a boxed int 0, not a double.
+        // Blank input becomes a boxed double 0.
         if (string.IsNullOrWhiteSpace(value.ToString()))
         {
-            return 0;
+            return 0.0;
         }
 
         // A plain number counts as decimal hours and is tried before the TimeSpan and "h:m" forms.
