@@ -19,8 +19,8 @@ namespace TellaLin.Wpf.Common.UI.Entities
         }
 
         /// <summary>
-        /// Copy constructor; CustomerName is not copied, so the copy's Name starts with the
-        /// reference number and a comma only.
+        /// Copy constructor; CustomerName is copied along with the reference number, so the
+        /// copy's Name matches the source.
         /// </summary>
         public CustomerItem(CustomerItem customerItem, IClientRegistry clientRegistry) : this(clientRegistry)
         {
@@ -28,7 +28,7 @@ namespace TellaLin.Wpf.Common.UI.Entities
             Id = customerItem.Id;
             CustomerRefNr = customerItem.CustomerRefNr;
             IsDeleted = customerItem.IsDeleted;
-            Customer = customerItem.Customer;
+            CustomerName = customerItem.CustomerName;
         }
 
         public string CustomerName { get; set; }
