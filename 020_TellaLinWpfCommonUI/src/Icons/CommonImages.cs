@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -55,17 +56,29 @@ namespace TellaLin.Wpf.Common.UI.Icons
             {
                 using (var userImage = BitmapConverter.ToBitmap(image))
                 {
-                    // Sized to the bitmap's own width and height, so no scaling takes place.
-                    var bitmapSource = Imaging.CreateBitmapSourceFromHBitmap(
-                                                                             userImage.GetHbitmap(),
-                                                                             System.IntPtr.Zero,
-                                                                             Int32Rect.Empty,
-                                                                             BitmapSizeOptions.FromWidthAndHeight(userImage.Width, userImage.Height)
-                                                                            );
+                    var hBitmap = userImage.GetHbitmap();
+                    try
+                    {
+                        // Sized to the bitmap's own width and height, so no scaling takes place.
+                        var bitmapSource = Imaging.CreateBitmapSourceFromHBitmap(
+                                                                                 hBitmap,
+                                                                                 System.IntPtr.Zero,
+                                                                                 Int32Rect.Empty,
+                                                                                 BitmapSizeOptions.FromWidthAndHeight(userImage.Width, userImage.Height)
+                                                                                );
 
-                    return bitmapSource;
+                        return bitmapSource;
+                    }
+                    finally
+                    {
+                        DeleteObject(hBitmap);
+                    }
                 }
             }
         }
+
+        [DllImport("gdi32.dll")]
+        [return: MarshalAs(UnmanagedType.Bool)]
+        private static extern bool DeleteObject(System.IntPtr hObject);
     }
 }
