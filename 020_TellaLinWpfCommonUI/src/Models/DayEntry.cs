@@ -48,9 +48,9 @@ namespace TellaLin.Wpf.Common.UI.Models
                     else
                     {
                         customForground =
-                            new SolidColorBrush(Color.FromRgb((byte)(((customBrush.Color.R >> 7) << 8) - 1),
-                                                              (byte)(((customBrush.Color.G >> 7) << 8) - 1),
-                                                              (byte)(((customBrush.Color.B >> 7) << 8) - 1)));
+                            new SolidColorBrush(Color.FromRgb((byte)((1 - (customBrush.Color.R >> 7)) * 255),
+                                                              (byte)((1 - (customBrush.Color.G >> 7)) * 255),
+                                                              (byte)((1 - (customBrush.Color.B >> 7)) * 255)));
                     }
                 }
                 else
