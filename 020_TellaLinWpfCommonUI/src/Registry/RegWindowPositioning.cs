@@ -41,8 +41,14 @@ namespace TellaLin.Wpf.Common.UI.Registry {
                 if (registeredWindow.ResizeMode == ResizeMode.CanResize || registeredWindow.ResizeMode == ResizeMode.CanResizeWithGrip) {
                     registeredWindow.Left = x;
                     registeredWindow.Top = y;
-                    registeredWindow.Width = GetInteger(WIDTH, (int)registeredWindow.ActualWidth);
-                    registeredWindow.Height = GetInteger(HEIGHT, (int)registeredWindow.ActualHeight);
+                    int width = GetInteger(WIDTH, 0);
+                    int height = GetInteger(HEIGHT, 0);
+                    if (width > 0) {
+                        registeredWindow.Width = width;
+                    }
+                    if (height > 0) {
+                        registeredWindow.Height = height;
+                    }
                 } else {
                     registeredWindow.Left = x;
                     registeredWindow.Top = y;
