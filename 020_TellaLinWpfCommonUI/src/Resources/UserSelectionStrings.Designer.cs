@@ -97,9 +97,13 @@ namespace TellaLin.Wpf.Common.UI.Resources {
                         continue;
                     }
                     if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de") {
-                        txtLocalization.Add(lineSplitted[1], lineSplitted[3]);
+                        if (lineSplitted.Count > 3) {
+                            txtLocalization[lineSplitted[1]] = lineSplitted[3];
+                        }
                     } else {
-                        txtLocalization.Add(lineSplitted[1], lineSplitted[2]);
+                        if (lineSplitted.Count > 2) {
+                            txtLocalization[lineSplitted[1]] = lineSplitted[2];
+                        }
                     }
                 }
                 return txtLocalization;
