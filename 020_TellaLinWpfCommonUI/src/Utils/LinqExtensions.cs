@@ -29,12 +29,13 @@ namespace TellaLin.Wpf.Common.UI.Utils
             // yields no groups.
             using (var p = source.GetEnumerator())
             {
-                while (p.MoveNext())
+                var has = p.MoveNext();
+                while (has)
                 {
                     var cur = p.Current;
 
                     var c = new List<T> { cur };
-                    while (p.MoveNext() && !splitOn(cur, p.Current))
+                    while ((has = p.MoveNext()) && !splitOn(cur, p.Current))
                         c.Add(cur = p.Current);
                     yield return c;
                 }
