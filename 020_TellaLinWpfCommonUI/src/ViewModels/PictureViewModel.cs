@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -134,6 +135,9 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 		/// </summary>
 		private string GetPictureCacheKey(Guid id) => $"{ImageFormat}_{id}";
 
+		[DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
+
 		#endregion
 
 		#region Protected Methods
@@ -146,9 +150,8 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 				return;
 			}
 
-			// This skips a reload when the picture is already shown. ResetUserProfileImage does
-			// not clear lastLoadedPictureId, so switching back to that id after an empty one keeps
-			// the default image.
+			// This skips a reload when the picture is already shown. ResetUserProfileImage clears
+			// lastLoadedPictureId, so switching back to an id after an empty one loads it again.
 			if (lastLoadedPictureId == PictureId)
 			{
 				okAction();
@@ -165,18 +168,29 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 						   using (var ms = new MemoryStream(imageData))
 						   using (var im = Image.FromStream(ms))
 						   using (var bm = BitmapConverter.ToBitmap(im))
-							   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(bm.GetHbitmap(), IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
+						   {
+							   var hBitmap = bm.GetHbitmap();
+							   try
+							   {
+								   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
+							   }
+							   finally
+							   {
+								   DeleteObject(hBitmap);
+							   }
+						   }
 					   }
 					  );
 				okAction();
 				return;
 			}
 
+			var requestedPictureId = PictureId;
 			IsLoading = true;
 			UserProfileService(service =>
 							   {
 								   var authentication = Authentication;
-								   service.BeginDownloadProfileImages(authentication, ImageFormat, new List<Guid> { PictureId },
+								   service.BeginDownloadProfileImages(authentication, ImageFormat, new List<Guid> { requestedPictureId },
 																	  async =>
 																	  {
 																		  TellaLin.Core.Services.AuthenticationService.Dto.TpFault fault = null;
@@ -193,21 +207,34 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 																			  var data = images.FirstOrDefault();
 																			  if (data != null)
 																			  {
-																				  // The current PictureId is read when the reply
-																				  // arrives. If it changed during the download, the
-																				  // image is stored under the newer id.
-																				  lastLoadedPictureId = PictureId;
+																				  // The image is stored under the id that was
+																				  // requested. It is only marked loaded and shown
+																				  // while that id is still the current one.
+																				  if (PictureId == requestedPictureId)
+																					  lastLoadedPictureId = requestedPictureId;
 																				  Dispatch(() =>
 																						   {
 																							   // The insert is made on the dispatcher with no
 																							   // expiration, so entries stay for the life of the
 																							   // cache.
-																							   LocalPictureCache.Insert(GetPictureCacheKey(lastLoadedPictureId), data.ImageData,
+																							   LocalPictureCache.Insert(GetPictureCacheKey(requestedPictureId), data.ImageData,
 																														Cache.NoAbsoluteExpiration, Cache.NoSlidingExpiration);
+																							   if (PictureId != requestedPictureId)
+																								   return;
 																							   using (var ms = new MemoryStream(data.ImageData))
 																							   using (var im = Image.FromStream(ms))
 																							   using (var bm = BitmapConverter.ToBitmap(im))
-																								   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(bm.GetHbitmap(), IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
+																							   {
+																								   var hBitmap = bm.GetHbitmap();
+																								   try
+																								   {
+																									   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
+																								   }
+																								   finally
+																								   {
+																									   DeleteObject(hBitmap);
+																								   }
+																							   }
 																						   }					  
 																						  );
 																			  }
@@ -219,6 +246,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
 		protected void ResetUserProfileImage()
 		{
+			lastLoadedPictureId = Guid.Empty;
 			Dispatch(() => ProfileImage = CommonImages.User);
 		}
 
