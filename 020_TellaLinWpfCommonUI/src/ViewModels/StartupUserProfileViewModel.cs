@@ -502,9 +502,10 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 				InitializePageCore(null);
 		}
 
-		public void Handle(ConnectionChangedEvent message)
+		public async void Handle(ConnectionChangedEvent message)
 		{
-			InitializePageCore(null);
+			if (await LoadAutoRegistration())
+				InitializePageCore(null);
 		}
 
 		#endregion
