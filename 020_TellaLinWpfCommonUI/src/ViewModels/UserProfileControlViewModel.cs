@@ -338,7 +338,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
             // request runs under the new permissions.
             Authentication = message.Authentication;
             
-            var searchUserProfileRequest = new SearchUserLogonsRequest(Authentication, new UserSearchDto() { UserFiltering = UserFiltering.Inactive });
+            var searchUserProfileRequest = new SearchUserLogonsRequest(Authentication, new UserSearchDto() { UserFiltering = UserFiltering.CurrentUser });
             var searchUserProfileResponse = default(SearchUserLogonsResponse);
 
             IsLoading = true;
