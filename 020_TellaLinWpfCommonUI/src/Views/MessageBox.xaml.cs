@@ -12,7 +12,7 @@ namespace TellaLin.Wpf.Common.UI.Views
             Message.Loaded += (sender, args) => {
                 // Raising LiveRegionChanged once loaded makes screen readers announce the message
                 // text without it taking focus.
-                UIElementAutomationPeer.FromElement(Message).RaiseAutomationEvent(AutomationEvents.LiveRegionChanged);
+                UIElementAutomationPeer.CreatePeerForElement(Message)?.RaiseAutomationEvent(AutomationEvents.LiveRegionChanged);
             };
         }
     }
