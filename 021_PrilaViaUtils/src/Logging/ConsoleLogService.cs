@@ -19,9 +19,9 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogMethodResult(Type callingClass, String method, params Object[] result)
     {
-      // Every element is dereferenced, so a null array or a null element throws here; only
+      // A null array throws here and a null element is printed as "null"; only
       // LogMethodInvocation goes through the null-tolerant ParamsToString.
-      Console.WriteLine(method + " result : " + String.Join(", ", result.Select(x => x.ToString())));
+      Console.WriteLine(method + " result : " + String.Join(", ", result.Select(x => x != null ? x.ToString() : "null")));
     }
 
     /// <summary>
@@ -64,8 +64,8 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogFieldContent(Type callingClass, String field, Object value)
     {
-      // A null value throws here, while the log4net service prints "null".
-      Console.WriteLine(field + " content : " + value.ToString());
+      // A null value is printed as "null", as the log4net service does.
+      Console.WriteLine(field + " content : " + (value != null ? value.ToString() : "null"));
     }
     public void LogInformation(Type type, params string[] name)
     {
