@@ -2,6 +2,7 @@ namespace PrilaVia.Utils.Logging
 {
   using System;
   using System.Diagnostics;
+  using System.Globalization;
 
   public static class TraceTechLogHelper
   {
@@ -113,6 +114,26 @@ namespace PrilaVia.Utils.Logging
             techLogService.LogInformation(callingType, message);
             return;
         }
+      }
+
+      public override void TraceEvent(TraceEventCache eventCache, String source,
+        TraceEventType eventType, Int32 id, String format, params Object[] args)
+      {
+        TraceEvent(eventCache, source, eventType, id,
+          args == null ? format : String.Format(CultureInfo.InvariantCulture, format, args));
+      }
+
+      public override void TraceData(TraceEventCache eventCache, String source,
+        TraceEventType eventType, Int32 id, Object data)
+      {
+        TraceEvent(eventCache, source, eventType, id, data?.ToString());
+      }
+
+      public override void TraceData(TraceEventCache eventCache, String source,
+        TraceEventType eventType, Int32 id, params Object[] data)
+      {
+        TraceEvent(eventCache, source, eventType, id,
+          data == null ? null : String.Join(", ", Array.ConvertAll(data, d => d?.ToString())));
       }
 
       public override void Fail(String message, String detailMessage)
