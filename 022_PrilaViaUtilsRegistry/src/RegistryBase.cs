@@ -16,7 +16,7 @@ namespace PrilaVia.Utils.Registry
         private static extern int WritePrivateProfileString(string lpAppName, string lpKeyName, string lpString, string lpFilename);
 
         /// <summary>
-        /// Static and keyed by category, key and tenant, so every instance shares it and ClearCache
+        /// Static and keyed by settings file, category, key and tenant, so every instance shares it and ClearCache
         /// on any instance empties it for all.
         /// </summary>
         private static Cache registryCache = new Cache(typeof(RegistryBase));
@@ -93,7 +93,7 @@ namespace PrilaVia.Utils.Registry
 
         protected string GetCoreString(string key, string mandant)
         {
-            var cacheKey = category + "|" + key + (mandant != null ? "|" + mandant : "");
+            var cacheKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
 
             if (registryCache.Contains(cacheKey) == true)
             {
@@ -151,7 +151,7 @@ namespace PrilaVia.Utils.Registry
             // to the file.
             SetRegistryValueInjection?.Invoke(category, key, ref keyValue);
 
-            var cacheKey = category + "|" + key + (mandant != null ? "|" + mandant : "");
+            var cacheKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
 
             // The cache is updated before the write, so if the write fails and throws, the cache
             // still holds the new value.
