@@ -98,13 +98,13 @@ namespace TellaLin.Interfaces {
                     switch(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName)
                     {
                         case "de":
-                            dictionary.Add(data[1], data[3]);
+                            if (data.Count > 3) dictionary[data[1]] = data[3];
                             break;
                         case "fr":
-                            dictionary.Add(data[1], data[4]);
+                            if (data.Count > 4) dictionary[data[1]] = data[4];
                             break;
                         default:
-                            dictionary.Add(data[1], data[2]);
+                            if (data.Count > 2) dictionary[data[1]] = data[2];
                             break;
                     }
 

@@ -88,11 +88,13 @@ namespace TellaLin.Module.Infrastructure {
                     if (path != "ModuleResources") continue;
                     if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        result.Add(list[1], list[3]);
+                        if (list.Count > 3)
+                            result[list[1]] = list[3];
                     }
                     else
                     {
-                        result.Add(list[1], list[2]);
+                        if (list.Count > 2)
+                            result[list[1]] = list[2];
                     }
                 }
                 return result;

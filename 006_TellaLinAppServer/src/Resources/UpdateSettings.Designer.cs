@@ -93,11 +93,13 @@ namespace TellaLin.AppServer.Resources {
 
                     if ( System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                     {
-                        result.Add(values[1], values[3]);
+                        if (values.Count > 3)
+                            result[values[1]] = values[3];
                     }
                     else
                     {
-                        result.Add(values[1], values[2]);
+                        if (values.Count > 2)
+                            result[values[1]] = values[2];
                     }
 
                 }

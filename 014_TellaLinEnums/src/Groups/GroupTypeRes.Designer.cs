@@ -104,11 +104,11 @@ namespace TellaLin.Enums.Groups {
                     var values = new List<String>(CSVParser.Matches(currentRow).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
 
 
-                    if (values[0].Substring(values[0].LastIndexOf('/') + 1) == "GroupTypeRes")
+                    if (values.Count > 2 && values[0].Substring(values[0].LastIndexOf('/') + 1) == "GroupTypeRes")
                     {
                         if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
-                            rowList.Add(values[1], values[3]);
-                        else rowList.Add(values[1], values[2]);
+                            rowList[values[1]] = values.Count > 3 ? values[3] : String.Empty;
+                        else rowList[values[1]] = values[2];
 
                     }
                 }

@@ -80,12 +80,12 @@ namespace TellaLin.Enums.Projects {
                     var line = streamReader.ReadLine();
                     List<string> cells = new List<string>(reg.Matches(line).Cast<System.Text.RegularExpressions.Match>()
                      .Select(m => m.Value.Trim(delimiters)).ToList<string>());
-                    if( cells[0].Substring(cells[0].LastIndexOf('/')+1) != "ProjectAvailabilityRes")
+                    if( cells.Count < 3 || cells[0].Substring(cells[0].LastIndexOf('/')+1) != "ProjectAvailabilityRes")
                         continue;
                     if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
-                        returnValue.Add(cells[1], cells[3]);
+                        returnValue[cells[1]] = cells.Count > 3 ? cells[3] : string.Empty;
                     else
-                        returnValue.Add(cells[1], cells[2]);
+                        returnValue[cells[1]] = cells[2];
                 }
                 return returnValue;
             };

@@ -91,10 +91,10 @@ namespace TellaLin.Enums.Settings {
                     switch(System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName)
                     {
                         case "de":
-                            result.Add(resultList[1], resultList[3]);
+                            if (resultList.Count > 3) result[resultList[1]] = resultList[3];
                             break;
                         default:
-                            result.Add(resultList[1], resultList[2]);
+                            if (resultList.Count > 2) result[resultList[1]] = resultList[2];
                             break;
                     }
                 }

@@ -88,10 +88,10 @@ namespace TellaLin.Enums.TimeEntries {
                         //Checking if Language is german
                         bool languageDE = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de";
                         if (languageDE) {
-                            resource.Add(splittedString[1], splittedString[3]);
+                            if (splittedString.Count > 3) { resource[splittedString[1]] = splittedString[3]; }
                         }
                         else {
-                            resource.Add(splittedString[1], splittedString[2]);
+                            if (splittedString.Count > 2) { resource[splittedString[1]] = splittedString[2]; }
                         }
                     }
                 }

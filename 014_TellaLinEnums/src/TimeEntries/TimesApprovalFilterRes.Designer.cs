@@ -91,13 +91,13 @@ namespace TellaLin.Enums.TimeEntries {
                     switch(System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName)
                     {
                         case "de":
-                            result.Add(resultList[1], resultList[3]);
+                            if (resultList.Count > 3) result[resultList[1]] = resultList[3];
                             break;
                         case "fr":
-                            result.Add(resultList[1], resultList[4]);
+                            if (resultList.Count > 4) result[resultList[1]] = resultList[4];
                             break;
                         default:
-                            result.Add(resultList[1], resultList[2]);
+                            if (resultList.Count > 2) result[resultList[1]] = resultList[2];
                             break;
                     }
                 }

@@ -106,13 +106,13 @@ namespace TellaLin.Update.Resources {
 					switch(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName)
 					{
 						case ("de"):
-							dicResourceDictionary.Add(rowsList[1], rowsList[3]);
+							if (rowsList.Count > 3) dicResourceDictionary[rowsList[1]] = rowsList[3];
 							break;
 						case ("fr"):
-							dicResourceDictionary.Add(rowsList[1], rowsList[4]);
+							if (rowsList.Count > 4) dicResourceDictionary[rowsList[1]] = rowsList[4];
 							break;
 						default:
-							dicResourceDictionary.Add(rowsList[1], rowsList[2]);
+							if (rowsList.Count > 2) dicResourceDictionary[rowsList[1]] = rowsList[2];
 							break;
 					}
 				}

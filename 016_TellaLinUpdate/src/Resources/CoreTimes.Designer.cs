@@ -100,11 +100,11 @@ namespace TellaLin.Update.Resources {
 					//Select language
 					if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
 					{
-						dicResourceDictionary.Add(rowsList[1], rowsList[3]);
+						if (rowsList.Count > 3) dicResourceDictionary[rowsList[1]] = rowsList[3];
 					}
 					else
 					{
-						dicResourceDictionary.Add(rowsList[1], rowsList[2]);
+						if (rowsList.Count > 2) dicResourceDictionary[rowsList[1]] = rowsList[2];
 					}
 				}
 				return dicResourceDictionary;

@@ -63,11 +63,11 @@ namespace TellaLin.Update.Resources {
                     {
                         if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                         {
-                            d.Add(splittedLine[1], splittedLine[3]);
+                            if (splittedLine.Count > 3) d[splittedLine[1]] = splittedLine[3];
                         }
                         else
                         {
-                            d.Add(splittedLine[1], splittedLine[2]);
+                            if (splittedLine.Count > 2) d[splittedLine[1]] = splittedLine[2];
                         }
                     }
                 }

@@ -89,11 +89,13 @@ namespace TellaLin.Watcher.Resources {
                     {
                         if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
                         {
-                            parsedData.Add(parts[1], parts[3]);
+                            if (parts.Count > 3)
+                                parsedData[parts[1]] = parts[3];
                         }
                         else
                         {
-                            parsedData.Add(parts[1], parts[2]);
+                            if (parts.Count > 2)
+                                parsedData[parts[1]] = parts[2];
                         }
                     }
                 }
