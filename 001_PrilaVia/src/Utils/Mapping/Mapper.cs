@@ -15,7 +15,7 @@ namespace PrilaVia.Utils.Mapping {
 
         /// <summary>
         /// Returns true only the first time a given name is seen, so callers can run one-time
-        /// setup. It is locked, unlike CreateMap.
+        /// setup.
         /// </summary>
         public static bool TryRegister(string mapping) {
             lock (lockObject) {
@@ -31,9 +31,10 @@ namespace PrilaVia.Utils.Mapping {
         public static MemberInjection<TSource, TTarget> CreateMap<TSource, TTarget>() where TTarget : class {
             var key = GetKey<TSource, TTarget>();
             var injection = new MemberInjection<TSource, TTarget>();
-            // Add throws on a second map for the same type pair, and the dictionary is written
-            // without the lock.
-            registeredInjections.Add(key, injection);
+            // Add throws on a second map for the same type pair.
+            lock (registeredInjections) {
+                registeredInjections.Add(key, injection);
+            }
             return injection;
         }
 
@@ -45,7 +46,11 @@ namespace PrilaVia.Utils.Mapping {
         public static TTarget Map<TSource, TTarget>(TSource source, TTarget target) {
             var key = GetKey<TSource, TTarget>();
             IMemberInjection memberInjection;
-            if (registeredInjections.TryGetValue(key, out memberInjection)) {
+            bool found;
+            lock (registeredInjections) {
+                found = registeredInjections.TryGetValue(key, out memberInjection);
+            }
+            if (found) {
                 return (TTarget)target.InjectFrom(memberInjection, source);
             }
 
@@ -55,8 +60,10 @@ namespace PrilaVia.Utils.Mapping {
         public static MemberInjection<TSource, TTarget> GetInjection<TSource, TTarget>() where TTarget : class {
             var key = GetKey<TSource, TTarget>();
             IMemberInjection memberInjection;
-            if (registeredInjections.TryGetValue(key, out memberInjection)) {
-                return (MemberInjection<TSource, TTarget>)memberInjection;
+            lock (registeredInjections) {
+                if (registeredInjections.TryGetValue(key, out memberInjection)) {
+                    return (MemberInjection<TSource, TTarget>)memberInjection;
+                }
             }
 
             return null;
