@@ -48,7 +48,7 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogUndefinedState(Type callingClass, String method, params Object[] state)
     {
-      Console.WriteLine(method + " undefined : " + String.Join(", ", state.Select(x => x.ToString())));
+      Console.WriteLine(method + " undefined : " + String.Join(", ", state.Select(x => x != null ? x.ToString() : "null")));
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogWarning(Type callingClass, params Object[] value)
     {
-      Console.WriteLine("warning : " + String.Join(", ", value.Select(x => x.ToString())));
+      Console.WriteLine("warning : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
     }
 
     /// <summary>
@@ -69,17 +69,17 @@ namespace PrilaVia.Utils.Logging
     }
     public void LogInformation(Type type, params string[] name)
     {
-      Console.WriteLine("info : " + String.Join(", ", name.Select(x => x.ToString())));
+      Console.WriteLine("info : " + String.Join(", ", name.Select(x => x != null ? x.ToString() : "null")));
     }
 
     public void LogDebug(Type callingClass, params object[] value)
     {
-      Console.WriteLine("debug : " + String.Join(", ", value.Select(x => x.ToString())));
+      Console.WriteLine("debug : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
     }
 
     public void LogError(Type callingClass, params object[] value)
     {
-      Console.WriteLine("error : " + String.Join(", ", value.Select(x => x.ToString())));
+      Console.WriteLine("error : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
     }
 
     /// <summary>
