@@ -67,9 +67,9 @@ namespace PrilaVia.Utils.Registry {
         }
 
         protected string GetCoreString(string key, string mandant) {
-            // The cache key has the form category|key|mandant. It must match the one SetCoreString
+            // The cache key has the form file|category|key|mandant. It must match the one SetCoreString
             // builds, or writes would not refresh reads.
-            var storedKey = category + "|" + key + (mandant != null ? "|" + mandant : "");
+            var storedKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
             if (registryCache.Contains(storedKey)) {
                 return registryCache.Get(storedKey) as string;
             }
@@ -113,7 +113,7 @@ namespace PrilaVia.Utils.Registry {
             // The hook may change keyValue through ref before it is cached and written.
             SetRegistryValueInjection?.Invoke(category, key, ref keyValue);
 
-            var storedKey = category + "|" + key + (mandant != null ? "|" + mandant : "");
+            var storedKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
             // The cache is updated before the write, so if the write fails the cache still holds
             // the new value.
             registryCache.Insert(storedKey, keyValue, Cache.NoAbsoluteExpiration, TimeSpan.FromHours(1));
