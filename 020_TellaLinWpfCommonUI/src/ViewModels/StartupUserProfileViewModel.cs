@@ -332,12 +332,25 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 					{
 						using (Image image = Image.FromStream(new MemoryStream(data.ImageData)))
 						using (Bitmap bitmap = image.ToBitmap())
-							ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(bitmap.GetHbitmap(), IntPtr.Zero,
-								System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bitmap.Width, bitmap.Height));
+						{
+							IntPtr hBitmap = bitmap.GetHbitmap();
+							try
+							{
+								ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero,
+									System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bitmap.Width, bitmap.Height));
+							}
+							finally
+							{
+								DeleteObject(hBitmap);
+							}
+						}
 					});
 				}
 			}
 		}
+
+		[System.Runtime.InteropServices.DllImport("gdi32.dll")]
+		private static extern bool DeleteObject(IntPtr hObject);
 
 		public BitmapSource ProfileImage
 		{
@@ -468,14 +481,15 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 			eventArgs.CanExecute = true;
 		}
 
-		public void ExecuteNewDatabaseCommand(object sender, ExecutedRoutedEventArgs eventArgs)
+		public async void ExecuteNewDatabaseCommand(object sender, ExecutedRoutedEventArgs eventArgs)
 		{
 			NavigateToCreateDatabase navigateToCreateDatabaseEvent = new NavigateToCreateDatabase();
 			EventAggregator.PublishMessage(navigateToCreateDatabaseEvent);
 			if (navigateToCreateDatabaseEvent.Result)
 			{
 				LogonName = EnvironmentHelper.LogonName;
-				InitializePageCore(null);
+				if (await LoadAutoRegistration())
+					InitializePageCore(null);
 			}
 		}
 
@@ -494,11 +508,11 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 			eventArgs.CanExecute = true;
 		}
 
-		public void ExecuteOpenDatabaseCommand(object sender, ExecutedRoutedEventArgs eventArgs)
+		public async void ExecuteOpenDatabaseCommand(object sender, ExecutedRoutedEventArgs eventArgs)
 		{
 			NavigateToOpenDatabase navigateToCreateDatabaseEvent = new NavigateToOpenDatabase();
 			EventAggregator.PublishMessage(navigateToCreateDatabaseEvent);
-			if (navigateToCreateDatabaseEvent.Result)
+			if (navigateToCreateDatabaseEvent.Result && await LoadAutoRegistration())
 				InitializePageCore(null);
 		}
 
