@@ -134,8 +134,10 @@ namespace TellaLin.Core.Wcf.Client.Mandant
 				connectionStringCrypted = value;
 				GetAesKeyAndVector(out var aesKey, out var aesVector);
 				// Decryption depends on the same machine-bound key. If the key or host data
-				// differ, Decrypt logs the error and the cache becomes empty.
-				CachedConnectionString = Decrypt(value, aesKey, aesVector);
+				// differ, Decrypt logs the error and the current cache is kept.
+				var decrypted = Decrypt(value, aesKey, aesVector);
+				if (!string.IsNullOrEmpty(decrypted))
+					CachedConnectionString = decrypted;
 			}
 		}
 
