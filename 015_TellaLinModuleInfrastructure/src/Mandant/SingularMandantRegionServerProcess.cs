@@ -160,6 +160,17 @@ namespace TellaLin.Module.Infrastructure.Mandant
             catch (Exception ex)
             {
                 IoC.TechLogService.LogError(GetType(), "Can't lock " + customerToken + ": " + ex.Message);
+                if (lockWasTaken || ex is AbandonedMutexException)
+                {
+                    globalMutex?.ReleaseMutex();
+                }
+                globalMutex?.Dispose();
+                globalMutex = null;
+                if (previousCulture != null)
+                {
+                    Thread.CurrentThread.CurrentCulture = previousCulture;
+                    Thread.CurrentThread.CurrentUICulture = previousUiCulture;
+                }
                 throw;
             }
 
