@@ -75,6 +75,8 @@ namespace TellaLin.Update
 
           if (!string.IsNullOrEmpty(statusFile))
             File.WriteAllText(statusFile, "Error:" + exc.Message);
+          else
+            throw;
         }
         finally
         {
@@ -159,6 +161,8 @@ namespace TellaLin.Update
 
           if (!string.IsNullOrEmpty(statusFile))
             File.WriteAllText(statusFile, "Error:" + exc.Message);
+          else
+            throw;
         }
         finally
         {

@@ -109,14 +109,16 @@ namespace TellaLin.AppServer.Configuration
 		private bool CheckIfAppWithProductCodeIsInstalled(string productCode)
 		{
 			var key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + productCode;
-			return Registry.LocalMachine.OpenSubKey(key) != null;
+			return RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(key) != null
+				|| RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(key) != null;
 		}
 
 
 		private string GetDisplayVersion(string productCode)
 		{
 			var key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + productCode;
-			return Registry.LocalMachine.OpenSubKey(key)?.GetValue("DisplayVersion", string.Empty).ToString() ?? string.Empty;
+			return (RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(key)
+				?? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(key))?.GetValue("DisplayVersion", string.Empty).ToString() ?? string.Empty;
 		}
 
 

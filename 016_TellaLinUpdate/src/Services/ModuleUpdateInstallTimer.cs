@@ -269,7 +269,7 @@ namespace TellaLin.Update.Services
             }
             catch (Exception ex)
             {
-                errorMsg = ex.Message;
+                errorMsg = ex.GetBaseException().Message;
                 success = false;
             }
 
@@ -326,7 +326,7 @@ namespace TellaLin.Update.Services
             }
             catch (Exception ex)
             {
-                errorMsg = ex.Message;
+                errorMsg = ex.GetBaseException().Message;
                 success = false;
             }
 
