@@ -33,6 +33,8 @@ namespace TellaLin.Update.Services
             {
                 foreach (var config in MandantenConfigHandler.GetAllMandantenConfigs().DistinctBy(m => m.ConnectionString.ToLower()))
                 {
+                    try
+                    {
                     using (new SingularMandantRegion(configuration: config))
                     {
                         IoC.TechLogService.LogInformation(GetType(), "Recalc summary for " + config.CustomerToken);
@@ -87,6 +89,11 @@ namespace TellaLin.Update.Services
                                 ReportError(user, nameof(RecalcSummaryTimer) + "." + nameof(DoWork), new Exception(result));
                             }
                         });
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        IoC.TechLogService.LogException(GetType(), ex);
                     }
                 }
             }

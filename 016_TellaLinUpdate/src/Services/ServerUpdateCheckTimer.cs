@@ -77,7 +77,8 @@ namespace TellaLin.Update.Services
                                 {
                                     //Download the server version
                                     IoC.TechLogService.LogInformation(GetType(), "Download Server Update: " + serverUpdate.Version + " -> " + serverUpdate.OnlineVersion);
-                                    DownloadServerUpdate(serverUpdate, out errorMsg);
+                                    if (!DownloadServerUpdate(serverUpdate, out errorMsg))
+                                        throw new Exception(errorMsg);
                                     return;
                                 }
                                 break;
