@@ -7,6 +7,7 @@ using PrilaVia.IO;
 using PrilaVia.Utils;
 using PrilaVia.Utils.Bitmaps;
 using PrilaVia.Utils.IoC;
+using PrilaVia.Utils.Logging;
 using PrilaVia.Utils.Mapping;
 using PrilaVia.Utils.Registry;
 using Xunit;
@@ -68,9 +69,11 @@ namespace PrilaVia.Utils.Tests
         [InlineData("/unknown", typeof(ArgumentNotKnownException))]
         [InlineData("console", typeof(ArgumentFirstCharException))]
         [InlineData("/fail", typeof(ArgException))]
+        [InlineData("/user", typeof(ArgumentBadSeparatorException))]
         public void CommandLineRejectsBadParameters(string parameter, Type exception)
         {
             var commandLine = new CommandLine();
+            commandLine.AddArgument("user", value => { }, "");
             commandLine.AddCommand("console", () => { }, "");
             commandLine.AddCommand("fail", () => throw new InvalidOperationException("broken"), "");
 
@@ -121,12 +124,13 @@ namespace PrilaVia.Utils.Tests
         public void CsvImporterSplitsQuotedFields()
         {
             var file = Path.Combine(folder, "users.csv");
-            File.WriteAllText(file, "Id;Name;City\n1;\"Müller; Hans\";Bern\n");
+            File.WriteAllText(file, "Id;Name;City\n1;\"Müller; Hans\";Bern\n2;\"Say \"\"hi\"\"\";Bern\n");
 
             var rows = CsvImporter.ImportCsvFile(file);
 
             Assert.Equal(new[] { "Id", "Name", "City" }, rows[0]);
             Assert.Equal(new[] { "1", "Müller; Hans", "Bern" }, rows[1]);
+            Assert.Equal(new[] { "2", "Say \"hi\"", "Bern" }, rows[2]);
             Assert.Throws<FileNotFoundException>(() => CsvImporter.ImportCsvFile(Path.Combine(folder, "missing.csv")));
         }
 
@@ -240,6 +244,42 @@ namespace PrilaVia.Utils.Tests
                 File.Delete(registry.AppDataPath);
                 File.Delete(Path.Combine(registry.Folder, registry.SettingFile + ".Tenant.ini"));
             }
+        }
+
+        [Fact]
+        public void RegistriesOfDifferentFilesKeepTheirOwnValues()
+        {
+            var name = "PrilaViaUtilsTests/" + Guid.NewGuid().ToString("N");
+            var first = new RegistryBase(Environment.SpecialFolder.LocalApplicationData, name + "-a.ini", "Server", false);
+            var second = new RegistryBase(Environment.SpecialFolder.LocalApplicationData, name + "-b.ini", "Server", false);
+            try
+            {
+                first.SetValue("Port", 8080);
+                Assert.Equal(0, second.GetValue("Port", 0));
+            }
+            finally
+            {
+                File.Delete(first.AppDataPath);
+            }
+        }
+
+        [Fact]
+        public void FormattedTraceErrorsAreLoggedAsErrors()
+        {
+            var console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            TraceTechLogHelper.Initialize(new ConsoleLogService());
+            try
+            {
+                System.Diagnostics.Trace.TraceError("disk {0} full", "C");
+            }
+            finally
+            {
+                TraceTechLogHelper.Initialize(new TechLogService());
+                Console.SetOut(console);
+            }
+            Assert.Contains("error : disk C full", output.ToString());
         }
 
         [Fact]
