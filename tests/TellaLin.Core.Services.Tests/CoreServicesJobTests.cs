@@ -55,5 +55,19 @@ namespace TellaLin.Core.Services.Tests
             Assert.NotNull(descriptor.GetProperties()["IsNew"]);
             Assert.Null(descriptor.GetProperties()["Cost"]);
         }
+
+        [Fact]
+        public void DeserializedRowHasAnEmptyFieldList()
+        {
+            var serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(ReportEntityDto));
+            var stream = new System.IO.MemoryStream();
+            serializer.WriteObject(stream, new ReportEntityDto { IsNew = true });
+            stream.Position = 0;
+
+            var row = (ReportEntityDto)serializer.ReadObject(stream);
+
+            Assert.Empty(row.CustomFields);
+            Assert.Null(row["Cost"]);
+        }
     }
 }

@@ -65,5 +65,19 @@ namespace TellaLin.Dao.Tests
             Assert.Throws<NotSupportedException>(() => new YearlySummaryStub { Year = 2020, LeaveCarryForward = LeaveCarryForward.Never }.StartOfYearlySummary);
             Assert.Throws<ArgumentNullException>(() => YearlySummaryStub.CalculateLeaveExpirationDate(null));
         }
+
+        [Fact]
+        public void ReductionWithoutAdditionalHoursIsCancelledLikeInDays()
+        {
+            var summary = new YearlySummaryStub
+            {
+                Year = 2024, LeaveCarryForward = LeaveCarryForward.BeginOfJanuary, LeaveExpiration = LeaveExpiration.EndOfMarch,
+                LeaveCalculation = LeaveCalculation.Hours, LeavePerDay = 8, PreviousLeaveCalculation = LeaveCalculation.Hours, PreviousLeavePerDay = 8,
+                AnnualLeave = 240, AdditionalLeave = 0, ConvertedReducedLeaveUntilExpiration = -16,
+                LeaveInYearUntilExpiration = 24, LeaveInYearNewPeriod = 80,
+            };
+
+            Assert.Equal(136, summary.RemainingLeaveUntilExpiration);
+        }
     }
 }

@@ -140,5 +140,13 @@ namespace TellaLin.Dao.Tests
             Assert.Equal(valid, holiday.IsValidFor(year));
             Assert.Equal(text, holiday.ValidationInformation);
         }
+
+        [Fact]
+        public void WeekdayRightAfterTheReferenceIsFound()
+        {
+            var easterMondayByWeekday = new WeekdayAfterHolidayStub { Number = 1, WeekDay = DayOfWeek.Monday };
+
+            Assert.Equal(new DateTime(2024, 4, 1), easterMondayByWeekday.GetDate(2024));
+        }
     }
 }

@@ -141,5 +141,23 @@ namespace TellaLin.Dao.Tests
         {
             Assert.Equal(expected, TimeEntryHelper.RoundDayPart(days));
         }
+
+        [Fact]
+        public void System100TimesReadBackUnderTheRegionalCulture()
+        {
+            var thread = System.Threading.Thread.CurrentThread;
+            var (culture, uiCulture) = (thread.CurrentCulture, thread.CurrentUICulture);
+            try
+            {
+                thread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                thread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
+                Assert.Equal(1.5, TimeEntryHelper.ToValue(TimeEntryHelper.ToString(1.5, ViewingSystem.System100), ViewingSystem.System100));
+            }
+            finally
+            {
+                thread.CurrentCulture = culture;
+                thread.CurrentUICulture = uiCulture;
+            }
+        }
     }
 }
