@@ -59,7 +59,8 @@ namespace TellaLin.Enums.Tests
             Directory.CreateDirectory(folder);
             try
             {
-                File.WriteAllText(file, "Users/GenderRes;Diverse;Non-binary;Nichtbinär\nUsers/GroupTypeRes;Team;Crew;Mannschaft\n");
+                // A row without translations and a repeated key do not stop the class from loading.
+                File.WriteAllText(file, "Users/GenderRes;Female\nUsers/GenderRes;Diverse;Other;Andere\nUsers/GenderRes;Diverse;Non-binary;Nichtbinär\nUsers/GroupTypeRes;Team;Crew;Mannschaft\n");
 
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
                 var german = GenderRes.loadCsvData();
@@ -69,6 +70,7 @@ namespace TellaLin.Enums.Tests
                 Assert.Equal("Nichtbinär", german["Diverse"]);
                 Assert.Equal("Non-binary", english["Diverse"]);
                 Assert.False(english.ContainsKey("Team"));
+                Assert.False(english.ContainsKey("Female"));
             }
             finally
             {
