@@ -96,6 +96,50 @@ namespace TellaLin.Module.Infrastructure.Tests
             Assert.Equal(2, handler.GetAllMandantenConfigs().Count);
         }
 
+        [Fact]
+        public void EmptyTenantFile_LeavesAnEmptyList()
+        {
+            Reset("", "{\"Configurations\":[]}");
+            var handler = NewHandler();
+
+            Assert.Empty(handler.GetAllMandantenConfigs());
+            Assert.Null(handler.GetDbConnectionStringByUrl(new Uri("http://acme/tp"), out _));
+        }
+
+        [Fact]
+        public void Lookup_PicksTheTenantWhoseHostMatchesWholly()
+        {
+            Reset("", "{\"Configurations\":[" + Tenant("kunde10", "http://kunde10/tp") + "," + Tenant("kunde1", "http://kunde1/tp") + "," + Tenant("srv", "http://srv:80/tp") + "]}");
+            var handler = NewHandler();
+
+            Assert.Equal("kunde1", handler.GetMandantenConfigByUrl(new Uri("http://kunde1/Api/TpAuth.svc")).CustomerToken);
+            Assert.Equal("srv", handler.GetMandantenConfigByUrl(new Uri("http://srv/Api/TpAuth.svc")).CustomerToken);
+        }
+
+        [Fact]
+        public void RegionThatTimesOut_LeavesItsDatabaseFree()
+        {
+            Reset("");
+            var held = new MandantenConfiguration("a", "http://a", "srv", "dbA", "u", "p");
+            var other = new MandantenConfiguration("b", "http://b", "srv", "dbB", "u", "p");
+            using (var taken = new ManualResetEventSlim())
+            using (var done = new ManualResetEventSlim())
+            {
+                var holder = new Thread(() => { using (new SingularMandantRegion(held)) { taken.Set(); done.Wait(); } });
+                holder.Start();
+                taken.Wait();
+                Assert.ThrowsAny<Exception>(() => new SingularMandantRegion(other, TimeSpan.FromMilliseconds(50)));
+
+                var free = false;
+                var probe = new Thread(() => { using (var region = new SingularMandantRegionServerProcess(other, TimeSpan.Zero)) free = region.IsLocked; });
+                probe.Start();
+                probe.Join();
+                done.Set();
+                holder.Join();
+                Assert.True(free);
+            }
+        }
+
         [Theory]
         [InlineData("")]       // key from host name and address, kept encrypted as CryptHost
         [InlineData("s3cret")] // key from [ApplicationServer] CryptKey, doubled to 8 characters or more
