@@ -191,6 +191,18 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
+        public void U09_SupportResetGoesOnToTheNextTenantWhenOneServerIsDown()
+        {
+            var tenant = Portal.Tenants(t => new[] { new MandantenConfiguration { CustomerToken = t.CustomerToken, ApplicationBaseUrl = "http://127.0.0.1:1", ConnectionString = t.ConnectionString + ";Application Name=down" }, t });
+            var id = TellaLin.Core.Services.AuthenticationService.InternalAuthentication.IT_SUPPORT_ID;
+            CoreStore.Write(d => d.Find(id).Rights = UserRights.Admin);
+
+            Portal.Fire(new SupportResetTimer(Settings, () => true, tenant));
+
+            Assert.Equal(UserRights.TellaLinWorker | UserRights.AdfstWorker | UserRights.ManagerSurrogate, CoreStore.Read(d => d.Find(id).Rights));
+        }
+
+        [Fact]
         public void U10_CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
         {
             var tenant = Portal.Tenant();

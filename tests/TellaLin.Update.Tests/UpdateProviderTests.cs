@@ -179,6 +179,30 @@ namespace TellaLin.Update.Tests
             Assert.False(File.Exists(Machine.HostLog));
         }
 
+        [Fact]
+        public void U03_ASetupThatFailsIsReportedAsAnError()
+        {
+            var setup = WorkFile("failing-setup");
+            File.WriteAllText(setup, "#!/bin/sh\nexit 3\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + setup).WaitForExit();
+            var status = WorkFile("failing-install.state");
+
+            Assert.True(new InstallationService().StartInstall(setup, string.Empty, status).Wait(TimeSpan.FromMinutes(1)));
+
+            Assert.StartsWith("Error:", File.ReadAllText(status));
+        }
+
+        [Fact]
+        public void U03_AMalformedCertificateHashLeavesTheBindingsInPlace()
+        {
+            File.Delete(Machine.HostLog);
+
+            Assert.False(new InstallationService().ApplyNewSslCertificate(443, 444, "AB12", "no-hash", out var errorMsg));
+
+            Assert.Equal("Invalid certificate hash.", errorMsg);
+            Assert.False(File.Exists(Machine.HostLog));
+        }
+
         [Theory]
         [InlineData(443, 443, "AB12", "AB12", false, "")]
         [InlineData(0, 443, "", "no-hash", false, "Invalid certificate hash.")]
