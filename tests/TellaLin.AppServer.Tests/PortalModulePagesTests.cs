@@ -110,6 +110,20 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
+        public void W10_SmtpTestFailsWhenTheServerClosesWithoutGreeting()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            new Thread(() => listener.AcceptTcpClient().Close()) { IsBackground = true }.Start();
+
+            var test = System.Threading.Tasks.Task.Run(() => Core.SmtpHelper.TestConnection("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port));
+
+            Assert.True(((IAsyncResult)test).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.IsType<SocketException>(test.Exception?.InnerException);
+            listener.Stop();
+        }
+
+        [Fact]
         public void W11_MailTemplateIsSavedAndLoadedBack()
         {
             using (var http = SignIn())
