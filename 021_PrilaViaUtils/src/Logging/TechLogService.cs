@@ -24,7 +24,7 @@ namespace PrilaVia.Utils.Logging
 
       // The full type name decides the log level below: security exceptions warn, listed prefixes
       // warn, other "TellaLin." types are errors, everything else is fatal.
-      var exceptionNamespace = exception.GetType().FullName;
+      var exceptionTypeName = exception.GetType().FullName;
 
       switch (exception)
       {
@@ -39,7 +39,7 @@ namespace PrilaVia.Utils.Logging
         default:
           // The test is by type-name prefix: exceptions from these namespaces are treated as
           // expected faults and logged as warnings without a stack trace.
-          if (exceptionNamespace != null && (exceptionNamespace.StartsWith("TellaLin.Interfaces") || exceptionNamespace.StartsWith("System.ServiceModel.FaultException")))
+          if (exceptionTypeName != null && (exceptionTypeName.StartsWith("TellaLin.Interfaces") || exceptionTypeName.StartsWith("System.ServiceModel.FaultException")))
           {
             if (Log.IsWarnEnabled)
             {
@@ -48,7 +48,7 @@ namespace PrilaVia.Utils.Logging
               Log.Warn(callingClass.Name, exception);
             }
           }
-          else if (exceptionNamespace != null && exceptionNamespace.StartsWith("TellaLin."))
+          else if (exceptionTypeName != null && exceptionTypeName.StartsWith("TellaLin."))
           {
             if (Log.IsErrorEnabled)
             {
