@@ -218,7 +218,7 @@ namespace PrilaVia.Utils
 
                 public void RemoveWithCheck<T>(CacheFindDelegate<T> findDelegate)
                 {
-                        var ir = Log.IsInfoEnabled;
+                        var isInfoEnabled = Log.IsInfoEnabled;
                         var removeList = new List<string>();
 
                         foreach (var item in cacheDictionary)
@@ -228,7 +228,7 @@ namespace PrilaVia.Utils
                         foreach (var key in removeList)
                         {
                                 cacheDictionary.TryRemove(key, out var removedItem);
-                                if (ir && removedItem != null)
+                                if (isInfoEnabled && removedItem != null)
                                         Log.Info("Cache remove from " + callingType + "\t: " + key);
                         }
                 }
