@@ -31,14 +31,14 @@ namespace PrilaVia.Utils.Registry {
             // to build per-mandant file names.
             FileExtension = Path.GetExtension(file).TrimStart(new[] { '.' });
             AppDataPath = Path.Combine(Folder, file);
-            var backupDir = Path.GetDirectoryName(AppDataPath);
-            if (backupDir != null && !Directory.Exists(backupDir)) {
-                Directory.CreateDirectory(backupDir);
+            var fileDirectory = Path.GetDirectoryName(AppDataPath);
+            if (fileDirectory != null && !Directory.Exists(fileDirectory)) {
+                Directory.CreateDirectory(fileDirectory);
             }
 
             // Folder becomes the directory of the resolved path, which includes any subfolders
             // given in the file argument.
-            Folder = backupDir;
+            Folder = fileDirectory;
             category = pValueKey;
 
             if (trackExternalChanges) {
