@@ -197,7 +197,7 @@ namespace PrilaVia.Utils.IoC
                     return (short)0;
                 case "System.Int32":
                 case "int":
-                    return (int)0;
+                    return 0;
                 case "long":
                 case "System.Int64":
                     return (long)0;
