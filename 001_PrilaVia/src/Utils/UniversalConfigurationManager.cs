@@ -29,12 +29,11 @@ namespace PrilaVia.Utils {
         public static string GetAppSetting(string key) {
             // The environment variable wins over appsettings.json "AppSettings", which wins over
             // app.config; the first non-null value is returned.
-            var value = Environment.GetEnvironmentVariable(key) 
+            return Environment.GetEnvironmentVariable(key) 
                         ??  
                         GetBuilder().GetSection("AppSettings")[key] 
                         ?? 
                         ConfigurationManager.AppSettings[key];
-            return value;
         }
 
         public static string GetConnectionString(string key) {
