@@ -188,8 +188,7 @@ namespace PrilaVia.Utils.Mapping
             Type autoMappingWithoutConversionType = typeof(FunctionMapping<,>).MakeGenericType(typeof(TSource), typeof(TTarget), typeof(TSource), propertyType);
             if (mappingType == autoMappingWithoutConversionType)
             {
-                object func = autoMappingWithoutConversionType.GetProperty("MappingFunction").GetGetMethod().Invoke(mapping, null);
-                var @delegate = (Delegate)func;
+                var @delegate = (Delegate)autoMappingWithoutConversionType.GetProperty("MappingFunction").GetGetMethod().Invoke(mapping, null);
 
                 return @delegate.DynamicInvoke(c.Source.Value);
             }
@@ -197,8 +196,7 @@ namespace PrilaVia.Utils.Mapping
             Type valueType = typeof(UseValueMapping<>).MakeGenericType(typeof(TSource), typeof(TTarget), propertyType);
             if (mappingType == valueType)
             {
-                object targetValue = valueType.GetProperty("TargetValue").GetGetMethod().Invoke(mapping, null);
-                return targetValue;
+                return valueType.GetProperty("TargetValue").GetGetMethod().Invoke(mapping, null);
             }
 
             // Reached by any other configuration, including a MapFrom function whose result type
