@@ -21,8 +21,7 @@ namespace PrilaVia.Utils
 
             for (int i = 0; i < 16; i++)
             {
-                string tmpString = raw.Substring(i * 2, 2);
-                guidBytes[i] = byte.Parse(tmpString, System.Globalization.NumberStyles.HexNumber);
+                guidBytes[i] = byte.Parse(raw.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
             }
 
             return new Guid(guidBytes);
