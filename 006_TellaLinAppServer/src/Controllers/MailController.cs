@@ -111,9 +111,9 @@ namespace TellaLin.AppServer.Controllers
                 try
                 {
                     var mailService = PrilaVia.Utils.IoC.IoC.Kernel.Get<IMailingService>();
-                    string message;
+                    string customerToken;
                     var connectionString = PrilaVia.Utils.IoC.IoC.Kernel.Get<IMandantenConfigHandler>().
-                        GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out message);
+                        GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out customerToken);
                     // An empty connection string means no tenant matches this URL. The user is
                     // asked to finish configuration instead of sending.
                     if (!string.IsNullOrEmpty(connectionString))

@@ -73,7 +73,7 @@ namespace TellaLin.AppServer.Controllers
 			{
 				var mandant = IoC.Kernel.Get<MandantenConfigHandler>();
 
-				var connection = new TellaLinConnection(mandant.GetDbConnectionStringByUrl(Request.Url, out var appServiceUrl));
+				var connection = new TellaLinConnection(mandant.GetDbConnectionStringByUrl(Request.Url, out var customerToken));
 
 				var adminService = IoC.Kernel.Get<IAdminService>();
 

@@ -147,7 +147,7 @@ namespace TellaLin.AppServer.Modules
                     if (HttpContext.Current == null) return true;
 
                     var config = IoC.Kernel.Get<IMandantenConfigHandler>()
-                                    .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var databaseProvider);
+                                    .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var customerToken);
 
                     return string.IsNullOrEmpty(config);
                 }
@@ -196,7 +196,7 @@ namespace TellaLin.AppServer.Modules
                 try
                 {
                     var config = IoC.Kernel.Get<IMandantenConfigHandler>()
-                                    .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var databaseProvider);
+                                    .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var customerToken);
                     
                     var version = Factory.DatabaseProvider.CurrentDatabaseVersion(config);
 
