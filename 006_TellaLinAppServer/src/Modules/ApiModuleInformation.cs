@@ -146,10 +146,10 @@ namespace TellaLin.AppServer.Modules
                     // so configuration is reported as required.
                     if (HttpContext.Current == null) return true;
 
-                    var config = IoC.Kernel.Get<IMandantenConfigHandler>()
+                    var connectionString = IoC.Kernel.Get<IMandantenConfigHandler>()
                                     .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var customerToken);
 
-                    return string.IsNullOrEmpty(config);
+                    return string.IsNullOrEmpty(connectionString);
                 }
                 catch (Exception e)
                 {
@@ -195,10 +195,10 @@ namespace TellaLin.AppServer.Modules
             {
                 try
                 {
-                    var config = IoC.Kernel.Get<IMandantenConfigHandler>()
+                    var connectionString = IoC.Kernel.Get<IMandantenConfigHandler>()
                                     .GetDbConnectionStringByUrl(HttpContext.Current.Request.Url, out var customerToken);
                     
-                    var version = Factory.DatabaseProvider.CurrentDatabaseVersion(config);
+                    var version = Factory.DatabaseProvider.CurrentDatabaseVersion(connectionString);
 
                     return version != null ? new VersionInfo(version.Version) : new VersionInfo("0.0.0.0");
                 }
