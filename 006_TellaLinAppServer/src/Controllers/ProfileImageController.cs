@@ -78,8 +78,8 @@ namespace TellaLin.AppServer.Controllers
 
 			// The database is chosen from the request URL, so the same user id resolves against
 			// the customer that owns this host.
-			var mandantenConfig = IoC.Kernel.Get<IMandantenConfigHandler>();
-			var connection = new TellaLinConnection(mandantenConfig.GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out customerToken));
+			var mandantenConfigHandler = IoC.Kernel.Get<IMandantenConfigHandler>();
+			var connection = new TellaLinConnection(mandantenConfigHandler.GetDbConnectionStringByUrl(System.Web.HttpContext.Current.Request.Url, out customerToken));
 
 			var service = IoC.Kernel.Get<IUserService>();
 			var image = service.LoadProfileImages(connection, imageFormat, new[] { userId }).FirstOrDefault();

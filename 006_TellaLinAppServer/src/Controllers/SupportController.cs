@@ -71,9 +71,9 @@ namespace TellaLin.AppServer.Controllers
 		{
 			try
 			{
-				var mandant = IoC.Kernel.Get<MandantenConfigHandler>();
+				var mandantenConfigHandler = IoC.Kernel.Get<MandantenConfigHandler>();
 
-				var connection = new TellaLinConnection(mandant.GetDbConnectionStringByUrl(Request.Url, out var customerToken));
+				var connection = new TellaLinConnection(mandantenConfigHandler.GetDbConnectionStringByUrl(Request.Url, out var customerToken));
 
 				var adminService = IoC.Kernel.Get<IAdminService>();
 
@@ -287,8 +287,8 @@ namespace TellaLin.AppServer.Controllers
 
 			try
 			{
-				var mandant = IoC.Kernel.Get<MandantenConfigHandler>();
-				var connection = new TellaLinConnection(mandant.GetDbConnectionStringByUrl(Request.Url, out var _));
+				var mandantenConfigHandler = IoC.Kernel.Get<MandantenConfigHandler>();
+				var connection = new TellaLinConnection(mandantenConfigHandler.GetDbConnectionStringByUrl(Request.Url, out var _));
 
 				var adminService = IoC.Kernel.Get<IAdminService>();
 				adminService.ForceEndItSupport(connection);
