@@ -68,14 +68,14 @@ namespace TellaLin.AppServer.Controllers
             {
                 var service = this.CreateLicensingService(out var config);
                 var req = new GetApplicationLicensesRequest(AppSettings.CreateTechnicalUser(config.CustomerToken), ProductLine.BasicLine.ToApplicationKeys().ToList());
-                var response = StaticServiceCallHelper.SecuredApiCall(() => service.GetApplicationLicenses(req), out var stBuzMessage);
+                var response = StaticServiceCallHelper.SecuredApiCall(() => service.GetApplicationLicenses(req), out var errorMessage);
 
                 var result = response?.GetApplicationLicensesResult;
                 // A call counts as failed when there is no response, the fault evaluation fails,
-                // or the result is null; stBuzMessage then carries the text for the
+                // or the result is null; errorMessage then carries the text for the
                 // FaultException.
-                if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref stBuzMessage) || result == null)
-                    throw new FaultException(stBuzMessage);
+                if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMessage) || result == null)
+                    throw new FaultException(errorMessage);
 
                 // Sorted by application key, then version, then expiry. ValidUntil is already a
                 // display string here, so that last step orders text, not dates.
@@ -118,12 +118,12 @@ namespace TellaLin.AppServer.Controllers
                     // Hinweis: LicenseCode wird von dem Call ApplicationLicenseDto nicht zurückgelifert => daher hier merken und später wieder reinsetzen
                     var licenseCode = model.LicenseCode;
                     var req = new AddLicenseRequest(AppSettings.CreateTechnicalUser(config.CustomerToken), ProductLine.BasicLine.ToApplicationKeys().ToList(), model.LicensedFor, model.LicenseCode);
-                    var response = StaticServiceCallHelper.SecuredApiCall(() => service.AddLicense(req), out var stBuzMessage);
+                    var response = StaticServiceCallHelper.SecuredApiCall(() => service.AddLicense(req), out var errorMessage);
 
                     var result = response?.AddLicenseResult;
-                    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref stBuzMessage) || result == null)
+                    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMessage) || result == null)
                     {
-                        throw new FaultException(stBuzMessage);
+                        throw new FaultException(errorMessage);
                     }
                     model = ToLicenseModel(result);
                     model.LicenseCode = licenseCode;
@@ -163,12 +163,12 @@ namespace TellaLin.AppServer.Controllers
                                                          Guid.Parse(model.Id),
                                                          model.LicensedFor,
                                                          model.LicenseCode);
-                    var response = StaticServiceCallHelper.SecuredApiCall(() => service.ExchangeLicense(req), out var stBuzMessage);
+                    var response = StaticServiceCallHelper.SecuredApiCall(() => service.ExchangeLicense(req), out var errorMessage);
 
                     var result = response?.ExchangeLicenseResult;
-                    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref stBuzMessage) || result == null)
+                    if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMessage) || result == null)
                     {
-                        throw new FaultException(stBuzMessage);
+                        throw new FaultException(errorMessage);
                     }
                     model = ToLicenseModel(result);
                     model.LicenseCode = licenseCode;
@@ -197,15 +197,15 @@ namespace TellaLin.AppServer.Controllers
                 // The license id is taken from the dictionary key, not from the posted model.
                 var id = Guid.Parse(data.First().Key);
                 var req = new RemoveLicensesRequest(AppSettings.CreateTechnicalUser(config.CustomerToken), ProductLine.BasicLine.ToApplicationKeys().ToList(), new List<Guid> { id });
-                var response = StaticServiceCallHelper.SecuredApiCall(() => service.RemoveLicenses(req), out var stBuzMessage);
+                var response = StaticServiceCallHelper.SecuredApiCall(() => service.RemoveLicenses(req), out var errorMessage);
 
-                if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref stBuzMessage))
+                if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMessage))
                 {
-                    throw new FaultException(stBuzMessage);
+                    throw new FaultException(errorMessage);
                 }
                 // On success data is empty and the message from the fault evaluation is passed
                 // back as error.
-                return Json(new { data = string.Empty, error = stBuzMessage }, JsonRequestBehavior.AllowGet);
+                return Json(new { data = string.Empty, error = errorMessage }, JsonRequestBehavior.AllowGet);
             }
             catch (Exception ex)
             {
