@@ -73,10 +73,10 @@ namespace TellaLin.AppServer.Controllers
         [Authorize]
         public ActionResult Index()
         {
-            var upgradeInfo = MvcApplication.GetUpgradeInfo(out ServerUpdateInfo linkedUpdateAsm);
+            var upgradeInfo = MvcApplication.GetUpgradeInfo(out ServerUpdateInfo updateInfo);
             ViewBag.UpgradeInfo = upgradeInfo;
             // Empty when there is no linked update.
-            ViewBag.Version = linkedUpdateAsm?.Version ?? string.Empty;
+            ViewBag.Version = updateInfo?.Version ?? string.Empty;
 
             return View();
         }
