@@ -65,10 +65,10 @@ namespace TellaLin.AppServer.Services
             }
 
             // Only files in the folder itself are scanned, not subdirectories.
-            foreach (var subfolder in folder.GetFileSystemInfos("*.dll"))
+            foreach (var assemblyFile in folder.GetFileSystemInfos("*.dll"))
             {
               // do not import these assemblies
-              if (excludedAssemblies.Contains(subfolder.Name))
+              if (excludedAssemblies.Contains(assemblyFile.Name))
               {
                 continue;
               }
@@ -77,7 +77,7 @@ namespace TellaLin.AppServer.Services
               {
                 // LoadFile loads by path in its own load context, so the same assembly found in
                 // both folders can be loaded twice.
-                var assemblyToLoad = Assembly.LoadFile(subfolder.FullName);
+                var assemblyToLoad = Assembly.LoadFile(assemblyFile.FullName);
                 var assemblyCatalog = new AssemblyCatalog(assemblyToLoad);
                 var parts = assemblyCatalog.Parts.ToArray();
 
