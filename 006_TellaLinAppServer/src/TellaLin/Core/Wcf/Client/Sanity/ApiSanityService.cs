@@ -491,9 +491,9 @@ namespace TellaLin.Core.Wcf.Client.Sanity
             // end of 10:00:00.200, the send time is 120 ms, the receive time is 80 ms and the
             // overall time is 200 ms. The send and receive times can be negative if the server
             // clock differs from the local one.
-            TimeSpan timeSpan1 = serverTime - localTime;
-            TimeSpan timeSpan2 = universalTime - serverTime;
-            TimeSpan timeSpan3 = universalTime - localTime;
+            TimeSpan sendTime = serverTime - localTime;
+            TimeSpan receiveTime = universalTime - serverTime;
+            TimeSpan overallTime = universalTime - localTime;
             // Walks down to the innermost fault, because that one carries the real cause. A null
             // fault stays null, and a fault without an inner fault is kept as it is.
             for (; fault?.InnerFault != null; fault = fault.InnerFault)
@@ -503,9 +503,9 @@ namespace TellaLin.Core.Wcf.Client.Sanity
             sanityChecks(new SanityCheck()
             {
                 Service = serviceName,
-                SendTime = (int)timeSpan1.TotalMilliseconds,
-                OverallTime = (int)timeSpan3.TotalMilliseconds,
-                ReceiveTime = (int)timeSpan2.TotalMilliseconds,
+                SendTime = (int)sendTime.TotalMilliseconds,
+                OverallTime = (int)overallTime.TotalMilliseconds,
+                ReceiveTime = (int)receiveTime.TotalMilliseconds,
                 Error = StaticServiceCallHelper.EvaluateFault(fault, success, ref error) ? string.Empty : error
             });
         }
