@@ -558,10 +558,10 @@ namespace TellaLin.AppServer.Service.Implementation
       {
         if (!appSettings.LocalIps.Contains(clientIp))
         {
-          var ex = "API call is only allowed from local ip address. Used ip address: " + clientIp;
+          var message = "API call is only allowed from local ip address. Used ip address: " + clientIp;
 
-          TechLogService.LogError(this.GetType(), ex);
-          throw new Exception(ex);
+          TechLogService.LogError(this.GetType(), message);
+          throw new Exception(message);
         }
       }
     }
