@@ -499,7 +499,7 @@ namespace TellaLin.AppServer.Service.Implementation
 
     private List<IUpdateService> GetUpdateServices(string connectionString)
     {
-      AuditTrailHelper.ResetVersionCache(connectionString, (string)null);
+      AuditTrailHelper.ResetVersionCache(connectionString, null);
       var updates = moduleHelper.GetModules().Where(mod => mod.ModuleKey == "TpCoreDb").Where(mod => mod.TechModuleInformation != null).SelectMany(mod => mod.TechModuleInformation.GetUpdateServices()).Where(update => (update != null) && update.CheckUpdateVersion(connectionString)).ToList();
       if (updates.Any())
         return updates;
