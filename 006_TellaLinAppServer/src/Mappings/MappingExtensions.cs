@@ -44,7 +44,7 @@ namespace TellaLin.AppServer.Mappings
                 dbStatus = Database.ConnectionStatusFailed;
             }
 
-            var model = new DatabaseConfigurationModel
+            return new DatabaseConfigurationModel
                             {
                                 Token = config.CustomerToken,
                                 ApplicationUrl = config.ApplicationBaseUrl,
@@ -55,8 +55,6 @@ namespace TellaLin.AppServer.Mappings
                                 ConnectionStatus = dbStatus,
                                 DeleteMessage = string.Format(Database.DeleteMessage, config.CustomerToken)
                             };
-
-            return model;
         }
     }
 }
