@@ -20,7 +20,7 @@ namespace TellaLin.Interfaces.ProjectService {
 			ProjectName = projectName;
 			MaxWorkingTime = maxWorkingTime;
 			// Error code 1100 lets callers recognize this case.
-			ErrorCode = 1100;
+			ErrorCode = ErrorCodes.PROJECT_MAX_TIME_EXCEEDED;
 		}
 
 		/// <summary>
