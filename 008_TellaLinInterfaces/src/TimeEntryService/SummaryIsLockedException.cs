@@ -15,7 +15,7 @@ namespace TellaLin.Interfaces.TimeEntryService {
 			base(string.Format(ExceptionResources.SummaryIsLockedException, date.ToString("MM yyyy"))) {
 			// Callers can tell this case apart by error code 1000 instead of by parsing the
 			// message.
-			ErrorCode = 1000;
+			ErrorCode = ErrorCodes.SUMMARY_IS_LOCKED;
 		}
 	}
 }
