@@ -7,8 +7,8 @@ namespace TellaLin.Interfaces.ProjectService {
 	/// </summary>
 	[Serializable]
 	public class ProjectAlreadyExistsException : TellaLinException {
-		public ProjectAlreadyExistsException(string logonName) :
-			base(string.Format(ExceptionResources.ProjectAlreadyExistsException, logonName)) {
+		public ProjectAlreadyExistsException(string projectName) :
+			base(string.Format(ExceptionResources.ProjectAlreadyExistsException, projectName)) {
 		}
 	}
 }
