@@ -19,8 +19,7 @@ namespace TellaLin.Core.Services.CustomFieldService
       // Custom fields are instance data, so a type-only query returns the plain descriptor.
       if (instance != null)
       {
-        ICustomTypeDescriptor descriptor = new CustomFieldsCustomTypeDescriptor(baseDescriptor, instance);
-        return descriptor;
+        return new CustomFieldsCustomTypeDescriptor(baseDescriptor, instance);
       }
       return baseDescriptor;
     }
