@@ -96,7 +96,7 @@ namespace TellaLin.Common.DataAccess
                         return new AppVersionStub { AppKey = appKey, Version = NULL_VERSION };
                     }
 
-                    var version = new AppVersionStub
+                    return new AppVersionStub
                     {
                         AppKey = appKey,
                         Version = ((Field)versionModif).Value as string,
@@ -105,8 +105,6 @@ namespace TellaLin.Common.DataAccess
                         Id = (Guid)((Field)idModif).Value,
                         IsNew = false
                     };
-
-                    return version;
                 }
                 catch (SqlCoreException)
                 {

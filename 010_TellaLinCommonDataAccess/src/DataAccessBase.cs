@@ -103,8 +103,7 @@ namespace TellaLin.Common.DataAccess
             }
 
             // Create the instance of PrilaVia.Data.ObjectMapper
-            var mapper = new ObjectMapper(factory, persister, Transactions.Manual) { DatabaseVersion = connection.DatabaseVersion };
-            return mapper;
+            return new ObjectMapper(factory, persister, Transactions.Manual) { DatabaseVersion = connection.DatabaseVersion };
         }
 
         /// <summary>
