@@ -62,7 +62,7 @@ namespace TellaLin.Common.DataAccess
 
         public override IValueObject CreateNewObject()
         {
-            return new User() as IValueObject;
+            return new User();
         }
 
         public string ToAuditString()
