@@ -116,10 +116,10 @@ namespace TellaLin.Core.Wcf.Client
         {
             get
             {
-                string json;
-                if (resourceDictionary.TryGetValue("DuplicateMandantConfigurationException", out json) && json != string.Empty)
+                string translation;
+                if (resourceDictionary.TryGetValue("DuplicateMandantConfigurationException", out translation) && translation != string.Empty)
                 {
-                    return json;
+                    return translation;
                 }
                 return ResourceManager.GetString("DuplicateMandantConfigurationException", resourceCulture);
             }
@@ -130,10 +130,10 @@ namespace TellaLin.Core.Wcf.Client
         {
             get
             {
-                string json;
-                if (resourceDictionary.TryGetValue("GenericServiceCallError", out json) && json != string.Empty)
+                string translation;
+                if (resourceDictionary.TryGetValue("GenericServiceCallError", out translation) && translation != string.Empty)
                 {
-                    return json;
+                    return translation;
                 }
                 return ResourceManager.GetString("GenericServiceCallError", resourceCulture);
             }
@@ -143,10 +143,10 @@ namespace TellaLin.Core.Wcf.Client
         {
             get
             {
-                string json;
-                if (resourceDictionary.TryGetValue("MandantNotFoundException", out json) && json != string.Empty)
+                string translation;
+                if (resourceDictionary.TryGetValue("MandantNotFoundException", out translation) && translation != string.Empty)
                 {
-                    return json;
+                    return translation;
                 }
                 return ResourceManager.GetString("MandantNotFoundException", resourceCulture);
             }
@@ -156,10 +156,10 @@ namespace TellaLin.Core.Wcf.Client
         {
             get
             {
-                string json;
-                if (resourceDictionary.TryGetValue("Error_WebService", out json) && json != string.Empty)
+                string translation;
+                if (resourceDictionary.TryGetValue("Error_WebService", out translation) && translation != string.Empty)
                 {
-                    return json;
+                    return translation;
                 }
                 return ResourceManager.GetString("Error_WebService", resourceCulture);
             }
