@@ -655,7 +655,7 @@ namespace TellaLin.Core.Wcf.Client.Mandant
                 }
                 catch (Exception)
                 {
-                    // Fehler ignorieren. Siehe TFS5217
+                    // Fehler ignorieren.
                 }
             }
         }
