@@ -106,7 +106,7 @@ namespace PrilaVia.Model.PublicHolidays
         /// </summary>
         public IOfficialHoliday Copy()
         {
-            var result = (IOfficialHoliday) (object)this.MemberwiseClone();
+            var result = (IOfficialHoliday)this.MemberwiseClone();
             result.IsNew = true;
             result.Id = Guid.NewGuid();
 
