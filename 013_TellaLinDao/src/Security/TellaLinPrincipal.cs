@@ -161,9 +161,9 @@ namespace TellaLin.Dao.Security
         /// <value>The user rights.</value>
         public UserRights UserRights
         {
-            // Without a logon user this returns (UserRights)(-10), which differs from
+            // Without a logon user this returns UserRights.None (-10), which differs from
             // default(UserRights).
-            get { return logonUser?.Rights ?? (UserRights)(-10); }
+            get { return logonUser?.Rights ?? UserRights.None; }
         }
 
         public bool IsTechnicalAccount => logonUser != null && logonUser.UserAccountType == UserAccountType.TechincalAccount;
