@@ -22,7 +22,7 @@ namespace TellaLin.Module.Infrastructure.DatabaseProvider
             ConnectionString = connectionString;
             // The constructor assigns the string before the version. The setter does not touch
             // DatabaseVersion, so every string-built instance reports 6.3.
-            DatabaseVersion = 6.3;
+            DatabaseVersion = TpConst.DATABASE_VERSION;
         }
         
 		/// <summary>
