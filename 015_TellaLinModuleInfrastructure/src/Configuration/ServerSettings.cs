@@ -200,7 +200,7 @@ namespace TellaLin.Module.Infrastructure.Configuration
 
         public LogonMethod GetEmployeeLogonMethod(string customerToken)
         {
-            return (LogonMethod) Registry.GetValue("LogonMethod", 0, customerToken);
+            return (LogonMethod) Registry.GetValue("LogonMethod", (int)LogonMethod.EmployeeProposal, customerToken);
         }
 
         public void SetEmployeeLogonMethod(string customerToken, LogonMethod logonMethod)
