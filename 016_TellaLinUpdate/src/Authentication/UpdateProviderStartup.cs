@@ -24,20 +24,20 @@ namespace TellaLin.Update.Authentication
             int port = serviceSettings.AuthenticationPort;
 
             bool useIntegratedWindowsAuthSsl = serviceSettings.UseIntegratedWindowsAuthSsl;
-            var baseUri = useIntegratedWindowsAuthSsl ? "https" : "http";
+            var scheme = useIntegratedWindowsAuthSsl ? "https" : "http";
 
             app.Properties.TryGetValue("host.Addresses", out var addressdictionaryobj);
             var addressdictionary = addressdictionaryobj as List<IDictionary<string, object>>;
             addressdictionary.Clear();
 
-            var urlsAreNotConfigued = IoC.Kernel.Get<IMandantenConfigHandler>()
+            var configuredUrls = IoC.Kernel.Get<IMandantenConfigHandler>()
                                          .GetAllMandantenConfigs()
                                          .Select(x => new Uri(x.ApplicationBaseUrl))
                                          .DistinctBy(x => x.Host);
             listener.Prefixes.Clear();
-            foreach (var url in urlsAreNotConfigued)
+            foreach (var url in configuredUrls)
             {
-                var prefix = $"{baseUri}://{url.Host}:{port}";
+                var prefix = $"{scheme}://{url.Host}:{port}";
                 if (!prefix.EndsWith("/"))
                 {
                     prefix += "/";
