@@ -73,7 +73,7 @@ namespace TellaLin.Update.Services
                                 IoC.TechLogService.LogInformation(GetType(), "Recalc user " + s.SaveAsName);
                             }
 
-                            var searchUsersWithoutRecordedTimeRequest = summaryService.ReCalculateAllSummaries(new TpSummaryService.ReCalculateAllSummariesRequest(
+                            var reCalculateAllSummariesResponse = summaryService.ReCalculateAllSummaries(new TpSummaryService.ReCalculateAllSummariesRequest(
                                 user,
                                 new UserSearchDto
                                 {
@@ -82,9 +82,9 @@ namespace TellaLin.Update.Services
                                     UserIds = monthlySummaries.Select(s => s.User.Id).ToArray()
                                 }, TimeHelper.Today));
 
-                            fault = searchUsersWithoutRecordedTimeRequest?.fault;
+                            fault = reCalculateAllSummariesResponse?.fault;
                             result = fault?.Message;
-                            if (!StaticServiceCallHelper.EvaluateFault(fault, searchUsersWithoutRecordedTimeRequest != null, ref result))
+                            if (!StaticServiceCallHelper.EvaluateFault(fault, reCalculateAllSummariesResponse != null, ref result))
                             {
                                 ReportError(user, nameof(RecalcSummaryTimer) + "." + nameof(DoWork), new Exception(result));
                             }
