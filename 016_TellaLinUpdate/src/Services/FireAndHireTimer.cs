@@ -250,12 +250,12 @@ namespace TellaLin.Update.Services
         // Each manager group is keyed by the manager's user id, and its entries name the covered
         // users. Joining on CoveredUserId keeps only the users from this run that the manager
         // covers.
-        var articleChecks = fireHireChecks.Join(manager, ct => ct.User.Id, l => l.CoveredUserId,
-                                                (ct, l) => new { check = ct, violation = l }).ToList();
+        var coveredChecks = fireHireChecks.Join(manager, ct => ct.User.Id, l => l.CoveredUserId,
+                                                (ct, l) => new { check = ct, leader = l }).ToList();
 
         var subject = Resources.FireHire.FireHireTitle;
         // The employee table is inserted into the content resource as format argument {0}.
-        var content = string.Format(Resources.FireHire.FireAndHireContent, BuildEmployeeListFireAndHire(articleChecks.Select(check => check.check.User)));
+        var content = string.Format(Resources.FireHire.FireAndHireContent, BuildEmployeeListFireAndHire(coveredChecks.Select(check => check.check.User)));
         var userMailAddresses = new List<UserMailAddressDto>
       {
         new UserMailAddressDto { MailAddressType = MailAddressType.UserMail, UserId = manager.Key }
