@@ -230,8 +230,8 @@ public class ProjectAssignmentTimer : ServiceTimerBase
                 continue;
             }
             
-            var config = new LoadRetroactiveProjectAssignmentRequest(technicalUser);
-            LoadRetroactiveProjectAssignmentResponse? configResponse = TellaLinInstance.ExecuteWithCleanup(instance.CreateConfigurationService(), configurationService => StaticServiceCallHelper.SecuredApiCall(() => configurationService.LoadRetroactiveProjectAssignment(config), out errorMsg));
+            var configRequest = new LoadRetroactiveProjectAssignmentRequest(technicalUser);
+            LoadRetroactiveProjectAssignmentResponse? configResponse = TellaLinInstance.ExecuteWithCleanup(instance.CreateConfigurationService(), configurationService => StaticServiceCallHelper.SecuredApiCall(() => configurationService.LoadRetroactiveProjectAssignment(configRequest), out errorMsg));
             RetroactiveProjectAssignmentDto? settings = configResponse?.LoadRetroactiveProjectAssignmentResult;
             if (!StaticServiceCallHelper.EvaluateFault(configResponse?.fault, configResponse != null, ref errorMsg) || settings == null)
             {
