@@ -164,7 +164,7 @@ namespace TellaLin.Update.Authentication
                 return null;
             }
 
-            var authenticationoOfUser = new TpAuthentication(culture, customerToken, ((ICoreUser)user).LogonName, user.Md5PassHash, "Background service");
+            var authenticationoOfUser = new TpAuthentication(culture, customerToken, user.LogonName, user.Md5PassHash, "Background service");
             TechLogService.LogMethodResult(typeof(UpdateProviderWinAuth),"User has been correctly authenticated",logonName);
             fault = null;
             return authenticationoOfUser;
