@@ -143,9 +143,7 @@ namespace TellaLin.Update
 
           AuthenticationHost = WebApp.Start(startOptions, (IAppBuilder builder) =>
           {
-            var updateProviderStartup = new UpdateProviderStartup();
-
-            updateProviderStartup.Configuration(builder);
+            new UpdateProviderStartup().Configuration(builder);
           });
         }
         catch (Exception e)

@@ -38,9 +38,7 @@ namespace TellaLin.Update
     {
       get
       {
-        var config = IoC.Kernel.Get<IMandantenConfigHandler>().GetAllMandantenConfigs();
-
-        return config.FirstOrDefault();
+        return IoC.Kernel.Get<IMandantenConfigHandler>().GetAllMandantenConfigs().FirstOrDefault();
       }
     }
   }

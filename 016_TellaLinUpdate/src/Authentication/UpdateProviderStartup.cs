@@ -23,8 +23,7 @@ namespace TellaLin.Update.Authentication
             var serviceSettings = IoC.Kernel.Get<ServiceSettings>();
             int port = serviceSettings.AuthenticationPort;
 
-            bool useIntegratedWindowsAuthSsl = serviceSettings.UseIntegratedWindowsAuthSsl;
-            var scheme = useIntegratedWindowsAuthSsl ? "https" : "http";
+            var scheme = serviceSettings.UseIntegratedWindowsAuthSsl ? "https" : "http";
 
             app.Properties.TryGetValue("host.Addresses", out var addressdictionaryobj);
             var addressdictionary = addressdictionaryobj as List<IDictionary<string, object>>;
