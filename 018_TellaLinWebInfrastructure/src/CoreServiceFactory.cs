@@ -94,8 +94,8 @@ namespace TellaLin.Web.Infrastructure
                 var uri = listenAddresses.FirstOrDefault(l => l.Scheme == Uri.UriSchemeHttp);
                 var uriSecure = listenAddresses.FirstOrDefault(l => l.Scheme == Uri.UriSchemeHttps);
 
-                var uriAsync = uri != null ? configHandler.GetMandantenConfigByUrl(uri) : null;
-                var uriSecureAsync = uriSecure != null ? configHandler.GetMandantenConfigByUrl(uriSecure) : null;
+                var mandantConfig = uri != null ? configHandler.GetMandantenConfigByUrl(uri) : null;
+                var mandantConfigSecure = uriSecure != null ? configHandler.GetMandantenConfigByUrl(uriSecure) : null;
 
                 // The https address is preferred for the path pattern; with no http or https
                 // address the pattern is empty.
@@ -112,13 +112,13 @@ namespace TellaLin.Web.Infrastructure
                                            searchFpPath.Length - 1)
                     : appPattern;
 
-                var configuredBaseUrl = uri != null ? uriAsync.ApplicationBaseUrl + appPath : null;
+                var configuredBaseUrl = uri != null ? mandantConfig.ApplicationBaseUrl + appPath : null;
                 // Each configured base URL gets a matching "/soap" address that is served with a
                 // basic SOAP binding.
-                var configuredBaseUrlSecure = uri != null ? configuredBaseUrl + "/soap" : null;
+                var configuredBaseUrlSoap = uri != null ? configuredBaseUrl + "/soap" : null;
 
-                var configuredSecureBaseUrl = uriSecure != null ? uriSecureAsync.ApplicationBaseUrl + appPath : null;
-                var configuredSecureBaseUrlSecure = uriSecure != null ? configuredSecureBaseUrl + "/soap" : null;
+                var configuredSecureBaseUrl = uriSecure != null ? mandantConfigSecure.ApplicationBaseUrl + appPath : null;
+                var configuredSecureBaseUrlSoap = uriSecure != null ? configuredSecureBaseUrl + "/soap" : null;
 
                 var baseUris = new List<Uri>();
                 if (configuredBaseUrl != null) { baseUris.Add(new Uri(configuredBaseUrl)); }
@@ -132,16 +132,16 @@ namespace TellaLin.Web.Infrastructure
 
                 // The "/soap" addresses are appended only after the host exists; they become
                 // endpoint addresses, not base addresses.
-                if (configuredBaseUrlSecure != null)
+                if (configuredBaseUrlSoap != null)
                 {
                     Array.Resize(ref listenAddresses, listenAddresses.Length + 1);
-                    listenAddresses[listenAddresses.Length - 1] = new Uri(configuredBaseUrlSecure);
+                    listenAddresses[listenAddresses.Length - 1] = new Uri(configuredBaseUrlSoap);
                 }
 
-                if (configuredSecureBaseUrlSecure != null)
+                if (configuredSecureBaseUrlSoap != null)
                 {
                     Array.Resize(ref listenAddresses, listenAddresses.Length + 1);
-                    listenAddresses[listenAddresses.Length - 1] = new Uri(configuredSecureBaseUrlSecure);
+                    listenAddresses[listenAddresses.Length - 1] = new Uri(configuredSecureBaseUrlSoap);
                 }
 
                 foreach (var listenAddress in listenAddresses)
