@@ -138,8 +138,7 @@ namespace TellaLin.Web.Infrastructure.Controller
             var backgroundPassword = IoC.Kernel.Get<ITechnicalAccounts>().GetModulePasswordKey("TpCoreDb");
             var pwdHash = PrilaVia.Utils.AuthentificationHelper.GetSha1Hash(todayIso + backgroundPassword + todayIso);
 
-            var authentication = new TpAuthentication(this.ServerSettings.GetCultureInfo(customerToken).Name, customerToken, BackgroundUser, pwdHash, this.Origin);
-            return authentication;
+            return new TpAuthentication(this.ServerSettings.GetCultureInfo(customerToken).Name, customerToken, BackgroundUser, pwdHash, this.Origin);
         }
 
         [AllowAnonymous]
@@ -233,8 +232,7 @@ namespace TellaLin.Web.Infrastructure.Controller
             var qsDecrypter = new QuerystringParameterDecrypter();
             var userInfoAsJson = qsDecrypter.Decrypt(u);
 
-            var userInfo = JsonConvert.DeserializeObject<LoginQueryParameter>(userInfoAsJson);
-            return userInfo;
+            return JsonConvert.DeserializeObject<LoginQueryParameter>(userInfoAsJson);
         }
 
         private async Task<ActionResult> SingleSignOn(LoginQueryParameter userInfo, string returnUrl)
@@ -1015,9 +1013,7 @@ namespace TellaLin.Web.Infrastructure.Controller
         {
             // spezielle Identifikation nötig, zb. includes absender- und empfängersystem assembly id
             var senderSystem = typeof(TSessionStore).Assembly.GetName().Name;
-            var userId = logonName + "@" + senderSystem;
-
-            return userId;
+            return logonName + "@" + senderSystem;
         }
 
         private static int NextRandom(int minValue, int maxValue)
