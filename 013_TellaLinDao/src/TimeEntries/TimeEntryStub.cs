@@ -140,7 +140,6 @@ namespace TellaLin.Dao.TimeEntries
         /// Normally the BookingDate=LogonDate of entry.
         /// 
         /// In case of timeentries past midnight BookingDate != LogonDate (BookingDate in future)!
-        /// See #180549.
         /// </summary>
         public DateTime BookingDate {
             // Without an explicit booking date the entry books on its logon date; an entry
@@ -229,7 +228,7 @@ namespace TellaLin.Dao.TimeEntries
         /// NOTE This will always equal LogonTime.Date.
         /// 
         /// If you need BookingDate for salary calculations etc., use BookingDate declared in ITimeEntryBase.
-        /// (But beware of #180549, IsCrossingMidnight etc.).
+        /// (But beware of IsCrossingMidnight etc.).
         /// </summary>
         [XmlIgnore, SoapIgnore]
         public DateTime LogonDate {
@@ -243,7 +242,7 @@ namespace TellaLin.Dao.TimeEntries
         /// NOTE This will always equal LogoffTime.Date.
         /// 
         /// If you need BookingDate for salary calculations etc., use BookingDate declared in ITimeEntryBase.
-        /// (But beware of #180549, IsCrossingMidnight etc.).
+        /// (But beware of IsCrossingMidnight etc.).
         /// </summary>
         [XmlIgnore, SoapIgnore]
         public DateTime LogoffDate {
@@ -595,7 +594,7 @@ namespace TellaLin.Dao.TimeEntries
         }
 
         /// <summary>
-        /// Used for sorting entries e.g. in calculators (SUC2017K4)
+        /// Used for sorting entries e.g. in calculators
         /// </summary>
         public int CompareTo(ITimeEntryBase other)
         {
