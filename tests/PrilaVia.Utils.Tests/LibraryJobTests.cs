@@ -35,7 +35,7 @@ namespace PrilaVia.Utils.Tests
             Directory.Delete(folder, true);
         }
 
-        [Fact] // L01
+        [Fact]
         public void CommandLineCallsTheHandlersOfArgumentsAndCommands()
         {
             string server = null;
@@ -81,7 +81,7 @@ namespace PrilaVia.Utils.Tests
             Assert.IsType(exception, thrown);
         }
 
-        [Fact] // L02
+        [Fact]
         public void HashesAreTheKnownDigests()
         {
             Assert.Equal("900150983CD24FB0D6963F7D28E17F72", Crypt.ComputeMd5Hash("abc"));
@@ -91,7 +91,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Equal(string.Empty, Crypt.ComputeSha256Hash(null));
         }
 
-        [Fact] // L03
+        [Fact]
         public void TimeHelperRoundsMergesAndConvertsZones()
         {
             Assert.Equal(new DateTime(2024, 1, 5, 10, 15, 0), new DateTime(2024, 1, 5, 10, 7, 30).Round(15));
@@ -120,7 +120,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => TimeSpan.FromMinutes(22).Round(15, (Rounding)99));
         }
 
-        [Fact] // L04
+        [Fact]
         public void CsvImporterSplitsQuotedFields()
         {
             var file = Path.Combine(folder, "users.csv");
@@ -134,7 +134,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Throws<FileNotFoundException>(() => CsvImporter.ImportCsvFile(Path.Combine(folder, "missing.csv")));
         }
 
-        [Fact] // L05
+        [Fact]
         public void JsonFileHandlerWritesAndReadsBack()
         {
             var file = Path.Combine(folder, "person.json");
@@ -147,7 +147,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Null(handler.ParseJsonToObject<Person>(Path.Combine(folder, "missing.json")));
         }
 
-        [Fact] // L06
+        [Fact]
         public void ObjectsAreCopiedThroughTheirInterface()
         {
             var person = new Person { Name = "Ann", Age = 41 };
@@ -165,7 +165,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Equal(typeof(Employee), factory.GetType(typeof(Employee).FullName));
         }
 
-        [Fact] // L07
+        [Fact]
         public void CacheEntriesExpire()
         {
             var start = new DateTime(2024, 1, 5, 10, 0, 0);
@@ -180,7 +180,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Null(cache.Get("greeting"));
         }
 
-        [Fact] // L08
+        [Fact]
         public void MapperMapsByItsRules()
         {
             Mapper.CreateMap<UserDto, UserView>()
@@ -206,7 +206,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Throws<NotSupportedException>(() => Mapper.Map(new Employee(), new Person()));
         }
 
-        [Fact] // L09
+        [Fact]
         public void TechnicalLogGoesToTheLogFile()
         {
             Setup.InitializeClient("PrilaViaUtilsTests");
@@ -221,7 +221,7 @@ namespace PrilaVia.Utils.Tests
             }
         }
 
-        [Fact] // L10
+        [Fact]
         public void IniSettingsAreWrittenToAndReadFromTheFile()
         {
             var name = "PrilaViaUtilsTests/" + Guid.NewGuid().ToString("N");
@@ -294,7 +294,7 @@ namespace PrilaVia.Utils.Tests
             Assert.Equal(1, registry.GetValue("Port", 1, "Other"));
         }
 
-        [Fact] // L11
+        [Fact]
         public void BitmapsAreCroppedAndShrunk()
         {
             using (var image = new Bitmap(400, 300))

@@ -24,7 +24,7 @@ using Xunit;
 namespace TellaLin.AppServer.Tests
 {
     /// <summary>
-    /// The portal's account, language and settings pages, licences and upgrade request (W03-W09)
+    /// The portal's account, language and settings pages, licences and upgrade request
     /// used as a person does, against the portal start.sh runs (TELLALIN_PORT, else 8080, tenant
     /// default). The setup user's password is TellaLin1 before and after each test.
     /// </summary>
@@ -68,7 +68,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W03_LogOnRefusesAWrongPasswordSignsInAndLogsOff()
+        public void LogOnRefusesAWrongPasswordSignsInAndLogsOff()
         {
             using (var http = Browser(followRedirects: false))
             {
@@ -89,7 +89,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W03_ChangedPasswordLogsOnAndIsChangedBack()
+        public void ChangedPasswordLogsOnAndIsChangedBack()
         {
             using (var http = Browser(followRedirects: false))
             {
@@ -112,7 +112,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W03_ForgottenPasswordIsResetThroughTheMailedLink()
+        public void ForgottenPasswordIsResetThroughTheMailedLink()
         {
             using (var smtp = new SmtpSink())
             using (var http = Browser())
@@ -151,7 +151,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W03_SingleSignOnWithTheEncryptedUserParameter()
+        public void SingleSignOnWithTheEncryptedUserParameter()
         {
             using (var http = Browser(followRedirects: false))
             {
@@ -169,7 +169,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W03_AzureAdSignInGoesToTheAuthorizationEndpointAndUserSearchAnswersJson()
+        public void AzureAdSignInGoesToTheAuthorizationEndpointAndUserSearchAnswersJson()
         {
             using (var http = Browser(followRedirects: false))
             {
@@ -186,7 +186,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W04_LanguageSwitchSetsThePageLanguage()
+        public void LanguageSwitchSetsThePageLanguage()
         {
             using (var http = Browser())
             {
@@ -225,7 +225,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W05_SecuritySettingsAreSavedAndShownAgain()
+        public void SecuritySettingsAreSavedAndShownAgain()
         {
             using (var http = Browser())
             {
@@ -241,7 +241,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W06_SystemSettingsAreSavedAndShownAgain()
+        public void SystemSettingsAreSavedAndShownAgain()
         {
             using (var http = Browser())
             {
@@ -260,7 +260,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W07_TenantSettingsAreSavedAndShownAgain()
+        public void TenantSettingsAreSavedAndShownAgain()
         {
             using (var http = Browser())
             {
@@ -277,7 +277,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W08_LicencesAreListedAndTheLicenceServerRefusesChanges()
+        public void LicencesAreListedAndTheLicenceServerRefusesChanges()
         {
             using (var http = Browser())
             {
@@ -301,7 +301,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W09_UpgradeRequestReachesTheLicenceServer()
+        public void UpgradeRequestReachesTheLicenceServer()
         {
             using (var http = Browser())
             {

@@ -24,7 +24,7 @@ using Xunit;
 namespace TellaLin.AppServer.Tests
 {
     /// <summary>
-    /// The portal's module pages (W10-W17, W20) used as a person does, signed in as admin, against
+    /// The portal's module pages used as a person does, signed in as admin, against
     /// the portal start.sh runs (TELLALIN_PORT, else 8080). Mails go to an SMTP server of the test's
     /// own; the module jobs reach the update provider (016) at 127.0.0.1:8733, started here unless one
     /// answers there already.
@@ -74,7 +74,7 @@ namespace TellaLin.AppServer.Tests
             Post(http, "/Mail/Config", "SmtpUseTellaLin", "false", "SmtpServer", "127.0.0.1", "SmtpPort", smtp.Port.ToString(), "SmtpAdministratorMail", "tellalin@localhost");
 
         [Fact]
-        public void W10_MailServerSettingsAreSavedAfterTheSmtpServerAnswersHelo()
+        public void MailServerSettingsAreSavedAfterTheSmtpServerAnswersHelo()
         {
             using (var smtp = new SmtpSink())
             using (var http = SignIn())
@@ -91,7 +91,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W10_MailServerThatDoesNotAnswerIsNotSaved()
+        public void MailServerThatDoesNotAnswerIsNotSaved()
         {
             using (var http = SignIn())
             {
@@ -110,7 +110,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W10_SmtpTestFailsWhenTheServerClosesWithoutGreeting()
+        public void SmtpTestFailsWhenTheServerClosesWithoutGreeting()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -124,7 +124,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W11_MailTemplateIsSavedAndLoadedBack()
+        public void MailTemplateIsSavedAndLoadedBack()
         {
             using (var http = SignIn())
             {
@@ -147,7 +147,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W12_TestMailReachesTheSmtpServer()
+        public void TestMailReachesTheSmtpServer()
         {
             using (var smtp = new SmtpSink())
             using (var http = SignIn())
@@ -165,7 +165,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W13_DocumentStoreSettingsAndFolderSizesOfTheStoredDocuments()
+        public void DocumentStoreSettingsAndFolderSizesOfTheStoredDocuments()
         {
             var folder = "/W13 " + Guid.NewGuid();
             CoreStore.Write(d => d.Documents.AddRange(new[] { 3, 1 }.Select(mb => new DocumentRecord { Id = Guid.NewGuid(), RelatedTo = SourceData.Project, FolderPath = folder, Name = mb + ".pdf", FileSize = mb * 1024L * 1024 })));
@@ -194,7 +194,7 @@ namespace TellaLin.AppServer.Tests
         private static JArray SupportProtocol(HttpClient http) => (JArray)JObject.Parse(http.GetStringAsync("/Support/GetSupportProtocol").Result)["Data"];
 
         [Fact]
-        public void W14_ItSupportAccessIsGrantedForMinutesProtocolledAndDeactivated()
+        public void ItSupportAccessIsGrantedForMinutesProtocolledAndDeactivated()
         {
             using (var http = SignIn())
             {
@@ -221,7 +221,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W14_OnlyTheOfferedSupportTimesAreGranted()
+        public void OnlyTheOfferedSupportTimesAreGranted()
         {
             using (var http = SignIn())
             {
@@ -236,7 +236,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W15_ProfileImageIsServedAsPngInTheAskedSize()
+        public void ProfileImageIsServedAsPngInTheAskedSize()
         {
             var userId = Guid.NewGuid();
             byte[] stored;
@@ -305,7 +305,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W16_ModulesAreInstalledUninstalledAndUpdatedThroughTheUpdateProvider()
+        public void ModulesAreInstalledUninstalledAndUpdatedThroughTheUpdateProvider()
         {
             const string productCode = "{6C1B2A3D-1616-4A5B-9C8D-0F1E2D3C4B5A}";
             var uninstallKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + productCode;
@@ -362,11 +362,11 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W17_ManualListsTheActivatedModulesWithTheirManuals()
+        public void ManualListsTheActivatedModulesWithTheirManuals()
         {
             using (var http = SignIn())
             {
-                // The core database is brought up to date first (as W19 does), so its module is activated.
+                // The core database is brought up to date first (as the database sanity page does), so its module is activated.
                 var token = Regex.Match(http.GetStringAsync("/Database/Sanity").Result, "name=\"customerToken\" value=\"([^\"]*)\"");
                 if (token.Success)
                 {
@@ -380,7 +380,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W20_ApiSanityChecksEveryCoreService()
+        public void ApiSanityChecksEveryCoreService()
         {
             using (var http = SignIn())
             {

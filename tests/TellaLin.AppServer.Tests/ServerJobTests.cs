@@ -36,7 +36,7 @@ namespace TellaLin.AppServer.Tests
         private static DateTime Started => File.GetLastWriteTime(Path.Combine(Environment.GetEnvironmentVariable("TELLALIN_RUN") ?? "/tmp/tellalin-web", "fastcgi.pid"));
 
         [Fact]
-        public void W01_StartUpRunsGlobalInitializationToItsEnd()
+        public void StartUpRunsGlobalInitializationToItsEnd()
         {
             // The first request starts the application (Application_Start).
             Assert.Equal(HttpStatusCode.OK, Http.GetAsync(BaseUrl + "/").Result.StatusCode);
@@ -55,7 +55,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W02_HomePage()
+        public void HomePage()
         {
             var response = Http.GetAsync(BaseUrl + "/").Result;
             var page = response.Content.ReadAsStringAsync().Result;
@@ -66,7 +66,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W18_ModuleServiceListsModulesPermissionsAndTenants()
+        public void ModuleServiceListsModulesPermissionsAndTenants()
         {
             var modules = Instance.CreateModuleService().ExecuteWithCleanup(s => s.GetUIModulesList(new TpModuleService.GetUIModulesListRequest("en")));
             var updates = Instance.CreateModuleService().ExecuteWithCleanup(s => s.GetModuleUpdates(new TpModuleService.GetModuleUpdatesRequest("en")));
@@ -87,7 +87,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W19_DatabasePagesCheckTheCoreTablesAndUpdateTheCoreDatabase()
+        public void DatabasePagesCheckTheCoreTablesAndUpdateTheCoreDatabase()
         {
             var cookies = new CookieContainer();
             using (var http = new HttpClient(new HttpClientHandler { CookieContainer = cookies }) { Timeout = TimeSpan.FromMinutes(5) })
@@ -113,7 +113,7 @@ namespace TellaLin.AppServer.Tests
         }
 
         [Fact]
-        public void W22_CoreServicesSignInAndKeepProjectsAndTimeEntries()
+        public void CoreServicesSignInAndKeepProjectsAndTimeEntries()
         {
             var admin = TellaLinInstance.CreateAuthentication("admin", "TellaLin1");
             var signedIn = Instance.CreateAuthenticationService().ExecuteWithCleanup(s => s.ValidateAuthentication(new TpAuthService.ValidateAuthenticationRequest(admin, new List<string>())));
@@ -146,7 +146,7 @@ namespace TellaLin.AppServer.Tests
         [Theory]
         [InlineData("admin", "admin", null)]
         [InlineData("nobody", null, "UserProfileNotFound")]
-        public void A01_WindowsSignInTakesTheLogonNameOfTheBasicHeader(string logonName, string signedInAs, string failure)
+        public void WindowsSignInTakesTheLogonNameOfTheBasicHeader(string logonName, string signedInAs, string failure)
         {
             // Mono's hosting has no Windows authentication: the logon name comes in a Basic header.
             var request = new HttpRequestMessage(HttpMethod.Post, BaseUrl + "/WinApi/TpWinAuth.svc")

@@ -14,7 +14,7 @@ using Xunit;
 namespace TellaLin.AppServer.Tests
 {
     /// <summary>
-    /// The portal's database, API and update settings pages (W19-W21), with the settings in memory
+    /// The portal's database, API and update settings pages, with the settings in memory
     /// and the tenants in a list.
     /// </summary>
     public class SettingsPagesTests

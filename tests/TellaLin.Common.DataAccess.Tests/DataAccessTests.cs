@@ -57,7 +57,7 @@ namespace TellaLin.Common.DataAccess.Tests
         }
 
         [Fact]
-        public void L17_version_join_group_truncation_and_audit_user()
+        public void version_join_group_truncation_and_audit_user()
         {
             var access = new ModuleDataAccess("TellaLin");
 

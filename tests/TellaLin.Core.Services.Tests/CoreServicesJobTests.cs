@@ -21,7 +21,7 @@ namespace TellaLin.Core.Services.Tests
         private static PropertyDescriptorCollection PropertiesOf(object instance) =>
             new CustomFieldTypeDescriptionProvider().GetTypeDescriptor(instance.GetType(), instance).GetProperties();
 
-        // L21: custom fields appear next to the normal properties and read/write through the indexer.
+        // custom fields appear next to the normal properties and read/write through the indexer.
         [Fact]
         public void CustomFieldIsExposedAsPropertyBesideNormalOnes()
         {

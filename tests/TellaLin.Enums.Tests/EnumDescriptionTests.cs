@@ -14,7 +14,7 @@ namespace TellaLin.Enums.Tests
 {
     public class EnumDescriptionTests
     {
-        // L14: the UI text of an enum member comes from its embedded resource.
+        // the UI text of an enum member comes from its embedded resource.
         [Fact]
         public void UiTextComesFromResource()
         {

@@ -79,7 +79,7 @@ namespace TellaLin.Update.Tests
         private static MailingServiceRegistry Mailing => IoC.Kernel.Get<MailingServiceRegistry>();
 
         [Fact]
-        public void U04_ServerUpdateCheckMailsANewServerVersionOnce()
+        public void ServerUpdateCheckMailsANewServerVersionOnce()
         {
             using (var server = new UpdateServer())
             using (var smtp = new SmtpSink())
@@ -99,7 +99,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U05_ServerUpdateInstallDownloadsAndStartsTheSetupOnTheUpdateDay()
+        public void ServerUpdateInstallDownloadsAndStartsTheSetupOnTheUpdateDay()
         {
             using (var server = new UpdateServer())
             using (var smtp = new SmtpSink())
@@ -124,7 +124,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U06_ModuleUpdateCheckDownloadsTheModuleSetupAndMails()
+        public void ModuleUpdateCheckDownloadsTheModuleSetupAndMails()
         {
             using (var server = new UpdateServer())
             using (var smtp = new SmtpSink())
@@ -143,7 +143,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U07_ModuleUpdateInstallUpdatesTheDatabaseThroughTheModuleService()
+        public void ModuleUpdateInstallUpdatesTheDatabaseThroughTheModuleService()
         {
             var tenant = Portal.Tenant();
             var update = Update(UpdateBehaviour.Automatic);
@@ -160,7 +160,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U08_RecalcSummaryRecalculatesTheSummariesNotCalculatedToday()
+        public void RecalcSummaryRecalculatesTheSummariesNotCalculatedToday()
         {
             var tenant = Portal.Tenant();
             var user = User("recalc");
@@ -179,7 +179,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U09_SupportResetSetsTheItSupportAccountBackToItsFixedRights()
+        public void SupportResetSetsTheItSupportAccountBackToItsFixedRights()
         {
             var tenant = Portal.Tenant();
             var id = TellaLin.Core.Services.AuthenticationService.InternalAuthentication.IT_SUPPORT_ID;
@@ -191,7 +191,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U09_SupportResetGoesOnToTheNextTenantWhenOneServerIsDown()
+        public void SupportResetGoesOnToTheNextTenantWhenOneServerIsDown()
         {
             var tenant = Portal.Tenants(t => new[] { new MandantenConfiguration { CustomerToken = t.CustomerToken, ApplicationBaseUrl = "http://127.0.0.1:1", ConnectionString = t.ConnectionString + ";Application Name=down" }, t });
             var id = TellaLin.Core.Services.AuthenticationService.InternalAuthentication.IT_SUPPORT_ID;
@@ -203,7 +203,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U10_CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
+        public void CoreTimeViolationCheckMarksLateUsersDivergentAndMailsThem()
         {
             var tenant = Portal.Tenant();
             Settings.Registry.SetValue("StartCoreDueTime", 0);
@@ -236,7 +236,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U11_FireAndHireDeactivatesYesterdaysLeaversActivatesTodaysJoinersAndMailsThem()
+        public void FireAndHireDeactivatesYesterdaysLeaversActivatesTodaysJoinersAndMailsThem()
         {
             var tenant = Portal.Tenant();
             var leaver = User("leaver", u => u.DateOfLeaving = TimeHelper.Today.AddDays(-1));
@@ -255,7 +255,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U12_ProjectAssignmentRemindsUsersOfTimesLeftOnTheDefaultProject()
+        public void ProjectAssignmentRemindsUsersOfTimesLeftOnTheDefaultProject()
         {
             var tenant = Portal.Tenant();
             var user = User("unassigned");
@@ -277,7 +277,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U13_MobileDeviceSyncPullsWhatABoundDeviceRecorded()
+        public void MobileDeviceSyncPullsWhatABoundDeviceRecorded()
         {
             var tenant = Portal.Tenant();
             var user = User("mobile");
@@ -311,7 +311,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U14_CloseActiveTimeEntryEndsOverdueEntriesWithTheNoteAndMails()
+        public void CloseActiveTimeEntryEndsOverdueEntriesWithTheNoteAndMails()
         {
             var tenant = Portal.Tenant();
             var user = User("forgetful");
@@ -336,7 +336,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public async Task U15_SingleSignOnRedirectsWithTheEncryptedUserThatThePortalReads()
+        public async Task SingleSignOnRedirectsWithTheEncryptedUserThatThePortalReads()
         {
             var tenant = Portal.Tenant();
             var redirectUri = Portal.BaseUrl + "/Account/TellalinLoginCallback?returnUrl=%2F";
@@ -360,7 +360,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U15_TheSignOnHostAnswersOnItsPortWithTheEncryptedOutcome()
+        public void TheSignOnHostAnswersOnItsPortWithTheEncryptedOutcome()
         {
             Portal.Tenant();
             var port = UpdateServer.FreePort();

@@ -87,7 +87,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U01_StartedProviderHostsTheInstallationServiceWhichWritesOnlyStateFiles()
+        public void StartedProviderHostsTheInstallationServiceWhichWritesOnlyStateFiles()
         {
             TpUpdateProviderServiceLocator.Init();
             var appService = new AppService();
@@ -123,7 +123,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U02_DownloadWritesTheFileAndItsStatusAndAnUnreachableUrlWritesTheError()
+        public void DownloadWritesTheFileAndItsStatusAndAnUnreachableUrlWritesTheError()
         {
             var content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
             using (var listener = new HttpListener())
@@ -151,7 +151,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U03_InstallRunsMsiexecQuietlyAndLeavesTheAppPoolStarted()
+        public void InstallRunsMsiexecQuietlyAndLeavesTheAppPoolStarted()
         {
             var pools = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "IIS", "ApplicationPools");
             Directory.CreateDirectory(pools);
@@ -168,7 +168,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U03_UninstallOfAProductThatIsNotInstalledSucceedsWithoutMsiexec()
+        public void UninstallOfAProductThatIsNotInstalledSucceedsWithoutMsiexec()
         {
             var status = WorkFile("uninstall.state");
             File.Delete(Machine.HostLog);
@@ -180,7 +180,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U03_ASetupThatFailsIsReportedAsAnError()
+        public void ASetupThatFailsIsReportedAsAnError()
         {
             var setup = WorkFile("failing-setup");
             File.WriteAllText(setup, "#!/bin/sh\nexit 3\n");
@@ -193,7 +193,7 @@ namespace TellaLin.Update.Tests
         }
 
         [Fact]
-        public void U03_AMalformedCertificateHashLeavesTheBindingsInPlace()
+        public void AMalformedCertificateHashLeavesTheBindingsInPlace()
         {
             File.Delete(Machine.HostLog);
 
@@ -207,7 +207,7 @@ namespace TellaLin.Update.Tests
         [InlineData(443, 443, "AB12", "AB12", false, "")]
         [InlineData(0, 443, "", "no-hash", false, "Invalid certificate hash.")]
         [InlineData(0, 443, "", "AB12", true, "")]
-        public void U03_SslCertificateIsBoundOnlyWhenSomethingChangedAndTheHashIsHex(int oldPort, int newPort, string oldHash, string newHash, bool applied, string error)
+        public void SslCertificateIsBoundOnlyWhenSomethingChangedAndTheHashIsHex(int oldPort, int newPort, string oldHash, string newHash, bool applied, string error)
         {
             Assert.Equal(applied, new InstallationService().ApplyNewSslCertificate(oldPort, newPort, oldHash, newHash, out var errorMsg));
             Assert.Equal(error, errorMsg);

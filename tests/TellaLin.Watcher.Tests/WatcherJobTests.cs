@@ -33,7 +33,7 @@ using Xunit;
 namespace TellaLin.Watcher.Tests
 {
     /// <summary>
-    /// The Watcher's jobs (T01-T10) as far as they run without WPF: the server calls its view
+    /// The Watcher's jobs as far as they run without WPF: the server calls its view
     /// models make, with the same arguments, through the Watcher's service bindings to the core
     /// server stand-in; its settings and heartbeat stores. The view models call the Begin/End
     /// forms; Mono's WCF client cannot send those of an operation that also has a synchronous
@@ -50,7 +50,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T01_StopwatchOpens_WithTheLoggingContextFromTheServerUrl()
+        public void StopwatchOpens_WithTheLoggingContextFromTheServerUrl()
         {
             var user = server.NewUser("anna");
             var project = server.NewProject("Alpha");
@@ -63,7 +63,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T02_PasswordLogon_IsRefusedByTheLicenceCheck_AndAWrongPasswordSaysSo()
+        public void PasswordLogon_IsRefusedByTheLicenceCheck_AndAWrongPasswordSaysSo()
         {
             var user = server.NewUser("bert");
             var authService = new TellaLinInstance(new Uri(server.BaseUrl)).CreateAuthenticationService();
@@ -78,7 +78,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T02_WindowsLogon_FindsTheUserOfTheWindowsName()
+        public void WindowsLogon_FindsTheUserOfTheWindowsName()
         {
             AppDomain.CurrentDomain.SetPrincipalPolicy(PrincipalPolicy.WindowsPrincipal);
             server.NewUser(Environment.UserName);
@@ -93,7 +93,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T02_SignUp_TakesTheLogonNameFromIdentityElseTpUser_AndUserNameAsDisplayName()
+        public void SignUp_TakesTheLogonNameFromIdentityElseTpUser_AndUserNameAsDisplayName()
         {
             CoreStore.Write(d => d.SaveSetting<IAutoregistration>(new AutoregistrationStub { IsAutoregistrationAllowed = true }));
             var profiles = new TellaLinInstance(new Uri(server.BaseUrl));
@@ -114,7 +114,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T03_StartPauseStop_StoresTheEntry_AndDeleteRemovesIt()
+        public void StartPauseStop_StoresTheEntry_AndDeleteRemovesIt()
         {
             var user = server.NewUser("carla");
             var project = server.NewProject("Beta");
@@ -137,7 +137,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T03_Cancel_DropsTheRunningEntry_AddProposesOne_AndGoHomeSetsDeparted()
+        public void Cancel_DropsTheRunningEntry_AddProposesOne_AndGoHomeSetsDeparted()
         {
             var user = server.NewUser("dora");
             var project = server.NewProject("Gamma");
@@ -156,7 +156,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T04_EditedEntry_AndItsCustomFields_AreStored()
+        public void EditedEntry_AndItsCustomFields_AreStored()
         {
             TimeEntryDtoMapping.Init();
             var user = server.NewUser("emil");
@@ -184,7 +184,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T05_EntriesOnTheAccountingProject_AreFound_AndSplitOntoProjects()
+        public void EntriesOnTheAccountingProject_AreFound_AndSplitOntoProjects()
         {
             var user = server.NewUser("fritz");
             var accounting = server.NewProject("Unassigned");
@@ -216,7 +216,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T06_DisplaySettings_AreSavedInTheWatcherSectionOfTheIniFile()
+        public void DisplaySettings_AreSavedInTheWatcherSectionOfTheIniFile()
         {
             TpWatcherConfiguration();
             var settings = IoC.Kernel.Get<IRegWatcherSettings>();
@@ -232,7 +232,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T07_UserDefinedDefaultProject_IsProposedByTheNextContext()
+        public void UserDefinedDefaultProject_IsProposedByTheNextContext()
         {
             var user = server.NewUser("gina");
             var project = server.NewProject("Zeta");
@@ -248,7 +248,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T03_T04_T07_SignIn_GrantsThePermissionsTheClientsCheck_ByTheStoredRights()
+        public void SignIn_GrantsThePermissionsTheClientsCheck_ByTheStoredRights()
         {
             var viewer = server.NewUser("lena");
             var editor = server.NewUser("malte");
@@ -265,7 +265,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T08_ChangedPassword_IsTheOneThatSignsIn()
+        public void ChangedPassword_IsTheOneThatSignsIn()
         {
             var user = server.NewUser("hans");
 
@@ -282,7 +282,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T10_Heartbeat_IsWrittenEachPulse_AndClearedOnReset()
+        public void Heartbeat_IsWrittenEachPulse_AndClearedOnReset()
         {
             TpWatcherConfiguration();
             HeartbeatService.InitBinding();
@@ -322,7 +322,7 @@ namespace TellaLin.Watcher.Tests
         }
 
         [Fact]
-        public void T05_RunningEntry_AsTheStopwatchHandsItToTheAssignment_IsSplitUpToNow()
+        public void RunningEntry_AsTheStopwatchHandsItToTheAssignment_IsSplitUpToNow()
         {
             TimeEntryDtoMapping.Init();
             var user = server.NewUser("nina");
