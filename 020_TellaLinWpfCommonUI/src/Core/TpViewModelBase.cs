@@ -416,16 +416,16 @@ namespace TellaLin.Wpf.Common.UI.Core
         /// Calls a function and closes the communication object. Handels errors.
         /// </summary>
         /// <param name="communicationObject"></param>
-        /// <param name="T"></param>
+        /// <param name="action"></param>
         /// <returns></returns>
-        protected bool SecuredWebCall(object communicationObject, Action T, bool preventErrorText = false)
+        protected bool SecuredWebCall(object communicationObject, Action action, bool preventErrorText = false)
         {
             // Close runs only after the action succeeds, and Abort is used on failure. A non-WCF
             // object is accepted, in which case both are skipped.
             var communicationObject2 = communicationObject as ICommunicationObject;
             try
             {
-                T();
+                action();
                 communicationObject2?.Close();
             }
             catch (Exception exception)
