@@ -497,8 +497,8 @@ namespace TellaLin.Wpf.Common.UI.Controls.CustomFieldsControl
 
             // First throws if no template has this id. Every field is built from a template, so
             // one is expected to exist.
-            var tpe = FieldTemplates.First(ft => ft.Id == field.CustomFieldId).FieldType;
-            switch (tpe)
+            var fieldType = FieldTemplates.First(ft => ft.Id == field.CustomFieldId).FieldType;
+            switch (fieldType)
             {
                 case CustomFieldType.Text:
                 case CustomFieldType.MultiLine:
