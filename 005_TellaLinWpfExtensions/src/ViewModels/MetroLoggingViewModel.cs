@@ -16,8 +16,8 @@ namespace TellaLin.Wpf.Extensions.ViewModels
         public ListPickerFilterDelegate FilterDelegate { get; } = FilterStatic;
 
         [ExcludeFromCodeCoverage]
-        protected MetroLoggingViewModel(IClientRegistry clientRegistry, double wortimerInterval)
-            : base(clientRegistry, wortimerInterval)
+        protected MetroLoggingViewModel(IClientRegistry clientRegistry, double workTimerInterval)
+            : base(clientRegistry, workTimerInterval)
         {
         }
 

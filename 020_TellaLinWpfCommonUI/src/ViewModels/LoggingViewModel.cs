@@ -65,11 +65,11 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
         private readonly Timer updateWorktimer;
 
         [ExcludeFromCodeCoverage]
-        protected LoggingViewModel(IClientRegistry clientRegistry, double wortimerInterval) : base(clientRegistry, null, null, Mode.ProjectTaskSelection)
+        protected LoggingViewModel(IClientRegistry clientRegistry, double workTimerInterval) : base(clientRegistry, null, null, Mode.ProjectTaskSelection)
         {
-            if (wortimerInterval > 0)
+            if (workTimerInterval > 0)
             {
-                updateWorktimer = new Timer(wortimerInterval) {Enabled = true};
+                updateWorktimer = new Timer(workTimerInterval) {Enabled = true};
                 updateWorktimer.Elapsed += OnUpdateWorkTimer;
             }
             else
