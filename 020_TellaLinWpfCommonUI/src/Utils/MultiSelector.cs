@@ -52,12 +52,12 @@ namespace TellaLin.Wpf.Common.UI.Utils
 
 			// Only a ModernWpf ListView gets the list's items pushed into its selection at bind
 			// time. Other selectors keep whatever selection they already have.
-			var lbAccount = selector as ModernWpf.Controls.ListView;
-			if (lbAccount != null)
+			var listView = selector as ModernWpf.Controls.ListView;
+			if (listView != null)
 			{
 				foreach (var item in list)
 				{
-					lbAccount.SelectedItems.Add(item);
+					listView.SelectedItems.Add(item);
 				}
 			}
 
