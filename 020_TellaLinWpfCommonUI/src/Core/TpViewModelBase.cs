@@ -303,18 +303,18 @@ namespace TellaLin.Wpf.Common.UI.Core
                           };
                           try
                           {
-                              var act = Kernel.Instance.Controller as BaseController;
+                              var controller = Kernel.Instance.Controller as BaseController;
                               // The retry first runs synchronously on the current page's
                               // dispatcher with BaseController.InvocationTimeout. If that times
                               // out, it is queued asynchronously instead, so the retry is never
                               // lost.
-                              act.CurrentPage.Dispatcher.Invoke(retry, DispatcherPriority.Normal, CancellationToken.None, BaseController.InvocationTimeout);
+                              controller.CurrentPage.Dispatcher.Invoke(retry, DispatcherPriority.Normal, CancellationToken.None, BaseController.InvocationTimeout);
                           }
                           catch (TimeoutException)
                           {
                               // in this case the profile page has done its magic much faster than we can retry, so we do it async
-                              var act = Kernel.Instance.Controller as BaseController;
-                              act.CurrentPage.Dispatcher.InvokeAsync(retry);
+                              var controller = Kernel.Instance.Controller as BaseController;
+                              controller.CurrentPage.Dispatcher.InvokeAsync(retry);
                           }
                       }));
               });
