@@ -27,11 +27,10 @@ namespace TellaLin.Watcher.NavigationEvents
             RetroactiveProjectAssignmentDto retroactiveProjectAssignmentDto) : base(
                 ObjectHelper.BinaryClone(activeTimeEntry), projects, commonTasks, customers, authentication)
         {
-            // The original project is kept before both ids are reset to Guid.Empty. The casts
-            // throw InvalidCastException if TimeEntry is not a TimeEntrySaveDto.
-            AccountingProjectId = ((TimeEntrySaveDto)TimeEntry).ProjectId;
-            ((TimeEntrySaveDto)TimeEntry).ProjectId = Guid.Empty;
-            ((TimeEntrySaveDto)TimeEntry).TaskId = Guid.Empty;
+            // The original project is kept before both ids are reset to Guid.Empty.
+            AccountingProjectId = TimeEntry.ProjectId;
+            TimeEntry.ProjectId = Guid.Empty;
+            TimeEntry.TaskId = Guid.Empty;
 
             // The value is in minutes. A null retroactiveProjectAssignmentDto throws
             // NullReferenceException here.

@@ -902,7 +902,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                 TimeEntryServiceDelegate proxy = IoC.Kernel.Get<TimeEntryServiceDelegate>();
                 this.IsLoading = true;
                 proxy(service =>
-                    service.BeginValidateAndSaveTimeEntry(this.Authentication, (TimeEntrySaveDto)TimeEntry, async => {
+                    service.BeginValidateAndSaveTimeEntry(this.Authentication, TimeEntry, async => {
                         TpFault fault = null;
                         bool okWebCall = this.SecuredWebCall(service, () =>
                             service.EndValidateAndSaveTimeEntry(out fault, async)
@@ -918,7 +918,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                 TimeEntryServiceDelegate proxy = IoC.Kernel.Get<TimeEntryServiceDelegate>();
                 this.IsLoading = true;
                 proxy(service =>
-                    service.BeginValidateAndSaveBreakReplacement(this.Authentication, (TimeEntrySaveDto)TimeEntry, async => {
+                    service.BeginValidateAndSaveBreakReplacement(this.Authentication, TimeEntry, async => {
                         TpFault fault = null;
                         bool okWebCall = this.SecuredWebCall(service, () =>
                             service.EndValidateAndSaveBreakReplacement(out fault, async)
