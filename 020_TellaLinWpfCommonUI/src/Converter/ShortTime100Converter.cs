@@ -39,7 +39,7 @@ public class ShortTime100Converter : IValueConverter
                 break;
             case ViewingSystem.System100:
                 inputValue = ts.TotalHoursRounded();
-                showAs = ((double)inputValue).ToString("0.00");
+                showAs = inputValue.ToString("0.00");
                 break;
         }
 

@@ -45,7 +45,7 @@ public class ShortTime100NullableConverter : IValueConverter
             case ViewingSystem.System100:
                 inputValue = ts.TotalHoursRounded();
                 // Decimal hours, e.g. 1.5h shows as "1.50".
-                showAs = ((double)inputValue).ToString("0.00");
+                showAs = inputValue.ToString("0.00");
                 break;
         }
 
