@@ -340,7 +340,7 @@ namespace TellaLin.Wpf.Common.UI.Controls.DataGrid
                 if (uiDescription.StringFormat == "N2" &&
                     IoC.Kernel.Get<IClientRegistry>()?.ViewingSystem == Enums.Settings.ViewingSystem.Alternative60)
                 {
-                    ((Binding)(object)textColumn.Binding).Converter = new GridTime60Converter();
+                    ((Binding)textColumn.Binding).Converter = new GridTime60Converter();
                 }
             }
             if (!string.IsNullOrEmpty(uiDescription.ToolTip))
