@@ -60,14 +60,12 @@ namespace TellaLin.Wpf.Common.UI.Icons
                     try
                     {
                         // Sized to the bitmap's own width and height, so no scaling takes place.
-                        var bitmapSource = Imaging.CreateBitmapSourceFromHBitmap(
+                        return Imaging.CreateBitmapSourceFromHBitmap(
                                                                                  hBitmap,
                                                                                  System.IntPtr.Zero,
                                                                                  Int32Rect.Empty,
                                                                                  BitmapSizeOptions.FromWidthAndHeight(userImage.Width, userImage.Height)
                                                                                 );
-
-                        return bitmapSource;
                     }
                     finally
                     {
