@@ -228,9 +228,8 @@ namespace TellaLin.Watcher.ViewModels
 		public void CanExecuteLostPasswordCommand(object sender, CanExecuteRoutedEventArgs eventArgs)
 		{
 			Uri tempUriObject;
-			var result = Uri.TryCreate(ServerUrl, UriKind.Absolute, out tempUriObject)
+			eventArgs.CanExecute = Uri.TryCreate(ServerUrl, UriKind.Absolute, out tempUriObject)
 				&& (tempUriObject.Scheme == Uri.UriSchemeHttp || tempUriObject.Scheme == Uri.UriSchemeHttps);
-			eventArgs.CanExecute = result;
 		}
 
 		public void ExecuteLostPasswordCommand(object sender, ExecutedRoutedEventArgs eventArgs)
