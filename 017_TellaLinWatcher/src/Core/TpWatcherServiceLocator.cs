@@ -43,7 +43,6 @@ namespace TellaLin.Watcher.Core
 					var serviceLocator = new TpWatcherServiceLocator();
 					IoC.Kernel.Bind<IRegistry>().To<TpServiceSection>().InSingletonScope();
 					var registry = IoC.Kernel.Get<IClientRegistry>();
-					const string origin = ORIGIN;
 
 					// The argument is overridden by InitServiceBindings, which picks the setting
 					// from the base URI.
@@ -51,7 +50,7 @@ namespace TellaLin.Watcher.Core
 					IoC.Kernel.Bind<TpAuthentication>()
 						.ToMethod(ctx => new TpAuthentication((registry.CurrentUiCulture ?? Thread.CurrentThread.CurrentUICulture).Name, string.Empty,
 							registry.UserName.IsNotNullOrEmpty() ? registry.UserName : EnvironmentHelper.LogonName,
-							registry.RememberUser == RememberUser.Password ? registry.Password : string.Empty, origin))
+							registry.RememberUser == RememberUser.Password ? registry.Password : string.Empty, ORIGIN))
 						.InSingletonScope();
 					return serviceLocator;
 				});
