@@ -34,7 +34,6 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
         public UserProfileControlViewModel(Func<UserProfileServiceDelegate> userProfileService = null, IClientRegistry clientRegistry = null, ITechLogService techLogService = null, IEventAggregator eventAggregator = null)
             : base(userProfileService, clientRegistry, techLogService, eventAggregator)
         {
-            var isDesignMode = IsDesignMode;
         }
 
         #endregion
