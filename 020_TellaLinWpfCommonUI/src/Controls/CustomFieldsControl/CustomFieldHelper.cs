@@ -72,8 +72,7 @@ public static class CustomFieldHelper
 
                     // Without a source, the stored key is mapped to its display text and an
                     // unknown key gives null.
-                    value = value != null && field.ListValues.TryGetValue(value, out var translation) ? translation : null;
-                    return value;
+                    return value != null && field.ListValues.TryGetValue(value, out var translation) ? translation : null;
                 case CustomFieldType.MultiSelection:
                     // A null value throws here, which sends the call to the default-value
                     // fallback.
