@@ -87,7 +87,7 @@ public partial class App : TpApplication {
 			earlyExit = true;
 
 			// Guide instance to front
-			NativeMethods.SendMessageTimeout((IntPtr)NativeMethods.HWND_BROADCAST, NativeTpMessages.WM_SHOWME, IntPtr.Zero, IntPtr.Zero, NativeMethods.SendMessageTimeoutFlags.SMTO_ABORTIFHUNG, 100, out _);
+			NativeMethods.SendMessageTimeout((IntPtr)NativeMethods.HWND_BROADCAST, NativeTpMessages.WM_SHOWME, IntPtr.Zero, IntPtr.Zero, NativeMethods.SendMessageTimeoutFlags.SMTO_ABORTIFHUNG, NativeMethods.STD_TIMEOUT, out _);
 			Current.Shutdown();
 			return;
 		}

@@ -143,7 +143,7 @@ namespace TellaLin.Watcher.Core
                 IntPtr.Zero,
                 IntPtr.Zero,
                 NativeMethods.SendMessageTimeoutFlags.SMTO_ABORTIFHUNG,
-                100,
+                NativeMethods.STD_TIMEOUT,
                 out _);
         }
 

@@ -131,7 +131,7 @@ namespace TellaLin.Watcher.ViewModels
 					if (authenticated.HasValue)
 					{
 						IntPtr result;
-						NativeMethods.SendMessageTimeout((IntPtr)NativeMethods.HWND_BROADCAST, NativeTpMessages.WM_SHOWME, IntPtr.Zero, IntPtr.Zero, NativeMethods.SendMessageTimeoutFlags.SMTO_ABORTIFHUNG, 100, out result);
+						NativeMethods.SendMessageTimeout((IntPtr)NativeMethods.HWND_BROADCAST, NativeTpMessages.WM_SHOWME, IntPtr.Zero, IntPtr.Zero, NativeMethods.SendMessageTimeoutFlags.SMTO_ABORTIFHUNG, NativeMethods.STD_TIMEOUT, out result);
 						return;
 					}
 
