@@ -70,14 +70,14 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 
             RoundTo = new List<Resource<int>>(8)
             {
-                new Resource<int>(PrecisionRes.Minute, 1),
-                new Resource<int>(PrecisionRes.Three, 3),
-                new Resource<int>(PrecisionRes.Five, 5),
-                new Resource<int>(PrecisionRes.Six, 6),
-                new Resource<int>(PrecisionRes.Ten, 10),
-                new Resource<int>(PrecisionRes.Twelve, 12),
-                new Resource<int>(PrecisionRes.Fifteen, 15),
-                new Resource<int>(PrecisionRes.Thirty, 30)
+                new Resource<int>(PrecisionRes.Minute, (int)Precision.Minute),
+                new Resource<int>(PrecisionRes.Three, (int)Precision.Three),
+                new Resource<int>(PrecisionRes.Five, (int)Precision.Five),
+                new Resource<int>(PrecisionRes.Six, (int)Precision.Six),
+                new Resource<int>(PrecisionRes.Ten, (int)Precision.Ten),
+                new Resource<int>(PrecisionRes.Twelve, (int)Precision.Twelve),
+                new Resource<int>(PrecisionRes.Fifteen, (int)Precision.Fifteen),
+                new Resource<int>(PrecisionRes.Thirty, (int)Precision.Thirty)
                 
             };
 
