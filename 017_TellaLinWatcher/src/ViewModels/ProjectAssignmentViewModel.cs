@@ -457,9 +457,7 @@ namespace TellaLin.Watcher.ViewModels {
 
 		#region Validation
 		public override Dictionary<string, string> ValidateViewModel() {
-			Dictionary<string, string> errors = [];
-
-			return errors;
+			return [];
 		}
 		#endregion Validation
 
