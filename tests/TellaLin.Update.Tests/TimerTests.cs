@@ -73,6 +73,7 @@ namespace TellaLin.Update.Tests
             update.SetLastCheckedVersion("TimeClock", string.Empty);
             Settings.Registry.SetValue("UpdateEmail", "updates@example.org");
             Settings.Registry.SetValue("DownloadFolder", Path.Combine(Machine.Work, "Downloads"));
+            Directory.CreateDirectory(Settings.DownloadFolder);
             return update;
         }
 
