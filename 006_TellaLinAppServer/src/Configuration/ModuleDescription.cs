@@ -109,16 +109,23 @@ namespace TellaLin.AppServer.Configuration
 		private bool CheckIfAppWithProductCodeIsInstalled(string productCode)
 		{
 			var key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + productCode;
-			return RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(key) != null
-				|| RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(key) != null;
+			return OpenLocalMachineKey(key) != null;
 		}
 
 
 		private string GetDisplayVersion(string productCode)
 		{
 			var key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + productCode;
-			return (RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(key)
-				?? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(key))?.GetValue("DisplayVersion", string.Empty).ToString() ?? string.Empty;
+			return OpenLocalMachineKey(key)?.GetValue("DisplayVersion", string.Empty).ToString() ?? string.Empty;
+		}
+
+		/// <summary>
+		/// The key in the 64-bit view, else in the 32-bit one, where 32-bit setups register.
+		/// </summary>
+		private static RegistryKey OpenLocalMachineKey(string key)
+		{
+			return RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).OpenSubKey(key)
+				?? RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).OpenSubKey(key);
 		}
 
 

@@ -99,17 +99,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
             catch (Exception ex)
             {
                 IoC.TechLogService.LogError(GetType(), "Can't lock " + customerToken + ": " + ex.Message);
-                if (lockWasTaken || ex is AbandonedMutexException)
-                {
-                    globalMutex?.ReleaseMutex();
-                }
-                globalMutex?.Dispose();
-                globalMutex = null;
-                if (previousCulture != null)
-                {
-                    Thread.CurrentThread.CurrentCulture = previousCulture;
-                    Thread.CurrentThread.CurrentUICulture = previousUiCulture;
-                }
+                ReleaseAfterFailedLock(ex);
                 throw;
             }
 
@@ -160,22 +150,31 @@ namespace TellaLin.Module.Infrastructure.Mandant
             catch (Exception ex)
             {
                 IoC.TechLogService.LogError(GetType(), "Can't lock " + customerToken + ": " + ex.Message);
-                if (lockWasTaken || ex is AbandonedMutexException)
-                {
-                    globalMutex?.ReleaseMutex();
-                }
-                globalMutex?.Dispose();
-                globalMutex = null;
-                if (previousCulture != null)
-                {
-                    Thread.CurrentThread.CurrentCulture = previousCulture;
-                    Thread.CurrentThread.CurrentUICulture = previousUiCulture;
-                }
+                ReleaseAfterFailedLock(ex);
                 throw;
             }
 
         }
 
+
+        /// <summary>
+        /// Undoes what a constructor took before it failed: the mutex when owned (an abandoned
+        /// one is owned although WaitOne threw), its handle and the thread's cultures.
+        /// </summary>
+        private void ReleaseAfterFailedLock(Exception ex)
+        {
+            if (lockWasTaken || ex is AbandonedMutexException)
+            {
+                globalMutex?.ReleaseMutex();
+            }
+            globalMutex?.Dispose();
+            globalMutex = null;
+            if (previousCulture != null)
+            {
+                Thread.CurrentThread.CurrentCulture = previousCulture;
+                Thread.CurrentThread.CurrentUICulture = previousUiCulture;
+            }
+        }
 
         /// <remarks>
         /// for the server we don't bind the connection string.

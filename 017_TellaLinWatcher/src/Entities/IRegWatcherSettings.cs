@@ -18,5 +18,10 @@ namespace TellaLin.Watcher.Entities
 		bool IsDescriptionAvailableAtLogonScreen { get; set; }
 
 		void Save();
+
+		/// <summary>
+		/// Reads the stored values back, dropping any that were set but not saved.
+		/// </summary>
+		void ReadEntries();
 	}
 }

@@ -15,7 +15,7 @@ namespace TellaLin.Watcher.Entities
             ReadEntries();
         }
 
-        protected void ReadEntries()
+        public void ReadEntries()
         {
             // The second arguments are the fallbacks: pinning off, docked right, opacity 100,
             // slide-in latency 600, animation 300 and the tray icon.

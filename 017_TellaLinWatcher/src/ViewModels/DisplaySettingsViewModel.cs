@@ -223,8 +223,6 @@ namespace TellaLin.Watcher.ViewModels
 			set { SetPropertyValue(() => CurrentInputOption, value); }
 		}
 
-		private Action _restoreStoredSettings;
-
 		#region SaveCommand
 
 		public ICommand SaveCommand
@@ -271,12 +269,9 @@ namespace TellaLin.Watcher.ViewModels
 
 		public void ExecuteCancelCommand(object sender, ExecutedRoutedEventArgs eventArgs)
 		{
-			// Cancel saves nothing. It restores and republishes the stored settings so that a preview
-			// made with Apply is replaced by the saved values.
-			if (_restoreStoredSettings != null)
-			{
-				_restoreStoredSettings();
-			}
+			// Cancel saves nothing. It reads the stored settings back and republishes them so that a
+			// preview made with Apply is replaced by the saved values.
+			Settings.ReadEntries();
 			EventAggregator.PublishMessage(new ApplyWatcherSettingsEvent(Settings));
 			EventAggregator.PublishMessage(new GoBackNavigationRequest());
 		}
@@ -338,28 +333,6 @@ namespace TellaLin.Watcher.ViewModels
 			{
 				return;
 			}
-
-			var storedPinStyle = Settings.PinStyle;
-			var storedDockedTo = Settings.DockedTo;
-			var storedWatcherIcon = Settings.WatcherIcon;
-			var storedActiveScreen = Settings.ActiveScreen;
-			var storedAnimationDuration = Settings.AnimationDuration;
-			var storedSlideInLatency = Settings.SlideInLatency;
-			var storedOpacity = Settings.Opacity;
-			var storedDescription = Settings.IsDescriptionAvailableAtLogonScreen;
-			var storedCustomer = Settings.IsCustomerAvailableAtLogonScreen;
-			_restoreStoredSettings = () =>
-			{
-				Settings.PinStyle = storedPinStyle;
-				Settings.DockedTo = storedDockedTo;
-				Settings.WatcherIcon = storedWatcherIcon;
-				Settings.ActiveScreen = storedActiveScreen;
-				Settings.AnimationDuration = storedAnimationDuration;
-				Settings.SlideInLatency = storedSlideInLatency;
-				Settings.Opacity = storedOpacity;
-				Settings.IsDescriptionAvailableAtLogonScreen = storedDescription;
-				Settings.IsCustomerAvailableAtLogonScreen = storedCustomer;
-			};
 
 			// Stored strings are matched against enum names ignoring case. An unknown or empty
 			// value falls back to the first entry in the list.

@@ -56,22 +56,30 @@ namespace TellaLin.Wpf.Common.UI.Icons
             {
                 using (var userImage = BitmapConverter.ToBitmap(image))
                 {
-                    var hBitmap = userImage.GetHbitmap();
-                    try
-                    {
-                        // Sized to the bitmap's own width and height, so no scaling takes place.
-                        return Imaging.CreateBitmapSourceFromHBitmap(
-                                                                                 hBitmap,
-                                                                                 System.IntPtr.Zero,
-                                                                                 Int32Rect.Empty,
-                                                                                 BitmapSizeOptions.FromWidthAndHeight(userImage.Width, userImage.Height)
-                                                                                );
-                    }
-                    finally
-                    {
-                        DeleteObject(hBitmap);
-                    }
+                    return ToBitmapSource(userImage);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Copies the bitmap's pixels through a GDI handle, which is deleted again afterwards.
+        /// </summary>
+        internal static BitmapSource ToBitmapSource(Bitmap bitmap)
+        {
+            var hBitmap = bitmap.GetHbitmap();
+            try
+            {
+                // Sized to the bitmap's own width and height, so no scaling takes place.
+                return Imaging.CreateBitmapSourceFromHBitmap(
+                                                             hBitmap,
+                                                             System.IntPtr.Zero,
+                                                             Int32Rect.Empty,
+                                                             BitmapSizeOptions.FromWidthAndHeight(bitmap.Width, bitmap.Height)
+                                                            );
+            }
+            finally
+            {
+                DeleteObject(hBitmap);
             }
         }
 

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Interop;
 using System.Windows.Media.Imaging;
@@ -135,9 +134,6 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 		/// </summary>
 		private string GetPictureCacheKey(Guid id) => $"{ImageFormat}_{id}";
 
-		[DllImport("gdi32.dll")]
-		private static extern bool DeleteObject(IntPtr hObject);
-
 		#endregion
 
 		#region Protected Methods
@@ -168,17 +164,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 						   using (var ms = new MemoryStream(imageData))
 						   using (var im = Image.FromStream(ms))
 						   using (var bm = BitmapConverter.ToBitmap(im))
-						   {
-							   var hBitmap = bm.GetHbitmap();
-							   try
-							   {
-								   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
-							   }
-							   finally
-							   {
-								   DeleteObject(hBitmap);
-							   }
-						   }
+							   ProfileImage = CommonImages.ToBitmapSource(bm);
 					   }
 					  );
 				okAction();
@@ -224,17 +210,7 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 																							   using (var ms = new MemoryStream(data.ImageData))
 																							   using (var im = Image.FromStream(ms))
 																							   using (var bm = BitmapConverter.ToBitmap(im))
-																							   {
-																								   var hBitmap = bm.GetHbitmap();
-																								   try
-																								   {
-																									   ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bm.Width, bm.Height));
-																								   }
-																								   finally
-																								   {
-																									   DeleteObject(hBitmap);
-																								   }
-																							   }
+																								   ProfileImage = CommonImages.ToBitmapSource(bm);
 																						   }					  
 																						  );
 																			  }

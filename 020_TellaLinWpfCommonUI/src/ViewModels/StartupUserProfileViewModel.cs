@@ -332,25 +332,11 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
 					{
 						using (Image image = Image.FromStream(new MemoryStream(data.ImageData)))
 						using (Bitmap bitmap = image.ToBitmap())
-						{
-							IntPtr hBitmap = bitmap.GetHbitmap();
-							try
-							{
-								ProfileImage = Imaging.CreateBitmapSourceFromHBitmap(hBitmap, IntPtr.Zero,
-									System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromWidthAndHeight(bitmap.Width, bitmap.Height));
-							}
-							finally
-							{
-								DeleteObject(hBitmap);
-							}
-						}
+							ProfileImage = CommonImages.ToBitmapSource(bitmap);
 					});
 				}
 			}
 		}
-
-		[System.Runtime.InteropServices.DllImport("gdi32.dll")]
-		private static extern bool DeleteObject(IntPtr hObject);
 
 		public BitmapSource ProfileImage
 		{

@@ -21,7 +21,7 @@ namespace PrilaVia.Utils.Logging
     {
       // A null array throws here and a null element is printed as "null"; only
       // LogMethodInvocation goes through the null-tolerant ParamsToString.
-      Console.WriteLine(method + " result : " + String.Join(", ", result.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine(method + " result : " + String.Join(", ", result.Select(x => x ?? "null")));
     }
 
     /// <summary>
@@ -48,7 +48,7 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogUndefinedState(Type callingClass, String method, params Object[] state)
     {
-      Console.WriteLine(method + " undefined : " + String.Join(", ", state.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine(method + " undefined : " + String.Join(", ", state.Select(x => x ?? "null")));
     }
 
     /// <summary>
@@ -56,7 +56,7 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     public void LogWarning(Type callingClass, params Object[] value)
     {
-      Console.WriteLine("warning : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine("warning : " + String.Join(", ", value.Select(x => x ?? "null")));
     }
 
     /// <summary>
@@ -65,21 +65,21 @@ namespace PrilaVia.Utils.Logging
     public void LogFieldContent(Type callingClass, String field, Object value)
     {
       // A null value is printed as "null", as the log4net service does.
-      Console.WriteLine(field + " content : " + (value != null ? value.ToString() : "null"));
+      Console.WriteLine(field + " content : " + (value ?? "null"));
     }
     public void LogInformation(Type type, params string[] name)
     {
-      Console.WriteLine("info : " + String.Join(", ", name.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine("info : " + String.Join(", ", name.Select(x => x ?? "null")));
     }
 
     public void LogDebug(Type callingClass, params object[] value)
     {
-      Console.WriteLine("debug : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine("debug : " + String.Join(", ", value.Select(x => x ?? "null")));
     }
 
     public void LogError(Type callingClass, params object[] value)
     {
-      Console.WriteLine("error : " + String.Join(", ", value.Select(x => x != null ? x.ToString() : "null")));
+      Console.WriteLine("error : " + String.Join(", ", value.Select(x => x ?? "null")));
     }
 
     /// <summary>

@@ -42,6 +42,6 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         /// </summary>
         [IgnoreDataMember] public List<ICustomField> CustomFields => customFields ?? (customFields = new List<ICustomField>());
 
-        private List<ICustomField> customFields = new List<ICustomField>();
+        private List<ICustomField> customFields;
     }
 }
