@@ -171,14 +171,15 @@ namespace TellaLin.AppServer
           ConfigurationException = ex;
           IoC.TechLogService.LogException(this.GetType(), ex);
         }
-        FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
-        RouteConfig.RegisterRoutes(RouteTable.Routes);
       }
       catch (Exception exception)
       {
         ConfigurationException = exception;
         IoC.TechLogService.LogException(this.GetType(), exception);
       }
+      // Registered also when initialization failed, so the home page shows the error.
+      FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
+      RouteConfig.RegisterRoutes(RouteTable.Routes);
     }
 
     public static void GlobalInitialization()
