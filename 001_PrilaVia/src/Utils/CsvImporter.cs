@@ -29,9 +29,6 @@ namespace PrilaVia.Utils
 
         #region delimiters
 
-        private static readonly char[] semicolonDelimiters = {';', '"'};
-        private static readonly char[] commaDelimiters = {',', '"'};
-
         public enum Delimiters
         {
             Semicolon,
@@ -53,21 +50,6 @@ namespace PrilaVia.Utils
             if (!File.Exists(filePath))
             {
                 throw new FileNotFoundException(filePath + " does not exists", filePath);
-            }
-
-            char[] delimitersCharSet;
-            switch (delimiters)
-            {
-                case Delimiters.Semicolon:
-                    delimitersCharSet = semicolonDelimiters;
-                    break;
-
-                case Delimiters.Comma:
-                    delimitersCharSet = commaDelimiters;
-                    break;
-
-                default:
-                    throw new ArgumentOutOfRangeException("delimiters", delimiters, null);
             }
 
             Regex regex;
