@@ -14,18 +14,18 @@ namespace PrilaVia.Utils
 
         public List<TListType> InnerList { get; set; }
 
-        private Boolean IID<TInterfaceClass>(Type toValidate) where TInterfaceClass : class
+        private Boolean ImplementsInterface<TInterfaceClass>(Type toValidate) where TInterfaceClass : class
         {
             Type typeInterface = typeof(TInterfaceClass);
-            Type inter = toValidate.GetInterface(typeInterface.FullName);
+            Type implementedInterface = toValidate.GetInterface(typeInterface.FullName);
 
-            if (inter == null)
+            if (implementedInterface == null)
                 return false;
 
             // no other implementation of this interface must exist.
             foreach (Type current in toValidate.GetInterfaces())
             {
-                if (current != inter && current.GetInterface(typeInterface.FullName) != null)
+                if (current != implementedInterface && current.GetInterface(typeInterface.FullName) != null)
                     return false;
             }
 
@@ -42,7 +42,7 @@ namespace PrilaVia.Utils
             return InnerList.Find(
                 delegate(TListType match)
                 {
-                    return IID<InterfaceClass>(match.GetType());
+                    return ImplementsInterface<InterfaceClass>(match.GetType());
                 }
             ) as InterfaceClass;
         }
@@ -61,7 +61,7 @@ namespace PrilaVia.Utils
             InnerList.RemoveAll(
                 delegate(TListType match)
                 {
-                    return IID<InterfaceClass>(match.GetType());
+                    return ImplementsInterface<InterfaceClass>(match.GetType());
                 }
             );
 
@@ -81,7 +81,7 @@ namespace PrilaVia.Utils
                 InnerList.FindAll(
                     delegate(TListType match)
                     {
-                        return IID<InterfaceClass>(match.GetType());
+                        return ImplementsInterface<InterfaceClass>(match.GetType());
                     }
                 )
             ).ToArray();
@@ -101,7 +101,7 @@ namespace PrilaVia.Utils
             InnerList.RemoveAll(
                 delegate(TListType match)
                 {
-                    return IID<InterfaceClass>(match.GetType());
+                    return ImplementsInterface<InterfaceClass>(match.GetType());
                 }
             );
 
