@@ -110,9 +110,9 @@ namespace PrilaVia.Utils
                 return;
 
             // add all values to the list
-            foreach (InterfaceClass tmp in value)
+            foreach (InterfaceClass item in value)
             {
-                InnerList.Add(ObjectHelper.Clone<TargetClass, InterfaceClass>(tmp) as TListType);
+                InnerList.Add(ObjectHelper.Clone<TargetClass, InterfaceClass>(item) as TListType);
             }
         }
 
