@@ -8,22 +8,22 @@ namespace PrilaVia.Utils {
     public class UniversalConfigurationManager {
         public static Assembly UserSecretsAssembly { get; set; } = Assembly.GetEntryAssembly();
         
-        private static IConfigurationRoot builder;
+        private static IConfigurationRoot configuration;
         /// <summary>
         /// Built once and then kept; a change to UserSecretsAssembly made after the first call has
         /// no effect. The null check is not locked.
         /// </summary>
-        internal static IConfigurationRoot GetBuilder() {
-            if (builder != null) {
-                return builder;
+        internal static IConfigurationRoot GetConfiguration() {
+            if (configuration != null) {
+                return configuration;
             }
 
-            builder = new Microsoft.Extensions.Configuration.ConfigurationBuilder()
+            configuration = new Microsoft.Extensions.Configuration.ConfigurationBuilder()
                 .SetBasePath(Directory.GetCurrentDirectory())
                 .AddUserSecrets(UserSecretsAssembly)
                 .AddJsonFile("appsettings.json", optional:true, reloadOnChange: true)
                 .Build();
-            return builder;
+            return configuration;
         }
 
         public static string GetAppSetting(string key) {
@@ -31,7 +31,7 @@ namespace PrilaVia.Utils {
             // app.config; the first non-null value is returned.
             return Environment.GetEnvironmentVariable(key) 
                         ??  
-                        GetBuilder().GetSection("AppSettings")[key] 
+                        GetConfiguration().GetSection("AppSettings")[key] 
                         ?? 
                         ConfigurationManager.AppSettings[key];
         }
@@ -41,7 +41,7 @@ namespace PrilaVia.Utils {
             // Same order as GetAppSetting: the environment, then the "ConnectionStrings" section,
             // then app.config connection strings.
             if (connectionStringValue == null) {
-                connectionStringValue = GetBuilder().GetSection("ConnectionStrings")[key];
+                connectionStringValue = GetConfiguration().GetSection("ConnectionStrings")[key];
                 if (connectionStringValue == null) {
                     var connectionString = ConfigurationManager.ConnectionStrings[key];
                     if (connectionString == null) {
