@@ -20,7 +20,7 @@ namespace PrilaVia.Utils
                 /// One lock is shared by all caches, so registration, sweeps and global clearing
                 /// never run at the same time in any two instances.
                 /// </summary>
-                private static object lockedCache = new object();
+                private static object cacheLock = new object();
 
                 private ConcurrentDictionary<string, CacheItem> cacheDictionary =
                         new ConcurrentDictionary<string, CacheItem>();
@@ -43,7 +43,7 @@ namespace PrilaVia.Utils
 
                 public Cache(Type callingTypeParam)
                 {
-                        lock (lockedCache)
+                        lock (cacheLock)
                         {
                                 callingType = callingTypeParam;
                                 RegisteredCaches.Add(this);
@@ -52,7 +52,7 @@ namespace PrilaVia.Utils
 
                 public Cache(Type callingTypeParam, TimeSpan expirationCheckSpanParameter)
                 {
-                        lock (lockedCache)
+                        lock (cacheLock)
                         {
                                 callingType = callingTypeParam;
                                 expirationCheckSpan = expirationCheckSpanParameter;
@@ -128,7 +128,7 @@ namespace PrilaVia.Utils
 
                 protected internal virtual void RemoveExpiredCacheItems()
                 {
-                        lock (lockedCache)
+                        lock (cacheLock)
                         {
                                 // Checked again under the lock because several inserts can see the
                                 // check as due at once; only the first to get the lock sweeps, and
@@ -235,7 +235,7 @@ namespace PrilaVia.Utils
 
                 public static void ClearAllCaches()
                 {
-                        lock (lockedCache)
+                        lock (cacheLock)
                         {
                                 foreach (var cache in RegisteredCaches)
                                         cache.RemoveAll();
@@ -255,7 +255,7 @@ namespace PrilaVia.Utils
                 /// </summary>
                 protected void Dispose(bool disposing)
                 {
-                        lock (lockedCache)
+                        lock (cacheLock)
                         {
                                 RegisteredCaches.Remove(this);
                         }
