@@ -56,8 +56,7 @@ namespace PrilaVia.Utils.Logging
               Log.Error(callingClass.Name, exception);
 
               // Quell-Code der Meldung kann fuer die Fehlersuche notwendig sein
-              var stackText = Environment.NewLine + new StackTrace()?.ToString();
-              Log.Error(stackText);
+              Log.Error(Environment.NewLine + new StackTrace()?.ToString());
             }
           }
           else
@@ -68,8 +67,7 @@ namespace PrilaVia.Utils.Logging
               Log.Fatal(callingClass.Name, exception);
 
               // Quell-Code der Meldung kann fuer die Fehlersuche notwendig sein
-              var stackText = Environment.NewLine + new StackTrace()?.ToString();
-              Log.Fatal(stackText);
+              Log.Fatal(Environment.NewLine + new StackTrace()?.ToString());
             }
           }
 
@@ -184,8 +182,7 @@ namespace PrilaVia.Utils.Logging
 
       // Unlike the other methods, parameters is not checked for null; String.Join throws on a null
       // array.
-      var message = callingClass.Name + "\t" + String.Join(" ", parameters);
-      Log.Info(message);
+      Log.Info(callingClass.Name + "\t" + String.Join(" ", parameters));
     }
 
     public void LogDebug(Type callingClass, params object[] value)
