@@ -161,8 +161,7 @@ namespace PrilaVia.Utils
 			}
 
 			// Round it.
-			time = new DateTime(time.Year, time.Month, time.Day).AddSeconds(roundedTime);
-			return time;
+			return new DateTime(time.Year, time.Month, time.Day).AddSeconds(roundedTime);
 		}
 
 
@@ -195,8 +194,7 @@ namespace PrilaVia.Utils
 			{
 				roundedTime = (roundedTime / prec) * prec;
 			}
-			time = TimeSpan.FromSeconds(roundedTime * sign);
-			return time;
+			return TimeSpan.FromSeconds(roundedTime * sign);
 		}
 
 		public static TimeSpan RoundUp(this TimeSpan time, int minutes)
@@ -219,8 +217,7 @@ namespace PrilaVia.Utils
 			{
 				roundedTime = (roundedTime / prec) * prec;
 			}
-			time = TimeSpan.FromSeconds(roundedTime);
-			return time;
+			return TimeSpan.FromSeconds(roundedTime);
 		}
 
 		public static TimeSpan RoundDown(this TimeSpan time, int minutes)
@@ -233,8 +230,7 @@ namespace PrilaVia.Utils
 
 			int prec = minutes * 60; // Precision in seconds.
 			// Truncates the absolute value to a multiple. For example, 29 minutes at 15 gives 15.
-			time = TimeSpan.FromSeconds((int)Math.Abs(time.TotalSeconds) / prec * prec);
-			return time;
+			return TimeSpan.FromSeconds((int)Math.Abs(time.TotalSeconds) / prec * prec);
 		}
 
 		public static TimeSpan Round(this TimeSpan time, int precisionInMinutes, Rounding rounding)
