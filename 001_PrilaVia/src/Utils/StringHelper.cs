@@ -225,14 +225,13 @@ namespace PrilaVia.Utils
 		/// <returns>New file name.</returns>
 		public static String RemoveInvalidFileNameChars(this String originalString)
 		{
-			var newFileName = String.Empty;
 			if (!String.IsNullOrEmpty(originalString))
 			{
 				// Splitting on the invalid characters and joining the pieces removes them. The
 				// invalid set depends on the platform.
 				return String.Join("", originalString.Split(System.IO.Path.GetInvalidFileNameChars()));
 			}
-			return newFileName;
+			return String.Empty;
 		}
 	}
 }
