@@ -47,8 +47,7 @@ namespace PrilaVia.Utils.IoC
             }
 
             // 2) Search the type in assemblies
-            result = Activator.CreateInstance(this.GetType(typeName));
-            return result;
+            return Activator.CreateInstance(this.GetType(typeName));
         }
 
         /// <summary>
