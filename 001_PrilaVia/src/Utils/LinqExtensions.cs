@@ -42,13 +42,13 @@ namespace PrilaVia.Utils
             if (listSequence.Any())
             {
                 listSequence.Select(s => (int) (s - DateTime.MinValue).TotalDays)
-                    .Aggregate((seed, aggr) =>
+                    .Aggregate((previousDay, day) =>
                     {
-                        if (aggr - seed - 1 > 0)
+                        if (day - previousDay - 1 > 0)
                         {
-                            breaks.Add(DateTime.MinValue.AddDays(seed).Date);
+                            breaks.Add(DateTime.MinValue.AddDays(previousDay).Date);
                         }
-                        return aggr;
+                        return day;
                     });
             }
 
