@@ -8,8 +8,8 @@ namespace PrilaVia.Utils
     {
         public static IEnumerable<IEnumerable<T>> Split<T>(this IEnumerable<T> list, int blockSize)
         {
-            var listWithIndizees = list.Select((item, index) => new {item, index});
-            var indexSplits = listWithIndizees.GroupBy(a => a.index / blockSize).ToList();
+            var indexedItems = list.Select((item, index) => new {item, index});
+            var indexSplits = indexedItems.GroupBy(a => a.index / blockSize).ToList();
 
             return indexSplits.Select(split => split.Select(i => i.item));
         }
