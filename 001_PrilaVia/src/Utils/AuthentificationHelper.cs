@@ -16,13 +16,13 @@ namespace PrilaVia.Utils
 
             foreach (byte x in hash)
             {
-                var tmpString = System.Convert.ToString(x, 16);
-                if (tmpString.Length == 1)
+                var hexByte = System.Convert.ToString(x, 16);
+                if (hexByte.Length == 1)
                 {
-                    tmpString = "0" + tmpString;
+                    hexByte = "0" + hexByte;
                 }
 
-                hashValue += tmpString;
+                hashValue += hexByte;
             }
 
             return hashValue;
