@@ -87,12 +87,12 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     private static string ParamsToString(object[] parameter)
     {
-      string tmp = String.Empty;
+      string text = String.Empty;
       // Each parameter is followed by a space, so "a", null gives "a null ".
       for (int i = 0; i < parameter.Length; i++)
-        tmp += (parameter[i] != null ? parameter[i].ToString() : "null") + " ";
+        text += (parameter[i] != null ? parameter[i].ToString() : "null") + " ";
 
-      return tmp;
+      return text;
     }
   }
 }

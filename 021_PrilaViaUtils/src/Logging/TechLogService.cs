@@ -104,14 +104,14 @@ namespace PrilaVia.Utils.Logging
     /// </summary>
     private static string ParamsToString(Object[] parameter)
     {
-      var tmp = String.Empty;
+      var text = String.Empty;
       // Throws on a null array; callers that can pass null check for it first.
       foreach (var t in parameter)
       {
-        tmp += (t != null ? t.ToString() : "null") + " ";
+        text += (t != null ? t.ToString() : "null") + " ";
       }
 
-      return tmp;
+      return text;
     }
 
     /// <summary>
