@@ -97,7 +97,7 @@ namespace PrilaVia.Utils.Bitmaps
                     // rejected.
                     throw new ArgumentOutOfRangeException(nameof(alignment));
             }
-            Rectangle src1 = new Rectangle(
+            Rectangle sourceRectangle = new Rectangle(
                 cropX,
                 cropY,
                 newWidth,
@@ -107,7 +107,7 @@ namespace PrilaVia.Utils.Bitmaps
                 graphics.DrawImage(
                     bitmap,
                     new Rectangle(0, 0, newWidth, newHeight),
-                    src1, GraphicsUnit.Pixel);
+                    sourceRectangle, GraphicsUnit.Pixel);
             }
             return newBitmap;
         }
@@ -149,7 +149,7 @@ namespace PrilaVia.Utils.Bitmaps
                 newHeight = maxHeight;
                 newWidth = (int)(newWidth * ratio);
             }
-            Rectangle src1 = new Rectangle(
+            Rectangle sourceRectangle = new Rectangle(
                 new Point(0, 0),
                 origSize);
             Bitmap newBitmap = new Bitmap(newWidth, newHeight);
@@ -157,7 +157,7 @@ namespace PrilaVia.Utils.Bitmaps
                 graphics.DrawImage(
                     bitmap,
                     new Rectangle(0, 0, newWidth, newHeight),
-                    src1, GraphicsUnit.Pixel);
+                    sourceRectangle, GraphicsUnit.Pixel);
             }
             return newBitmap;
         }
