@@ -54,23 +54,23 @@ namespace PrilaVia.Utils {
 
             // Only "file" children of appenders are rewritten; other appender settings keep their
             // placeholders.
-            var appDataList = log4Net.SelectNodes("appender/file");
-            if (appDataList == null) {
+            var fileNodes = log4Net.SelectNodes("appender/file");
+            if (fileNodes == null) {
                 return log4Net;
             }
 
             var localAppData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             var prgData = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
 
-            foreach (XmlElement appData in appDataList) {
-                var value = appData.GetAttribute("value");
+            foreach (XmlElement fileNode in fileNodes) {
+                var value = fileNode.GetAttribute("value");
                 // Placeholders are literal and case-sensitive, e.g. "%appdata%\%app%\log.txt"
                 // becomes the local app data folder plus the product name.
                 value = value.Replace("%ts%", ts);
                 value = value.Replace("%app%", productName);
                 value = value.Replace("%appdata%", localAppData);
                 value = value.Replace("%prgdata%", prgData);
-                appData.SetAttribute("value", value);
+                fileNode.SetAttribute("value", value);
             }
 
             return log4Net;
