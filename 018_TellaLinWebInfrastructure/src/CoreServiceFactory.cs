@@ -102,14 +102,14 @@ namespace TellaLin.Web.Infrastructure
                 var appPattern = string.Join(string.Empty, (uriSecure ?? uri)?.Segments ?? Array.Empty<string>());
                 // Cuts the path before "Areas/" or "Api/", whichever index is larger. If neither
                 // occurs, Math.Max is -1 and Substring throws, which is logged and rethrown below.
-                var searchFpPath = appPattern.Substring(0,
+                var pathPrefix = appPattern.Substring(0,
                     Math.Max(appPattern.IndexOf("Areas/", StringComparison.InvariantCulture),
                         appPattern.IndexOf("Api/", StringComparison.InvariantCulture)));
                 // Keeps the part from the slash just before the cut onward. For example,
                 // "/tp/Api/X.svc" cuts at 4, giving "/tp/" and then appPath "/Api/X.svc".
-                var appPath = appPattern.IndexOf(searchFpPath, StringComparison.InvariantCulture) >= 0
-                    ? appPattern.Substring(appPattern.IndexOf(searchFpPath, StringComparison.InvariantCulture) +
-                                           searchFpPath.Length - 1)
+                var appPath = appPattern.IndexOf(pathPrefix, StringComparison.InvariantCulture) >= 0
+                    ? appPattern.Substring(appPattern.IndexOf(pathPrefix, StringComparison.InvariantCulture) +
+                                           pathPrefix.Length - 1)
                     : appPattern;
 
                 var configuredBaseUrl = uri != null ? mandantConfig.ApplicationBaseUrl + appPath : null;
