@@ -31,8 +31,8 @@ namespace TellaLin.AppServer.Mappings
             {
                 // Only the first registered module's provider is asked; with no modules the
                 // version stays null and the status becomes failed.
-                var dbProvider = moduleHelper.GetModules().Select(t => t.TechModuleInformation).FirstOrDefault();
-                var currentDbVersion = dbProvider?.GetDatabaseProvider().CurrentDatabaseVersion(dbConnection.ConnectionString);
+                var techModule = moduleHelper.GetModules().Select(t => t.TechModuleInformation).FirstOrDefault();
+                var currentDbVersion = techModule?.GetDatabaseProvider().CurrentDatabaseVersion(dbConnection.ConnectionString);
 
                 if (currentDbVersion == null)
                 {
