@@ -59,18 +59,18 @@ namespace TellaLin.AppServer.Resources {
 
         private static string GetPath()
         {
-            string serverName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
-            return System.IO.Path.Combine(serverName+@"\TellaLin\Translations",System.Reflection.Assembly.GetExecutingAssembly().GetName().Name+".csv");
+            string commonAppDataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
+            return System.IO.Path.Combine(commonAppDataFolder+@"\TellaLin\Translations",System.Reflection.Assembly.GetExecutingAssembly().GetName().Name+".csv");
         }
 
         public static System.Collections.Generic.Dictionary<string, string> loadCsvData()
         {
-            string serverName = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
+            string commonAppDataFolder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
             
             System.Text.RegularExpressions.Regex csvParser=new System.Text.RegularExpressions.Regex(@"((?<=^|;)(?<field>)(?=;|$)|(?<field>[^"";\r\n]+)|""(?<field>([^""]|"""")*)"")(;|(?<rowbreak>\r\n|\n|$))",System.Text.RegularExpressions.RegexOptions.Compiled);
             char[] delimiters=new char[]{';','"'};
             System.Collections.Generic.Dictionary<string, string> tmp=new System.Collections.Generic.Dictionary<string, string>();
-            if(!System.IO.Directory.Exists(serverName+@"\TellaLin\Translations"))
+            if(!System.IO.Directory.Exists(commonAppDataFolder+@"\TellaLin\Translations"))
                 return tmp;
             if(!System.IO.File.Exists(GetPath()))
                 return tmp;
@@ -79,15 +79,15 @@ namespace TellaLin.AppServer.Resources {
                 while(!r.EndOfStream)
                 {
                     string line=r.ReadLine();
-                    System.Collections.Generic.List<string> autodesc=new System.Collections.Generic.List<string>(csvParser.Matches(line).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
-                    if(autodesc[0].Substring(autodesc[0].LastIndexOf('/')+1)!="Documents")
+                    System.Collections.Generic.List<string> fields=new System.Collections.Generic.List<string>(csvParser.Matches(line).Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value.Trim(delimiters)).ToList());
+                    if(fields[0].Substring(fields[0].LastIndexOf('/')+1)!="Documents")
                         continue;
-                    if(autodesc.Count<3)
+                    if(fields.Count<3)
                         continue;
                     if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName=="de")
-                        tmp[autodesc[1]]=autodesc.Count>3?autodesc[3]:string.Empty;
+                        tmp[fields[1]]=fields.Count>3?fields[3]:string.Empty;
                     else
-                        tmp[autodesc[1]]=autodesc[2];
+                        tmp[fields[1]]=fields[2];
                 }
             }
             return tmp;
