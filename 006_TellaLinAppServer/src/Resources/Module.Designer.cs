@@ -59,8 +59,7 @@ namespace TellaLin.AppServer.Resources {
 
         private static string GetPath()
         {
-            string curPath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\TellaLin\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
-            return curPath;
+            return System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + @"\TellaLin\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
         }
 
         public static System.Collections.Generic.Dictionary<string, string> loadCsvData() {

@@ -61,9 +61,7 @@ namespace TellaLin.AppServer.Resources {
 
         private static String GetPath() { 
             String resourceName = Assembly.GetExecutingAssembly().GetName().Name + ".csv"; 
-            String pageName = Path.Combine((Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations"), resourceName);
-            
-            return pageName;
+            return Path.Combine((Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations"), resourceName);
         }
         public static Dictionary<string, string> loadCsvData() {
             Regex CSVParser = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled);
