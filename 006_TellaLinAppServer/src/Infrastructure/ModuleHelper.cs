@@ -68,7 +68,7 @@ namespace TellaLin.AppServer.Infrastructure
         /// </summary>
         public static void SetDefaultProxy(AppSettings appSettings)
         {
-            WebRequest.DefaultWebProxy = (IWebProxy)appSettings.GetWebProxy() ?? WebRequest.GetSystemWebProxy();
+            WebRequest.DefaultWebProxy = appSettings.GetWebProxy() ?? WebRequest.GetSystemWebProxy();
         }
 
         private static List<IOnlineModuleInformation> GetModuleCatalogue()
