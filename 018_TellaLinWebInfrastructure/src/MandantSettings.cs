@@ -60,7 +60,7 @@ namespace TellaLin.Web.Infrastructure
         {
             // The stored integer is cast without a range check; a tenant without a value gets
             // LogonMethod 0.
-            return (LogonMethod)Registry.GetValue<int>("LogonMethod", 0, customerToken);
+            return (LogonMethod)Registry.GetValue<int>("LogonMethod", (int)LogonMethod.EmployeeProposal, customerToken);
         }
 
         public void SetEmployeeLogonMethod(string customerToken, LogonMethod logonMethod)
