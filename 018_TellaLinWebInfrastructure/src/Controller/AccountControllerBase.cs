@@ -1031,18 +1031,18 @@ namespace TellaLin.Web.Infrastructure.Controller
                 var rnd = NextRandom(1, 4);
                 if (rnd.Equals(1))
                 {
-                    char minusA = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(97, 123)) }).First();
-                    sb.Append(minusA);
+                    char lowercaseLetter = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(97, 123)) }).First();
+                    sb.Append(lowercaseLetter);
                 }
                 else if (rnd.Equals(2))
                 {
-                    char minus0 = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(48, 58)) }).First();
-                    sb.Append(minus0);
+                    char digit = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(48, 58)) }).First();
+                    sb.Append(digit);
                 }
                 else if (rnd.Equals(3))
                 {
-                    char AtoZ = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(65, 90)) }).First();
-                    sb.Append(AtoZ);
+                    char uppercaseLetter = Encoding.UTF8.GetChars(new byte[] { Convert.ToByte(NextRandom(65, 90)) }).First();
+                    sb.Append(uppercaseLetter);
                 }
             }
 
