@@ -38,10 +38,10 @@ namespace TellaLin.AppServer.Controllers
 			// Nur für authentifizierte Benutzer anzeigen
 			if (this.Request.IsAuthenticated)
 			{
-				var moduleItem = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreApi");
-				if (null != moduleItem)
+				var apiModule = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreApi");
+				if (null != apiModule)
 				{
-					moduleItem.ManualUrl = Resources.Api.ApiDocFile;
+					apiModule.ManualUrl = Resources.Api.ApiDocFile;
 				}
 				model.Modules.Add(new ModuleModel()
 				{
@@ -54,10 +54,10 @@ namespace TellaLin.AppServer.Controllers
 				model.Modules.RemoveAll(m => m.ModuleKey == "TpCoreApi");
 			}
 
-			var moduleItem2 = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreDb");
-			if (null != moduleItem2)
+			var databaseModule = model.Modules.FirstOrDefault(m => m.ModuleKey == "TpCoreDb");
+			if (null != databaseModule)
 			{
-				moduleItem2.ManualUrl = Resources.Database.InstallationDocFile;
+				databaseModule.ManualUrl = Resources.Database.InstallationDocFile;
 			}
 
 			model.Modules.RemoveAll(m => m.ModuleKey == "TpCoreMail");
