@@ -83,7 +83,7 @@ namespace TellaLin.AppServer.Mappings
 			
 			// Name is ignored by the map, so it is only set by the GetModuleName call above;
 			// calling Mapper.Map on its own would leave Name unset. The map also always sets
-			// ModuleState to NotInstalled and leaves the online fields (OnlineVersion,
+			// ModuleState to Uninstalled and leaves the online fields (OnlineVersion,
 			// InformationUri, DownloadUrl, ProductCode and SetupParameter) unset, because a bare
 			// module description carries no install or update data.
 			return tellaLinModule;
