@@ -1,6 +1,7 @@
 namespace TellaLin.Web.Infrastructure
 {
     using System;
+    using System.Net;
     using System.Web;
     using System.Web.Helpers;
     using System.Web.Mvc;
@@ -18,7 +19,7 @@ namespace TellaLin.Web.Infrastructure
             // so the client script can navigate.
             if (filterContext.HttpContext.Request.IsAjaxRequest())
             {
-                filterContext.HttpContext.Response.StatusCode = 401;
+                filterContext.HttpContext.Response.StatusCode = (int)HttpStatusCode.Unauthorized;
                 filterContext.HttpContext.Response.Write(
                     Json.Encode(
                         new
