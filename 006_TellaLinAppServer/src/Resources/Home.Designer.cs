@@ -92,7 +92,7 @@ namespace TellaLin.AppServer.Resources {
                 while (!reader.EndOfStream)
                 {
                     var line = reader.ReadLine();
-                    var split = new System.Collections.Generic.List<string>(rx.Matches(line).Cast<Match>().Select(m => m.Value.Trim(quotesAndSemicolon)).ToList() as System.Collections.Generic.IEnumerable<string>);
+                    var split = new System.Collections.Generic.List<string>(rx.Matches(line).Cast<Match>().Select(m => m.Value.Trim(quotesAndSemicolon)).ToList());
 
                     var resourceFile = split.ElementAt(0).Substring((split.ElementAt(0).LastIndexOf('/') + 1));
                     if (resourceFile != "Home") continue;
