@@ -1131,23 +1131,23 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         public string ProjectCode => TimeEntry?.ProjectCode;
 
         /// <summary>
-        /// The members up to HasProjectTimesApproval dereference Project directly, so they throw
+        /// The members up to HasProjectTimesApproval fall back to false, or null for DefaultTask,
         /// when TimeEntry or its Project is missing.
         /// </summary>
         [IgnoreDataMember]
-        public bool IsProjectInCoverage => Project.IsProjectInCoverage;
+        public bool IsProjectInCoverage => Project?.IsProjectInCoverage ?? false;
 
         [IgnoreDataMember]
-        public IReportTask DefaultTask => Project.DefaultTask;
+        public IReportTask DefaultTask => Project?.DefaultTask;
 
         [IgnoreDataMember]
-        public bool IsDescriptionMandatory => Project.IsDescriptionMandatory;
+        public bool IsDescriptionMandatory => Project?.IsDescriptionMandatory ?? false;
 
         [IgnoreDataMember]
-        public bool ShowAccountingDetails => Project.ShowAccountingDetails;
+        public bool ShowAccountingDetails => Project?.ShowAccountingDetails ?? false;
 
         [IgnoreDataMember]
-        public bool HasProjectTimesApproval => Project.HasProjectTimesApproval;
+        public bool HasProjectTimesApproval => Project?.HasProjectTimesApproval ?? false;
 
         [IgnoreDataMember]
         public double BudgetWorktime100 => TimeEntry?.BudgetWorktime100 ?? -1;
@@ -1172,10 +1172,10 @@ namespace TellaLin.Core.Services.ReportingService.Dto
         #region Task
 
         /// <summary>
-        /// Throws when Task is null, and Task is null whenever TimeEntry is.
+        /// Falls back to Undefined when Task is null, and Task is null whenever TimeEntry is.
         /// </summary>
         [IgnoreDataMember]
-        public TaskLifeCycle TaskLifeCycle => Task.TaskLifeCycle;
+        public TaskLifeCycle TaskLifeCycle => Task?.TaskLifeCycle ?? TaskLifeCycle.Undefined;
 
         #endregion
 
