@@ -362,10 +362,10 @@ namespace TellaLin.Common.DataAccess
                     ICondition cond = new AndCondition(typeof(AppVersion), "AppKey", ModuleKey) { UseBindParameter = false };
                     OrderBy orderBy = new OrderBy(typeof(AppVersion), "InstallDate", Ordering.Descending);
                     // At most the ten newest rows are returned.
-                    var r = new List<AppVersion>(new ListAdapter<AppVersion>(mapper.FlatPaging(typeof(AppVersion), cond, orderBy, 1, 10)));
+                    var versions = new List<AppVersion>(new ListAdapter<AppVersion>(mapper.FlatPaging(typeof(AppVersion), cond, orderBy, 1, 10)));
                     // No rows gives null rather than an empty list.
-                    if (r.Count > 0)
-                        return r;
+                    if (versions.Count > 0)
+                        return versions;
                 }
             }
             catch (SqlCoreException cex)
