@@ -50,13 +50,10 @@ namespace TellaLin.Common.DataAccess
 
         public string PrepareSql(string sqlToPrepare)
         {
-            var finalSql = sqlToPrepare;
             // Named parameters such as "@userId" become "?" because Access binds parameters by
             // position, so they must be supplied in the order they appear.
             var re = new Regex(@"(?<placeholder>@\w+)", RegexOptions.Multiline);
-            finalSql = re.Replace(finalSql, "?");
-
-            return finalSql;
+            return re.Replace(sqlToPrepare, "?");
         }
 
         public ITypeMapper TypeMapper => base.TypeMapper;
