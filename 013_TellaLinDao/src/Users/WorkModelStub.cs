@@ -229,12 +229,12 @@ namespace TellaLin.Dao.Users
 			date = date.Date;
 			// CurrentWorkModel must not be null here: ExtractWorkday would return null and the
 			// next line would throw.
-			var d = ExtractWorkday(models.CurrentWorkModel, date);
+			var workday = ExtractWorkday(models.CurrentWorkModel, date);
 			// The regular model's day is looked up for the same date even when short-time work is
 			// off; it is null only when no regular model is set, so SetRegularModel must cope with
 			// a null day.
-			d.SetRegularModel(models.CurrentWorkModel.IsShortTimeWork, ExtractWorkday(models.RegularWorkModel, date));
-			return d;
+			workday.SetRegularModel(models.CurrentWorkModel.IsShortTimeWork, ExtractWorkday(models.RegularWorkModel, date));
+			return workday;
 		}
 	}
 }
