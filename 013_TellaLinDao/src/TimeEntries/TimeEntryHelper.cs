@@ -573,7 +573,7 @@ namespace TellaLin.Dao.TimeEntries
                 var worktimeEntriesUntilPreviousDay =
                     worktimeEntriesOnDate.Take(worktimeEntriesOnDate.Count() - 1).ToList();
 
-                double nightSurchangeCoretimeUntilPreviousDay,
+                double nightSurchargeCoretimeUntilPreviousDay,
                        nightSurchargeTimeUntilPreviousDay;
 
                 UpdateNightSurchargedTimes(
@@ -581,10 +581,10 @@ namespace TellaLin.Dao.TimeEntries
                     isPublicHoliday,
                     isNextDayPublicHoliday,
                     calculationInternals,
-                    out nightSurchangeCoretimeUntilPreviousDay,
+                    out nightSurchargeCoretimeUntilPreviousDay,
                     out nightSurchargeTimeUntilPreviousDay);
 
-                double nightSurchangeCoretime,
+                double nightSurchargeCoretimeComplete,
                        nightSurchargeTimeComplete;
 
                 UpdateNightSurchargedTimes(
@@ -592,14 +592,14 @@ namespace TellaLin.Dao.TimeEntries
                     isPublicHoliday,
                     isNextDayPublicHoliday,
                     calculationInternals,
-                    out nightSurchangeCoretime,
+                    out nightSurchargeCoretimeComplete,
                     out nightSurchargeTimeComplete);
 
                 // In incremental mode only the last entry is new, so the night time it adds is the
                 // full-day figure minus the figure without it. Night time cannot be worked out per
                 // entry alone because the two-hour minimum and the break split depend on the whole
                 // day's set.
-                nightSurchargeCoretime = nightSurchangeCoretime - nightSurchangeCoretimeUntilPreviousDay;
+                nightSurchargeCoretime = nightSurchargeCoretimeComplete - nightSurchargeCoretimeUntilPreviousDay;
 
                 nightSurchargeTime = nightSurchargeTimeComplete - nightSurchargeTimeUntilPreviousDay;
 
