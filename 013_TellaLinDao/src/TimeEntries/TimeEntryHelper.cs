@@ -784,7 +784,7 @@ namespace TellaLin.Dao.TimeEntries
                 return false;
             }
 
-            var paySurchargeWithouthBreak = surchargePayment.HasFlag(SurchargePayment.NightTimesWithoutBreak);
+            var paySurchargeWithoutBreak = surchargePayment.HasFlag(SurchargePayment.NightTimesWithoutBreak);
 
             shiftSurchargeTime = 0;
             foreach (var entry in worktimeEntriesOnDate)
@@ -798,7 +798,7 @@ namespace TellaLin.Dao.TimeEntries
                     // result is clamped at zero per shift.
                     var overlappedTime = TimeHelper.Union(shift, timeEntry).TotalHours();
 
-                    if (!paySurchargeWithouthBreak)
+                    if (!paySurchargeWithoutBreak)
                     {
                         overlappedTime = Math.Max(0, overlappedTime - entry.BreakTime100);
                     }
