@@ -41,16 +41,16 @@ namespace TellaLin.Dao.Security
         /// </summary>
         /// <param name="userIdentity">Identity.</param>
         /// <param name="logon">The logon.</param>
-        /// <param name="userNmae">The user nmae.</param>
+        /// <param name="userName">The user name.</param>
         /// <param name="email">The email.</param>
         /// <param name="userCode">The user code.</param>
-        public TellaLinIdentity(Guid userIdentity, string logon, string userNmae, string email = null, string userCode = null)
+        public TellaLinIdentity(Guid userIdentity, string logon, string userName, string email = null, string userCode = null)
             : base(logon)
         {
             user = new CoreUserStub
             {
                 UserId = userIdentity,
-                UserName = userNmae,
+                UserName = userName,
                 LogonName = logon,
                 Email = email,
                 UserCode = userCode
