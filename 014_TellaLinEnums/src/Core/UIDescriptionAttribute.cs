@@ -35,16 +35,16 @@ namespace TellaLin.Enums.Core
                 // A resource type ending in "Res" is first tried under its name without the
                 // suffix, then under its full name; if the assembly has neither manifest resource,
                 // construction throws.
-                string assemblyName = RemoveSuffix(resourceType.FullName, "Res");
+                string baseName = RemoveSuffix(resourceType.FullName, "Res");
                 string fullName = resourceType.FullName;
 
                 ResourceType = resourceType;
 
                 // The manifest resource names are read for each candidate, so the lookup depends
                 // on how the resources were embedded in the resource type's assembly.
-                if (ResourceType.Assembly.GetManifestResourceNames().Contains(assemblyName + ".resources"))
+                if (ResourceType.Assembly.GetManifestResourceNames().Contains(baseName + ".resources"))
                 {
-                    resourceManager = new ResourceManager(assemblyName, ResourceType.Assembly);
+                    resourceManager = new ResourceManager(baseName, ResourceType.Assembly);
                 }
                 else if (ResourceType.Assembly.GetManifestResourceNames().Contains(fullName + ".resources"))
                 {
@@ -262,10 +262,10 @@ namespace TellaLin.Enums.Core
 
                 // Type.GetType needs a resolvable type name; if it fails, CreateInstance throws
                 // and the catch below turns that into false.
-                var missingConverter = type.GetCustomAttributes(typeof(TypeConverterAttribute), false).Cast<TypeConverterAttribute>().Select(tc => (Activator.CreateInstance(Type.GetType(tc.ConverterTypeName)) as TypeConverter)).FirstOrDefault();
-                if (missingConverter != null)
+                var attributeConverter = type.GetCustomAttributes(typeof(TypeConverterAttribute), false).Cast<TypeConverterAttribute>().Select(tc => (Activator.CreateInstance(Type.GetType(tc.ConverterTypeName)) as TypeConverter)).FirstOrDefault();
+                if (attributeConverter != null)
                 {
-                    convertedValue = missingConverter.ConvertToString(value);
+                    convertedValue = attributeConverter.ConvertToString(value);
                     return true;
                 }
             }
@@ -289,8 +289,8 @@ namespace TellaLin.Enums.Core
                 return true;
             }
 
-            var missingConverter = type.GetCustomAttributes(typeof(TypeConverterAttribute), false).Cast<TypeConverterAttribute>().Select(tc => (Activator.CreateInstance(Type.GetType(tc.ConverterTypeName)) as TypeConverter)).FirstOrDefault();
-            if (missingConverter != null)
+            var attributeConverter = type.GetCustomAttributes(typeof(TypeConverterAttribute), false).Cast<TypeConverterAttribute>().Select(tc => (Activator.CreateInstance(Type.GetType(tc.ConverterTypeName)) as TypeConverter)).FirstOrDefault();
+            if (attributeConverter != null)
             {
                 return true;
             }
