@@ -72,9 +72,9 @@ namespace TellaLin.Core.Wcf.Client
             //https://stackoverflow.com/questions/18934533/c-sharp-regex-strip-quotes-that-separate-csv-values
             Regex csvSplit = new Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", RegexOptions.Compiled);
 
-            const char valueSperator = ';';
-            const char fieldSperator = '"';
-            char[] delimiters = {valueSperator, fieldSperator };
+            const char valueSeparator = ';';
+            const char fieldSeparator = '"';
+            char[] delimiters = {valueSeparator, fieldSeparator };
 
             Dictionary<string, string> translate = new Dictionary<string, string>();
             if (!Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\TellaLin\Translations"))
