@@ -73,7 +73,7 @@ namespace TellaLin.Enums.TimeEntries {
         /// </summary>
         /// <returns>Dictionary with resource keys as key and the column of the current language as value.</returns>
         public static System.Collections.Generic.Dictionary<string, string> loadCsvData() {
-            System.Text.RegularExpressions.Regex CVSParser = new System.Text.RegularExpressions.Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", System.Text.RegularExpressions.RegexOptions.Compiled);
+            System.Text.RegularExpressions.Regex csvParser = new System.Text.RegularExpressions.Regex("((?<=^|;)(?<field>)(?=;|$)|(?<field>[^\";\\r\\n]+)|\"(?<field>([^\"]|\"\")*)\")(;|(?<rowbreak>\\r\\n|\\n|$))", System.Text.RegularExpressions.RegexOptions.Compiled);
             char[] chDelimiters = new char[] { ';', '"' };
             Dictionary<string, string> result = new Dictionary<string, string>();
             var isWorkingDirectoryCorrect = System.IO.Directory.Exists(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations");
@@ -86,7 +86,7 @@ namespace TellaLin.Enums.TimeEntries {
                 while (!streamReader.EndOfStream)
                 {
                     String strLine = streamReader.ReadLine();
-                    List<String> resultList = new List<string>(from System.Text.RegularExpressions.Match m in CVSParser.Matches(strLine) select m.Value.Trim(chDelimiters));
+                    List<String> resultList = new List<string>(from System.Text.RegularExpressions.Match m in csvParser.Matches(strLine) select m.Value.Trim(chDelimiters));
                     if (resultList[0].Substring(resultList[0].LastIndexOf('/') + 1) != "TimesApprovalFilterRes") continue; //on resource file change update class name
                     switch(System.Threading.Thread.CurrentThread.CurrentCulture.TwoLetterISOLanguageName)
                     {
