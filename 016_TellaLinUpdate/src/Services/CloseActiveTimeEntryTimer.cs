@@ -381,7 +381,7 @@ namespace TellaLin.Update.Services
                 var workModelFault = workModelResponse?.fault;
                 // FirstOrDefault() gives null when the result list is empty; the check below then
                 // reports the error and leaves only this entry open.
-                var workDayModel = workModelResponse?.GetWorkDayModelsResult.FirstOrDefault();
+                var workDayModel = workModelResponse?.GetWorkDayModelsResult?.FirstOrDefault();
                 if (!StaticServiceCallHelper.EvaluateFault(workModelFault, workModelResponse != null, ref error) || workDayModel == null)
                 {
                     ReportError(technicalUser, "CloseActiveTimeEntryTimer.CloseTimeEntry", new Exception($"Error loading workday model {technicalUser.CustomerToken} {technicalUser.Identity}: {error}"));
