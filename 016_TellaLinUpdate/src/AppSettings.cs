@@ -69,7 +69,7 @@ namespace TellaLin.Update
       }
     }
 
-    public TimeSpan CoreTmeViolationCheckTime
+    public TimeSpan CoreTimeViolationCheckTime
     {
       get
       {

@@ -34,7 +34,7 @@ namespace TellaLin.Update.Services
         /// First run at the configured check time, then once a day.
         /// </summary>
         public CoreTimeViolationCheckTimer(AppSettings appSettings, Func<bool> serviceHostStarted, IMandantenConfigHandler mandantenConfigHandler) :
-            base(appSettings, CalcDueTime(appSettings.CoreTmeViolationCheckTime), TimeSpan.FromDays(1), serviceHostStarted)
+            base(appSettings, CalcDueTime(appSettings.CoreTimeViolationCheckTime), TimeSpan.FromDays(1), serviceHostStarted)
         {
             MandantenConfigHandler = mandantenConfigHandler;
         }
