@@ -30,9 +30,7 @@ namespace TellaLin.Update.Resources {
 
         private static string GetPath()
         {
-            var AppDataPath = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
-            return AppDataPath;
-            
+            return System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations", System.Reflection.Assembly.GetExecutingAssembly().GetName().Name + ".csv");
         }
 
         public static Dictionary<string, string> loadCsvData()
