@@ -258,14 +258,14 @@ namespace TellaLin.Update
             if (proc != null)
             {
               proc.WaitForExit();
-              var stdOuput = proc.StandardOutput.ReadToEnd();
+              var stdOutput = proc.StandardOutput.ReadToEnd();
 
-              if (!string.IsNullOrEmpty(stdOuput))
+              if (!string.IsNullOrEmpty(stdOutput))
               {
-                if (stdOuput.IndexOf("Fehler", StringComparison.InvariantCultureIgnoreCase) >= 0 ||
-                  stdOuput.IndexOf("Error", StringComparison.InvariantCultureIgnoreCase) >= 0)
+                if (stdOutput.IndexOf("Fehler", StringComparison.InvariantCultureIgnoreCase) >= 0 ||
+                  stdOutput.IndexOf("Error", StringComparison.InvariantCultureIgnoreCase) >= 0)
                 {
-                  errorMsg = stdOuput;
+                  errorMsg = stdOutput;
                 }
               }
             }
@@ -308,11 +308,11 @@ namespace TellaLin.Update
           if (proc != null)
           {
             proc.WaitForExit();
-            var stdOuput = proc.StandardOutput.ReadToEnd();
+            var stdOutput = proc.StandardOutput.ReadToEnd();
 
-            if (!string.IsNullOrEmpty(stdOuput) && !stdOuput.Trim(new [] { '\r', '\n' }).EndsWith("Ok.", StringComparison.InvariantCultureIgnoreCase))
+            if (!string.IsNullOrEmpty(stdOutput) && !stdOutput.Trim(new [] { '\r', '\n' }).EndsWith("Ok.", StringComparison.InvariantCultureIgnoreCase))
             {
-              errorMsg = stdOuput;
+              errorMsg = stdOutput;
             }
           }
         }
