@@ -164,10 +164,10 @@ namespace TellaLin.Update.Authentication
                 return null;
             }
 
-            var authenticationoOfUser = new TpAuthentication(culture, customerToken, user.LogonName, user.Md5PassHash, "Background service");
+            var userAuthentication = new TpAuthentication(culture, customerToken, user.LogonName, user.Md5PassHash, "Background service");
             TechLogService.LogMethodResult(typeof(UpdateProviderWinAuth),"User has been correctly authenticated",logonName);
             fault = null;
-            return authenticationoOfUser;
+            return userAuthentication;
         }
     }
 }
