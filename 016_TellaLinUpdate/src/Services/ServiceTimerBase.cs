@@ -77,12 +77,12 @@ namespace TellaLin.Update.Services
 					new List<GroupType>() { GroupType.Department, GroupType.Team, GroupType.Branch }, !onlyDirectManagers);
 				var request = new SearchLeadingUsersRequest(technicalUser, searchLeadingUsersDto);
 
-				var response = StaticServiceCallHelper.SecuredApiCall(() => userGroupService.SearchLeadingUsers(request), out var exception);
+				var response = StaticServiceCallHelper.SecuredApiCall(() => userGroupService.SearchLeadingUsers(request), out var errorMsg);
 				var result = response?.SearchLeadingUsersResult;
 
-				if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref exception) || result == null)
+				if (!StaticServiceCallHelper.EvaluateFault(response?.fault, response != null, ref errorMsg) || result == null)
 				{
-					ReportError(technicalUser, "GetManagers.SearchLeadingUsers", new Exception(exception));
+					ReportError(technicalUser, "GetManagers.SearchLeadingUsers", new Exception(errorMsg));
 					// On any fault or null result, callers get an empty list rather than an
 					// exception.
 					return new List<IGrouping<Guid, LeadingUserDto>>();

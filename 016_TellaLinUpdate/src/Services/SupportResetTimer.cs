@@ -51,7 +51,7 @@ namespace TellaLin.Update.Services
 						var technicalUser = CreateTechnicalUser(mandantConfiguration.CustomerToken);
 						TellaLinInstance.ExecuteWithCleanup(instance.CreateUserProfileService(), userProfileService =>
 						{
-							string exception = null;
+							string errorMsg = null;
 							var result = userProfileService.SaveUserProfileRights(new TpUserProfileService.SaveUserProfileRightsRequest(technicalUser, new List<UserProfileRightsDto>(1)
 							{
 								new UserProfileRightsDto
@@ -61,9 +61,9 @@ namespace TellaLin.Update.Services
 								}
 							}));
 
-							if (!StaticServiceCallHelper.EvaluateFault(result?.fault, result != null, ref exception))
+							if (!StaticServiceCallHelper.EvaluateFault(result?.fault, result != null, ref errorMsg))
 							{
-								ReportError(technicalUser, "SupportResetTimer.DoWork", new Exception(exception));
+								ReportError(technicalUser, "SupportResetTimer.DoWork", new Exception(errorMsg));
 							}
 						});
 					}
