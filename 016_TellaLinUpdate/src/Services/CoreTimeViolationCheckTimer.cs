@@ -313,9 +313,9 @@ namespace TellaLin.Update.Services
                     {
                         // The state change is made on behalf of the violating employee, by copying
                         // the technical user with the employee's logon name as Identity.
-                        var technicalUserCostCenter = new TpAuthentication(technicalUser)
+                        var employeeAuthentication = new TpAuthentication(technicalUser)
                         { Identity = violation.LogonName };
-                        var setAttendanceStateRequest = new SetAttendanceStateRequest(technicalUserCostCenter, AttendanceState.Divergent, null);
+                        var setAttendanceStateRequest = new SetAttendanceStateRequest(employeeAuthentication, AttendanceState.Divergent, null);
                         SetAttendanceStateResponse response;
                         response =
                             StaticServiceCallHelper.SecuredApiCall(
