@@ -281,10 +281,7 @@ namespace TellaLin.Update.Services
 	    protected internal void MailViolationToUser(ITellaLinInstance instance, TpAuthentication technicalUser, AutomatedMailsDto mailSettings, List<(ActiveTimeEntryDto activeEntry, DateTime startTime, UserProfileDto user)> closedEntries)
 	    {
 
-		    // This filter keeps every entry; the mail-address check happens inside the loop.
-		    var validEmployees = closedEntries.Where(ce => true);
-
-		    foreach (var closedEntry in validEmployees)
+		    foreach (var closedEntry in closedEntries)
 		    {
 			    // Users without an e-mail address are logged and skipped; the others still get
 			    // their mail.
