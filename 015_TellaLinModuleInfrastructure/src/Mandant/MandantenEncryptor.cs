@@ -37,9 +37,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
                     // are not interchangeable.
                     byte[] toWrite = Encoding.UTF8.GetBytes(plainText);
                     var output = encryptor.TransformFinalBlock (toWrite, 0, toWrite.Length);
-                    string retVal = Convert.ToBase64String (output);
-
-                    return retVal;
+                    return Convert.ToBase64String (output);
                 }
             }
         }
@@ -56,8 +54,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
                 {
                     var input = Convert.FromBase64String(cipherText);
                     var output = decryptor.TransformFinalBlock(input, 0, input.Length);
-                    string retVal = Encoding.UTF8.GetString(output);
-                    return retVal;
+                    return Encoding.UTF8.GetString(output);
                 }
             }
         }
