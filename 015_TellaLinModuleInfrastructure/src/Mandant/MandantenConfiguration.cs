@@ -314,8 +314,7 @@ namespace TellaLin.Module.Infrastructure.Mandant
                     return null;
                 }
                 var mEnc = new MandantenEncryptor(IoC.Kernel.Get<ITechnicalAccounts>().GetModulePasswordKey("TpCoreDb"));
-                var retValue = mEnc.Decrypt(storeValue);
-                return retValue;
+                return mEnc.Decrypt(storeValue);
             }
         }
 
@@ -334,12 +333,9 @@ namespace TellaLin.Module.Infrastructure.Mandant
         /// </summary>
         private static byte[] StringToByteArray(string hex)
         {
-            var hexArrayAsBytes =
-                Enumerable.Range(0, hex.Length)
+            return Enumerable.Range(0, hex.Length)
                           .Where(x => x % 2 == 0)
                           .Select(x => Convert.ToByte(hex.Substring(x, 2), 16)).ToArray();
-
-            return hexArrayAsBytes;
         }
 
         /// <summary>
