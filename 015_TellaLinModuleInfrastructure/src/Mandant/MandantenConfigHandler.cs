@@ -209,9 +209,9 @@ namespace TellaLin.Module.Infrastructure.Mandant
                 try
                 {
                     var mandantenConfig = PrivateGetMandantenConfigByUrl(url);
-                    string tmp = mandantenConfig.ConnectionString;
+                    string connectionString = mandantenConfig.ConnectionString;
                     customerToken = mandantenConfig.CustomerToken;
-                    return tmp;
+                    return connectionString;
                 }
                 catch (MandantNotFoundException)
                 {
