@@ -361,16 +361,16 @@ namespace TellaLin.Cloud
                     emailAdress = email,
                 };
 
-                var staticRres = SyncService.PushStaticData(r);
+                var staticResponse = SyncService.PushStaticData(r);
 
-                if (staticRres.fault != null)
+                if (staticResponse.fault != null)
                 {
-                    fault = new TpFault(staticRres.fault.ErrorCode, staticRres.fault.Reason);
+                    fault = new TpFault(staticResponse.fault.ErrorCode, staticResponse.fault.Reason);
                     return null;
                 }
 
                 fault = null;
-                return staticRres.PushStaticDataResult;
+                return staticResponse.PushStaticDataResult;
             }
         }
 
@@ -399,14 +399,14 @@ namespace TellaLin.Cloud
             }
             else
             {
-                var staticRres = SyncService.PullStaticData(new TelteDor.PullStaticDataRequest(accessCode, email));
-                if (staticRres.PullStaticDataResult == null)
+                var staticResponse = SyncService.PullStaticData(new TelteDor.PullStaticDataRequest(accessCode, email));
+                if (staticResponse.PullStaticDataResult == null)
                 {
                     var staticRes = new SyncedCloudDataDto()
                     {
-                        Customers= staticRres.customers?.Select(c => c.ToCustomerDto()).ToList() ?? new List<CustomerDto>(),
-                        Projects = staticRres.projects?.Select(p => p.ToProjectDto()).ToList() ?? new List<ProjectDto>(),
-                        Tasks = staticRres.commonTasks?.Select(t => t.ToTaskDto()).ToList() ?? new List<TaskDto>(),
+                        Customers= staticResponse.customers?.Select(c => c.ToCustomerDto()).ToList() ?? new List<CustomerDto>(),
+                        Projects = staticResponse.projects?.Select(p => p.ToProjectDto()).ToList() ?? new List<ProjectDto>(),
+                        Tasks = staticResponse.commonTasks?.Select(t => t.ToTaskDto()).ToList() ?? new List<TaskDto>(),
 
                         TimeEntries = new List<TimeEntrySaveDto>(),
                     };
@@ -419,7 +419,7 @@ namespace TellaLin.Cloud
 
                 // Only the static-data fault is reported; the fault from the time-entry pull is
                 // dropped.
-                fault = new TpFault(staticRres.PullStaticDataResult.ErrorCode, staticRres.PullStaticDataResult.Reason);
+                fault = new TpFault(staticResponse.PullStaticDataResult.ErrorCode, staticResponse.PullStaticDataResult.Reason);
                 return null;
             }
 
