@@ -11,7 +11,7 @@ namespace TellaLin.Cloud.Mappings
     {
         public static BindingState ToBindingState(this Dto.BindingState bindingState)
         {
-            return (BindingState)(int)bindingState;
+            return (BindingState)bindingState;
         }
     }
 }
