@@ -58,7 +58,7 @@ namespace TellaLin.Cloud.Mappings
                 projectDto.IsMaxWorkingTimeExceedable = project.IsMaxWorkingTimeExceedable;
                 projectDto.ChargingJourneyTime = project.ChargingJourneyTime;
                 // The enums are matched by member name, not by number. For example, a
-                // ManualProjectState name missing here becomes Unset.
+                // ManualProjectState name missing here becomes Calculated.
                 projectDto.ManualProjectState = Enum.TryParse<ProjectState>(project.ManualProjectState.ToString(), out var manualProjectState) ? manualProjectState : ProjectState.Calculated;
                 projectDto.ProjectStateDescription = project.ProjectStateDescription;
                 projectDto.DontInheritCommonTasks = project.DontInheritCommonTasks;
