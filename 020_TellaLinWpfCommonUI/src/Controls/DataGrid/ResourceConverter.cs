@@ -39,8 +39,8 @@ public abstract class ResourceConverter : IValueConverter
             string name;
             SolidColorBrush brush;
 
-            var themName = ModernWpf.ThemeManager.Current.ActualApplicationTheme;
-            name = resourceString + "." + themName;
+            var theme = ModernWpf.ThemeManager.Current.ActualApplicationTheme;
+            name = resourceString + "." + theme;
 
             // Unlocked fast path; the lookup is repeated under the lock before adding so two
             // threads do not add the same key.
