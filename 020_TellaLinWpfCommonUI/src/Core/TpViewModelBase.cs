@@ -422,15 +422,15 @@ namespace TellaLin.Wpf.Common.UI.Core
         {
             // Close runs only after the action succeeds, and Abort is used on failure. A non-WCF
             // object is accepted, in which case both are skipped.
-            var communicationObject2 = communicationObject as ICommunicationObject;
+            var communication = communicationObject as ICommunicationObject;
             try
             {
                 action();
-                communicationObject2?.Close();
+                communication?.Close();
             }
             catch (Exception exception)
             {
-                communicationObject2?.Abort();
+                communication?.Abort();
                 ReportServiceCallError(exception);
                 if (!preventErrorText)
                 {
@@ -438,7 +438,7 @@ namespace TellaLin.Wpf.Common.UI.Core
                 }
                 return false;
             }
-            (communicationObject2 as IDisposable)?.Dispose();
+            (communication as IDisposable)?.Dispose();
             return true;
         }
 
