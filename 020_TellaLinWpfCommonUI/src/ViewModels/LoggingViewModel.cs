@@ -883,16 +883,16 @@ namespace TellaLin.Wpf.Common.UI.ViewModels
                 }
                 if (ActiveTimeEntry != null)
                 {
-                    var ate = new TimeEntry(ActiveTimeEntry);
+                    var activeEntry = new TimeEntry(ActiveTimeEntry);
                     // When the running entry overlaps an existing one it is merged into it instead
                     // of being shown twice.
-                    if (newDailyEntries.Any(te => te.IsOverlapping(ate)))
+                    if (newDailyEntries.Any(te => te.IsOverlapping(activeEntry)))
                     {
-                        newDailyEntries = newDailyEntries.MergeTimeEntry(ate);
+                        newDailyEntries = newDailyEntries.MergeTimeEntry(activeEntry);
                     }
                     else
                     {
-                        newDailyEntries.Insert(0, ate);
+                        newDailyEntries.Insert(0, activeEntry);
                     }
                 }
 
