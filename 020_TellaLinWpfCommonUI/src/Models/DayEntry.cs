@@ -17,7 +17,7 @@ namespace TellaLin.Wpf.Common.UI.Models
         private static readonly ResourceConverter backgroundConverter = new BackgroundConverter();
 
         private readonly SolidColorBrush customBrush;
-        private readonly SolidColorBrush customForground;
+        private readonly SolidColorBrush customForeground;
 
         public DayEntry()
         {
@@ -47,7 +47,7 @@ namespace TellaLin.Wpf.Common.UI.Models
                     }
                     else
                     {
-                        customForground =
+                        customForeground =
                             new SolidColorBrush(Color.FromRgb((byte)((1 - (customBrush.Color.R >> 7)) * 255),
                                                               (byte)((1 - (customBrush.Color.G >> 7)) * 255),
                                                               (byte)((1 - (customBrush.Color.B >> 7)) * 255)));
@@ -74,7 +74,7 @@ namespace TellaLin.Wpf.Common.UI.Models
         /// stored text colour is converted.
         /// </summary>
         public SolidColorBrush ForegroundBrush =>
-            customForground ?? (SolidColorBrush)foregroundConverter.Convert(SourceEntry.TextColor, null, null, null);
+            customForeground ?? (SolidColorBrush)foregroundConverter.Convert(SourceEntry.TextColor, null, null, null);
 
         /// <summary>
         /// The resource brush takes priority over the stored background colour.
