@@ -54,7 +54,7 @@ namespace TellaLin.Module.Infrastructure.Tests
             // A file changed by someone else is read again by the watcher.
             var updated = new ManualResetEventSlim();
             reloaded.OnMandantenteConfigurationUpdate += updated.Set;
-            File.WriteAllText(JsonFile, TwoTenants);
+            WriteJsonFile(TwoTenants);
             Assert.True(updated.Wait(TimeSpan.FromSeconds(30)));
             Assert.Equal(new[] { "alpha", "beta" }, reloaded.GetAllMandantenConfigs().Select(c => c.CustomerToken));
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using PrilaVia.Utils.Registry;
 using TellaLin.Module.Infrastructure.Configuration;
 using Xunit;
@@ -45,9 +46,29 @@ namespace TellaLin.Module.Infrastructure.Tests
             }
             if (json != null)
             {
-                File.WriteAllText(JsonFile, json);
+                WriteJsonFile(json);
             }
             ClearCache();
+        }
+
+        /// <summary>
+        /// The watchers of earlier handlers may still be reading the tenant file, which Mono
+        /// reports as a sharing violation, so the write is tried again.
+        /// </summary>
+        public static void WriteJsonFile(string json)
+        {
+            for (var tries = 0; ; tries++)
+            {
+                try
+                {
+                    File.WriteAllText(JsonFile, json);
+                    return;
+                }
+                catch (IOException) when (tries < 50)
+                {
+                    Thread.Sleep(100);
+                }
+            }
         }
 
         public static void ClearCache()
