@@ -38,11 +38,11 @@ namespace TellaLin.Module.Infrastructure.Tests
         {
             foreach (var file in Directory.GetFiles(Folder))
             {
-                File.Delete(file);
+                Retry(() => File.Delete(file));
             }
             if (ini != null)
             {
-                File.WriteAllText(IniFile, ini);
+                Retry(() => File.WriteAllText(IniFile, ini));
             }
             if (json != null)
             {
@@ -51,17 +51,19 @@ namespace TellaLin.Module.Infrastructure.Tests
             ClearCache();
         }
 
+        public static void WriteJsonFile(string json) => Retry(() => File.WriteAllText(JsonFile, json));
+
         /// <summary>
-        /// The watchers of earlier handlers may still be reading the tenant file, which Mono
-        /// reports as a sharing violation, so the write is tried again.
+        /// The watchers of earlier handlers may still be reading a file, which Mono reports as a
+        /// sharing violation, so its write or delete is tried again.
         /// </summary>
-        public static void WriteJsonFile(string json)
+        private static void Retry(Action change)
         {
             for (var tries = 0; ; tries++)
             {
                 try
                 {
-                    File.WriteAllText(JsonFile, json);
+                    change();
                     return;
                 }
                 catch (IOException) when (tries < 50)
@@ -80,11 +82,11 @@ namespace TellaLin.Module.Infrastructure.Tests
         {
             foreach (var file in Directory.GetFiles(Folder).Where(f => !saved.ContainsKey(f)))
             {
-                File.Delete(file);
+                Retry(() => File.Delete(file));
             }
             foreach (var file in saved)
             {
-                File.WriteAllBytes(file.Key, file.Value);
+                Retry(() => File.WriteAllBytes(file.Key, file.Value));
             }
             if (!existed)
             {
