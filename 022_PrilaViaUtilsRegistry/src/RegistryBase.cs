@@ -95,9 +95,11 @@ namespace PrilaVia.Utils.Registry
         {
             var cacheKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
 
-            if (registryCache.Contains(cacheKey) == true)
+            // One lookup only: a file change clears the cache on the watcher's thread, also
+            // between a check and a read.
+            if (registryCache.Get(cacheKey) is string cachedValue)
             {
-                return registryCache.Get(cacheKey) as string;
+                return cachedValue;
             }
 
             var file = AppDataPath;

@@ -70,8 +70,10 @@ namespace PrilaVia.Utils.Registry {
             // The cache key has the form file|category|key|mandant. It must match the one SetCoreString
             // builds, or writes would not refresh reads.
             var storedKey = AppDataPath + "|" + category + "|" + key + (mandant != null ? "|" + mandant : "");
-            if (registryCache.Contains(storedKey)) {
-                return registryCache.Get(storedKey) as string;
+            // One lookup only: a file change clears the cache on the watcher's thread, also
+            // between a check and a read.
+            if (registryCache.Get(storedKey) is string cachedValue) {
+                return cachedValue;
             }
 
             var filePath = AppDataPath;
