@@ -56,6 +56,8 @@ namespace TellaLin.Module.Infrastructure.Tests
             reloaded.OnMandantenteConfigurationUpdate += updated.Set;
             WriteJsonFile(TwoTenants);
             Assert.True(updated.Wait(TimeSpan.FromSeconds(30)));
+            // The watcher may see the emptied file of the write first: that read keeps the list, the next one reloads it.
+            SpinWait.SpinUntil(() => reloaded.GetAllMandantenConfigs().Any(c => c.CustomerToken == "alpha"), TimeSpan.FromSeconds(30));
             Assert.Equal(new[] { "alpha", "beta" }, reloaded.GetAllMandantenConfigs().Select(c => c.CustomerToken));
         }
 
