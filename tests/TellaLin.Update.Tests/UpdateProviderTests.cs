@@ -106,9 +106,10 @@ namespace TellaLin.Update.Tests
                         installationService.WriteStatusFile(stateFile, "written");
                         ((IClientChannel)installationService).Close();
                     }
-                    catch (CommunicationException)
+                    catch (Exception e) when (e is CommunicationException || e is WebException)
                     {
-                        // The hosts open on a background thread.
+                        // The hosts open one after another on a background thread: until this
+                        // service's host is open, the port of the one before answers 400.
                     }
                     WaitForFile(stateFile);
                 }
