@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
+using System.Threading;
 using System.Web.Mvc;
 using Newtonsoft.Json;
 using PrilaVia.Utils.IoC;
@@ -197,6 +199,40 @@ namespace TellaLin.Web.Infrastructure.Tests
             Assert.Contains("Anna Muster", body);
             Assert.Contains("http://srv/Account/ResetPassword?logonName=anna", body);
             Assert.Contains("10.0.0.7", body);
+        }
+
+        [Fact]
+        public void TranslationsFileFollowsTheLanguageOfEachRequest()
+        {
+            var folder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\TellaLin\\Translations";
+            var file = Path.Combine(folder, "TellaLin.Web.Infrastructure.csv");
+            if (File.Exists(file))
+            {
+                return; // never touch a real translations file
+            }
+
+            var createdFolder = !Directory.Exists(folder);
+            var culture = Thread.CurrentThread.CurrentUICulture;
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(file, "Resources/Account;Confirmation;Please confirm;Bitte bestätigen\n");
+
+                // The portal sets only the UI culture of each request (BaseController).
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+                Assert.Equal("Bitte bestätigen", Account.Confirmation);
+                Thread.CurrentThread.CurrentUICulture = new CultureInfo("fr-FR");
+                Assert.Equal("Please confirm", Account.Confirmation);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentUICulture = culture;
+                File.Delete(file);
+                if (createdFolder)
+                {
+                    Directory.Delete(folder);
+                }
+            }
         }
     }
 }

@@ -18,12 +18,10 @@ namespace TellaLin.AppServer.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static Documents()
-        {
-            resourceDictionary = loadCsvData();
-        }
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public Documents() {
@@ -84,7 +82,7 @@ namespace TellaLin.AppServer.Resources {
                         continue;
                     if(fields.Count<3)
                         continue;
-                    if(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName=="de")
+                    if((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName=="de")
                         tmp[fields[1]]=fields.Count>3?fields[3]:string.Empty;
                     else
                         tmp[fields[1]]=fields[2];

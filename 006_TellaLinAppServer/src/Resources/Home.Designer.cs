@@ -25,13 +25,11 @@ namespace TellaLin.AppServer.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary = default;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static Home()
-        {
-            resourceDictionary = loadCsvData();
-        }
-        
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
+
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public Home() {
@@ -97,7 +95,7 @@ namespace TellaLin.AppServer.Resources {
                     var resourceFile = split.ElementAt(0).Substring((split.ElementAt(0).LastIndexOf('/') + 1));
                     if (resourceFile != "Home") continue;
 
-                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (split.Count > 3) dict[split.ElementAt(1)] = split.ElementAt(3);
                     }

@@ -18,12 +18,10 @@ namespace TellaLin.AppServer.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static global::System.Collections.Generic.Dictionary<string, string> resourceDictionary;
-        
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        static Mail() {
-            resourceDictionary = loadCsvData();
-        }
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public Mail() {
@@ -90,7 +88,7 @@ namespace TellaLin.AppServer.Resources {
                     {
                         continue;
                     }
-                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (curList.Count > 3)
                         {

@@ -19,11 +19,10 @@ namespace TellaLin.AppServer.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static global::System.Collections.Generic.Dictionary<string, string> resourceDictionary;
-        
-        static MandantSettings() {
-            resourceDictionary = loadCsvData();
-        }
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
         
         /// <summary>
         ///   A readonly default constructor to allow base class initialization.
@@ -75,7 +74,7 @@ namespace TellaLin.AppServer.Resources {
                     var resourceKey = result[0].Substring(result[0].LastIndexOf('/') + 1);
                     if (resourceKey != "MandantSettings")
                         continue;
-                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (result.Count > 3)
                             dictionary[result[1]] = result[3];

@@ -24,13 +24,11 @@ namespace TellaLin.AppServer.Resources {
         private static global::System.Globalization.CultureInfo resourceCulture;
 
         // Taking Translations file if exists...
-        private static Dictionary<string, string> resourceDictionary;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static Support()
-        {
-            resourceDictionary = loadCsvData();
-        }
-        
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
+
 		/// <summary>
 		///   Returns the cached ResourceManager instance used by this class.
 		/// </summary>
@@ -89,7 +87,7 @@ namespace TellaLin.AppServer.Resources {
                         continue;
                     }
 
-                    if ( System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ( (resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (values.Count > 3)
                             result[values[1]] = values[3];

@@ -20,13 +20,11 @@ namespace TellaLin.AppServer.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
-        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static SystemSettings()
-        {
-            resourceDictionary = loadCsvData();
-        }
-        
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
+
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
@@ -81,7 +79,7 @@ namespace TellaLin.AppServer.Resources {
 
 					if (data.Count > 2 && data[0].Substring(data[0].LastIndexOf('/') + 1) == "SystemSettings")
 					{
-						if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+						if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
 							result[data[1]] = data.Count > 3 ? data[3] : string.Empty;
 						else
 							result[data[1]] = data[2];

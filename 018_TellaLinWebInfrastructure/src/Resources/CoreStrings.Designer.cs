@@ -19,12 +19,10 @@ namespace TellaLin.Web.Infrastructure.Resources {
         
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        private static global::System.Collections.Generic.Dictionary<string, string> resourceDictionary;
-        
-        static CoreStrings()
-        {
-            resourceDictionary = loadCsvData();
-        }
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public CoreStrings() {
@@ -93,7 +91,7 @@ namespace TellaLin.Web.Infrastructure.Resources {
                     if (splitCSVLine[0].Substring(splitCSVLine[0].LastIndexOf('/') + 1) != "CoreStrings")
                         continue;
 
-                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (splitCSVLine.Count > 3)
                             dictionary[splitCSVLine[1]] = splitCSVLine[3];
