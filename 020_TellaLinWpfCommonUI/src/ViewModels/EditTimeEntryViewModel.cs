@@ -800,9 +800,10 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
 
         /// <summary>
         /// Asks the service for a new entry on the given date and loads it into the editor.
-        /// DateTime.MinValue stands for today.
+        /// DateTime.MinValue stands for today. With onLoaded, the editor keeps its values and
+        /// onLoaded runs after the entry is stored.
         /// </summary>
-        protected virtual void CreateNewTimeEntry(ICommand callingCommand, DateTime dateToCreate) {
+        protected virtual void CreateNewTimeEntry(ICommand callingCommand, DateTime dateToCreate, Action onLoaded = null) {
             TimeEntryServiceDelegate proxy = IoC.Kernel.Get<TimeEntryServiceDelegate>();
             this.IsLoading = true;
             if(dateToCreate == DateTime.MinValue) {
@@ -824,7 +825,13 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                         if (this.LoggingSettings.PreventDefaultBreak) {
                             createdTimeEntry.BreakTime = 0;
                         }
-                        this.TimeEntry = createdTimeEntry;
+                        if (onLoaded != null) {
+                            this.SetPropertyValue(() => this.TimeEntry, createdTimeEntry);
+                            this.TimeEntryId = createdTimeEntry.Id;
+                            onLoaded.Invoke();
+                        } else {
+                            this.TimeEntry = createdTimeEntry;
+                        }
                     }
                     // RefreshContent runs whether or not the call succeeded.
                     this.RefreshContent();
@@ -833,9 +840,10 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
 
         /// <summary>
         /// Reloads the entry by TimeEntryId. If the service returns no entry, a new entry is
-        /// created on LogonDate instead.
+        /// created on LogonDate instead. With onLoaded, the editor keeps its values and onLoaded
+        /// runs after the entry is stored.
         /// </summary>
-        protected virtual void ReloadTimeEntry(ICommand callingCommand) {
+        protected virtual void ReloadTimeEntry(ICommand callingCommand, Action onLoaded = null) {
             TimeEntryServiceDelegate proxy = IoC.Kernel.Get<TimeEntryServiceDelegate>();
             this.IsLoading = true;
             proxy(service =>
@@ -848,11 +856,14 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                     this.IsLoading = false;
 
                     if (this.EvaluateFault(okWebCall, fault, callingCommand, this.Authentication)) {
-                        if (loadedTimeEntries?.Any() == true) {
+                        if (loadedTimeEntries?.Any() == true && onLoaded != null) {
+                            this.SetPropertyValue(() => this.TimeEntry, loadedTimeEntries.First());
+                            onLoaded.Invoke();
+                        } else if (loadedTimeEntries?.Any() == true) {
                             this.TimeEntry = loadedTimeEntries.First();
                         } else {
                             //entity does not exist --> do as new
-                            this.CreateNewTimeEntry(callingCommand, this.LogonDate);
+                            this.CreateNewTimeEntry(callingCommand, this.LogonDate, onLoaded);
                         }
                     }
                 }, null));
@@ -891,6 +902,11 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
         /// UpdateTimeEntry copies the editor state into the DTO before any branch reads it.
         /// </summary>
         protected virtual void SaveTimeEntry(ICommand callingCommand, Action onOkAction) {
+            // A changed logon date dropped the entry: it is loaded again first, then saved.
+            if (this.TimeEntry == null) {
+                this.ReloadTimeEntry(callingCommand, () => this.SaveTimeEntry(callingCommand, onOkAction));
+                return;
+            }
             this.UpdateTimeEntry();
 
             // Retroactive accounting makes no service call here and only runs the continuation.
@@ -1455,12 +1471,12 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                 var oldValue = this.LogonDate;
                 if (this.SetPropertyValue(() => this.LogonDate, value)) {
                     // Outside of loading, a date change in the Default or ActiveEntry mode drops
-                    // the loaded DTOs. Clearing ActiveTimeEntry also resets TimeEntryId to
-                    // Guid.Empty and sets IsNew back to true.
+                    // the loaded DTOs. They are dropped past their setters, so the editor keeps
+                    // its values, TimeEntryId and IsNew.
                     if (IsLoading == false && (this.EditMode == EditModes.Default || this.EditMode == EditModes.ActiveEntry)) {
                         // Instead of modifying the time entry, remove it to trigger load on save
-                        this.TimeEntry = null;
-                        this.ActiveTimeEntry = null;
+                        this.SetPropertyValue(() => this.TimeEntry, null);
+                        this.SetPropertyValue(() => this.ActiveTimeEntry, null);
                     }
 
                     // When the logon date is modified, update the logon time, too
@@ -1735,9 +1751,24 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
         }
 
         protected virtual void SaveActiveTimeEntry(ICommand callingCommand, Action okAction) {
-            // Without an active entry nothing is saved and okAction never runs, so the dialog
-            // stays open.
+            // A changed logon date dropped the active entry: it is loaded again first, then saved.
             if (this.ActiveTimeEntry == null) {
+                TimeEntryLoggingServiceDelegate loadProxy = IoC.Kernel.Get<TimeEntryLoggingServiceDelegate>();
+                this.IsLoading = true;
+                loadProxy(service =>
+                    service.BeginGetActiveTimeEntry(this.Authentication, async => {
+                        TpFault fault = null;
+                        ActiveTimeEntryDto activeTimeEntry = null;
+                        bool okWebCall = this.SecuredWebCall(service, () =>
+                            activeTimeEntry = service.EndGetActiveTimeEntry(out fault, async)
+                        );
+                        this.IsLoading = false;
+
+                        if (this.EvaluateFault(okWebCall, fault, callingCommand, this.Authentication) && activeTimeEntry != null) {
+                            this.SetPropertyValue(() => this.ActiveTimeEntry, activeTimeEntry);
+                            this.SaveActiveTimeEntry(callingCommand, okAction);
+                        }
+                    }, null));
                 return;
             }
             this.UpdateActiveTimeEntry();
