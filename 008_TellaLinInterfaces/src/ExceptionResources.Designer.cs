@@ -18,11 +18,10 @@ namespace TellaLin.Interfaces {
 
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        private static global::System.Collections.Generic.Dictionary<string, string> resourceDictionary;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static ExceptionResources() {
-            resourceDictionary = loadCsvData();
-        }
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
 #endregion
 
         /// <summary>
@@ -95,7 +94,7 @@ namespace TellaLin.Interfaces {
                         continue;
                     }
 
-                    switch(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName)
+                    switch((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName)
                     {
                         case "de":
                             if (data.Count > 3) dictionary[data[1]] = data[3];

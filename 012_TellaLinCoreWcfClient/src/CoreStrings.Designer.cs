@@ -19,12 +19,10 @@ namespace TellaLin.Core.Wcf.Client
 
         private static global::System.Globalization.CultureInfo resourceCulture;
 
-        private static Dictionary<string, string> resourceDictionary;
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
 
-        static CoreStrings()
-        {
-            resourceDictionary = loadCsvData();
-        }
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
 
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public CoreStrings()
@@ -97,7 +95,7 @@ namespace TellaLin.Core.Wcf.Client
                         continue;
                     }
 
-                    if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (values.Count > 3)
                             translate[values[1]] = values[3];

@@ -21,12 +21,10 @@ namespace TellaLin.Module.Infrastructure.Resources {
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
-        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary;
-        
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        static CoreStrings() {
-            resourceDictionary = loadCsvData();
-        }
+        // The translations file is read once for each language that the lookups use.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>> resourceDictionaries = new System.Collections.Concurrent.ConcurrentDictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+
+        private static System.Collections.Generic.Dictionary<string, string> resourceDictionary => resourceDictionaries.GetOrAdd((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName, language => loadCsvData());
         
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         public CoreStrings() {
@@ -86,7 +84,7 @@ namespace TellaLin.Module.Infrastructure.Resources {
                     var list = new List<string>(re.Matches(line).Cast<Match>().Select(m => m.Value.Trim(delimiters)).ToList());
                     var path = list[0].Substring(list[0].LastIndexOf('/') + 1);
                     if (path != "CoreStrings") continue;
-                    if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName == "de")
+                    if ((resourceCulture ?? System.Globalization.CultureInfo.CurrentUICulture).TwoLetterISOLanguageName == "de")
                     {
                         if (list.Count > 3)
                             result[list[1]] = list[3];
