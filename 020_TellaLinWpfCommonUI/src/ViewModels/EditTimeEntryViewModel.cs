@@ -856,11 +856,13 @@ namespace TellaLin.Wpf.Common.UI.ViewModels {
                     this.IsLoading = false;
 
                     if (this.EvaluateFault(okWebCall, fault, callingCommand, this.Authentication)) {
-                        if (loadedTimeEntries?.Any() == true && onLoaded != null) {
-                            this.SetPropertyValue(() => this.TimeEntry, loadedTimeEntries.First());
-                            onLoaded.Invoke();
-                        } else if (loadedTimeEntries?.Any() == true) {
-                            this.TimeEntry = loadedTimeEntries.First();
+                        if (loadedTimeEntries?.Any() == true) {
+                            if (onLoaded != null) {
+                                this.SetPropertyValue(() => this.TimeEntry, loadedTimeEntries.First());
+                                onLoaded.Invoke();
+                            } else {
+                                this.TimeEntry = loadedTimeEntries.First();
+                            }
                         } else {
                             //entity does not exist --> do as new
                             this.CreateNewTimeEntry(callingCommand, this.LogonDate, onLoaded);
